@@ -228,5 +228,9 @@ namespace talvania.xnyz.excel {
         public System.Threading.Tasks.Task CloseAllExcelAsync() {
             return base.Channel.CloseAllExcelAsync();
         }
+        
+        public void Dispose() {
+            ((System.IDisposable)(this)).Dispose();
+        }
     }
 }

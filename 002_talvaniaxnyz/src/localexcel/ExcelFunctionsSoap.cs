@@ -9,7 +9,7 @@
 // ------------------------------------------------------------------------------
 
 namespace talvania.xnyz.localexcel {
-    
+    using talvania.xnyz.excel;
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

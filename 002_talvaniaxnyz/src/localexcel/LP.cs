@@ -53,6 +53,7 @@ namespace talvania.xnyz.localexcel
  using System.Xml.Schema;
  using System.ComponentModel;
  using System;
+ using talvania.xnyz.excel;
  
  
  [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -135,7 +136,7 @@ namespace talvania.xnyz.localexcel
      public double StDev(ArrayOfDouble d) {
          StDevRequest inValue = new StDevRequest();
          inValue.Body = new StDevRequestBody();
-         inValue.Body.Values = d;
+         inValue.Body.d = d;
          StDevResponse retVal = ((ExcelFunctionsSoap)(this)).StDev(inValue);
          return retVal.Body.StDevResult;
      }
@@ -148,7 +149,7 @@ namespace talvania.xnyz.localexcel
      public System.Threading.Tasks.Task<StDevResponse> StDevAsync(ArrayOfDouble d) {
          StDevRequest inValue = new StDevRequest();
          inValue.Body = new StDevRequestBody();
-         inValue.Body.Values = d;
+         inValue.Body.d = d;
          return ((ExcelFunctionsSoap)(this)).StDevAsync(inValue);
      }
      
@@ -160,7 +161,7 @@ namespace talvania.xnyz.localexcel
      public double StDev_S(ArrayOfDouble s) {
          StDev_SRequest inValue = new StDev_SRequest();
          inValue.Body = new StDev_SRequestBody();
-         inValue.Body.Values = s;
+         inValue.Body.s = s;
          StDev_SResponse retVal = ((ExcelFunctionsSoap)(this)).StDev_S(inValue);
          return retVal.Body.StDev_SResult;
      }
@@ -173,7 +174,7 @@ namespace talvania.xnyz.localexcel
      public System.Threading.Tasks.Task<StDev_SResponse> StDev_SAsync(ArrayOfDouble s) {
          StDev_SRequest inValue = new StDev_SRequest();
          inValue.Body = new StDev_SRequestBody();
-         inValue.Body.Values = s;
+         inValue.Body.s = s;
          return ((ExcelFunctionsSoap)(this)).StDev_SAsync(inValue);
      }
      
@@ -185,9 +186,9 @@ namespace talvania.xnyz.localexcel
      public string LinEst(ArrayOfDouble y, ArrayOfDouble x, bool con, bool stat) {
          LinEstRequest inValue = new LinEstRequest();
          inValue.Body = new LinEstRequestBody();
-         inValue.Body.KnownYs = y;
-         inValue.Body.KnownXs = x;
-         inValue.Body.HasConstant = con;
+         inValue.Body.y = y;
+         inValue.Body.x = x;
+         inValue.Body.con = con;
          inValue.Body.stat = stat;
          LinEstResponse retVal = ((ExcelFunctionsSoap)(this)).LinEst(inValue);
          return retVal.Body.LinEstResult;
@@ -201,9 +202,9 @@ namespace talvania.xnyz.localexcel
      public System.Threading.Tasks.Task<LinEstResponse> LinEstAsync(ArrayOfDouble y, ArrayOfDouble x, bool con, bool stat) {
          LinEstRequest inValue = new LinEstRequest();
          inValue.Body = new LinEstRequestBody();
-         inValue.Body.KnownYs = y;
-         inValue.Body.KnownXs = x;
-         inValue.Body.HasConstant = con;
+         inValue.Body.y = y;
+         inValue.Body.x = x;
+         inValue.Body.con = con;
          inValue.Body.stat = stat;
          return ((ExcelFunctionsSoap)(this)).LinEstAsync(inValue);
      }
@@ -216,9 +217,9 @@ namespace talvania.xnyz.localexcel
      public string LinEst_2(ArrayOfDouble y, ArrayOfDouble x, bool con, bool stat) {
          LinEst_2Request inValue = new LinEst_2Request();
          inValue.Body = new LinEst_2RequestBody();
-         inValue.Body.KnownYs = y;
-         inValue.Body.KnownXs = x;
-         inValue.Body.HasConstant = con;
+         inValue.Body.y = y;
+         inValue.Body.x = x;
+         inValue.Body.con = con;
          inValue.Body.stat = stat;
          LinEst_2Response retVal = ((ExcelFunctionsSoap)(this)).LinEst_2(inValue);
          return retVal.Body.LinEst_2Result;
@@ -232,9 +233,9 @@ namespace talvania.xnyz.localexcel
      public System.Threading.Tasks.Task<LinEst_2Response> LinEst_2Async(ArrayOfDouble y, ArrayOfDouble x, bool con, bool stat) {
          LinEst_2Request inValue = new LinEst_2Request();
          inValue.Body = new LinEst_2RequestBody();
-         inValue.Body.KnownYs = y;
-         inValue.Body.KnownXs = x;
-         inValue.Body.HasConstant = con;
+         inValue.Body.y = y;
+         inValue.Body.x = x;
+         inValue.Body.con = con;
          inValue.Body.stat = stat;
          return ((ExcelFunctionsSoap)(this)).LinEst_2Async(inValue);
      }
@@ -247,9 +248,9 @@ namespace talvania.xnyz.localexcel
      public string LinEst_3(ArrayOfDouble y, ArrayOfDouble x, bool con, bool stat) {
          LinEst_3Request inValue = new LinEst_3Request();
          inValue.Body = new LinEst_3RequestBody();
-         inValue.Body.KnownYs = y;
-         inValue.Body.KnownXs = x;
-         inValue.Body.HasConstant = con;
+         inValue.Body.y = y;
+         inValue.Body.x = x;
+         inValue.Body.con = con;
          inValue.Body.stat = stat;
          LinEst_3Response retVal = ((ExcelFunctionsSoap)(this)).LinEst_3(inValue);
          return retVal.Body.LinEst_3Result;
@@ -263,9 +264,9 @@ namespace talvania.xnyz.localexcel
      public System.Threading.Tasks.Task<LinEst_3Response> LinEst_3Async(ArrayOfDouble y, ArrayOfDouble x, bool con, bool stat) {
          LinEst_3Request inValue = new LinEst_3Request();
          inValue.Body = new LinEst_3RequestBody();
-         inValue.Body.KnownYs = y;
-         inValue.Body.KnownXs = x;
-         inValue.Body.HasConstant = con;
+         inValue.Body.y = y;
+         inValue.Body.x = x;
+         inValue.Body.con = con;
          inValue.Body.stat = stat;
          return ((ExcelFunctionsSoap)(this)).LinEst_3Async(inValue);
      }

@@ -1,5 +1,4 @@
 using System;
-using talvania.xnyz.common;
 
 namespace talvania.xnyz.model
 {

@@ -40,8 +40,8 @@ namespace talvania.xnyz.model
     using System.Linq;
     public class mReportFHLopt
     {
-        private static readonly object locker;
-        private static IFreeSql freeSqlInstance;
+        private static readonly object locker = new object();
+        private static IFreeSql freeSqlInstance = talvania.xnyz.cls.connhelper.getfmsql();
         private static talvania.xnyz.model.mReportFHLopt mReportFHLoptTmp;
         private mReportFHLopt()
         {

@@ -15,7 +15,7 @@ namespace talvania.xnyz.model
         //懒汉式的单例
         private static readonly Object obj = new Object();
 
-        static IFreeSql fsql;
+        static IFreeSql fsql = talvania.xnyz.cls.connhelper.getfmsql();
 
         static mReportKBX2opt instance = null;
 

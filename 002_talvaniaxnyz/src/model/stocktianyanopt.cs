@@ -90,7 +90,7 @@ namespace talvania.xnyz.model
             if (existStock(st.code))
             {
                 List<stock> stoks = getStockList();
-                stoks.Remove(getStock(st.code));
+                stoks.Remove(stoks.Find(a => a.code == st.code));
                 stoks.Add(st);
                 stJson = JsonConvert.SerializeObject(stoks);
             }

@@ -39,21 +39,21 @@ namespace talvania.xnyz.model
         {
             // Rows are limited to the signed-in user's email and to entries not marked deleted, so
             // soft-deleted rows never appear here.
-            DataTable dt = fsql.Select<stock>().Where(a=>a.email == config.get().u.email && a.isdel == false).ToDataTable(a => new
+            DataTable dt = fsql.Select<stock>().Where(a=>a.email == config.Load().CurrentUser.email && a.isdel == false).ToDataTable(a => new
             {
-                a.id,
+                a.Id,
                 a.code,
                 a.name,
                 a.pinyin,
                 a.cprice,
                 a.industry,
-                a.yoyni,
-                a.roe2015,
-                a.roe2016,
-                a.roe2017,
-                a.roe2018,
-                a.roe2019,
-                a.roecv,
+                a.YoyNi,
+                a.Roe2015,
+                a.Roe2016,
+                a.Roe2017,
+                a.Roe2018,
+                a.Roe2019,
+                a.RoeCv,
                 a.ipo,
                 a.scolor
             });
@@ -65,7 +65,7 @@ namespace talvania.xnyz.model
         public List<stock> getStockList()
         {
             // The name ordering happens in memory after the query runs, not in the database.
-            return fsql.Select<stock>().Where(a => a.email == config.get().u.email && a.isdel == false).ToList().OrderBy(x =>x.name).ToList();
+            return fsql.Select<stock>().Where(a => a.email == config.Load().CurrentUser.email && a.isdel == false).ToList().OrderBy(x =>x.name).ToList();
         }
         public void saveStock(stock st)
         {
@@ -81,7 +81,7 @@ namespace talvania.xnyz.model
                 st.isdel = false;
                 // The current user's email is only filled in when the entry has none, so an entry
                 // carrying another email keeps it.
-                if (st.email._isNullOrEmpty()) st.email = config.get().u.email;
+                if (st.email._isNullOrEmpty()) st.email = config.Load().CurrentUser.email;
                 fsql.GetRepository<stock>().InsertOrUpdate(st);
             }
             catch (Exception e)
@@ -113,7 +113,7 @@ namespace talvania.xnyz.model
         {
             // Not filtered by user or deleted flag, so a soft-deleted entry or another user's
             // entry can still be returned.
-            return fsql.Select<stock>().Where(a => a.id == id).First();
+            return fsql.Select<stock>().Where(a => a.Id == id).First();
         }
 
         public void delStock(int id)
@@ -134,7 +134,7 @@ namespace talvania.xnyz.model
 
         public int getMyStockCount()
         {
-            return fsql.Select<stock>().Where(a => a.email == config.get().u.email && a.isdel == false).Count()._toInt();
+            return fsql.Select<stock>().Where(a => a.email == config.Load().CurrentUser.email && a.isdel == false).Count()._toInt();
         }
         public void updateColor(int id,string color)
         {

@@ -1,0 +1,290 @@
+-- The program's tables, as its FreeSql entities name them (class name; properties as columns).
+-- The program builds FreeSql with UseAutoSyncStructure(false), so they are made here.
+
+CREATE TABLE IF NOT EXISTS `User` (
+  `id` INT NOT NULL AUTO_INCREMENT,
+  `email` VARCHAR(255) NULL,
+  `upass` VARCHAR(255) NULL,
+  `phone` VARCHAR(255) NULL,
+  `isvip` TINYINT(1) NOT NULL,
+  `exp` DATETIME(3) NOT NULL,
+  `uptime` DATETIME(3) NOT NULL,
+  `isdel` TINYINT(1) NOT NULL,
+  `term` VARCHAR(255) NULL,
+  `Education` VARCHAR(255) NULL,
+  `Hospital` VARCHAR(255) NULL,
+  `Name` VARCHAR(255) NULL,
+  `level` VARCHAR(255) NULL,
+  PRIMARY KEY (`id`),
+  UNIQUE KEY `uk_email` (`email`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE IF NOT EXISTS `mInstrument` (
+  `Id` INT NOT NULL AUTO_INCREMENT,
+  `userid` INT NOT NULL,
+  `Instrument_name` VARCHAR(255) NULL,
+  `Instrument_code` VARCHAR(255) NULL,
+  `Instrument_principal` VARCHAR(255) NULL,
+  `uptime` DATETIME(3) NOT NULL,
+  `isdel` TINYINT(1) NOT NULL,
+  PRIMARY KEY (`Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE IF NOT EXISTS `mReport` (
+  `id` INT NOT NULL AUTO_INCREMENT,
+  `mInstrumentID` INT NOT NULL,
+  `MoKuai` VARCHAR(255) NULL,
+  `mName` VARCHAR(255) NULL,
+  `mNameEnglish` VARCHAR(255) NULL,
+  `mName_From` VARCHAR(255) NULL,
+  `mType` INT NOT NULL,
+  `mOperator` VARCHAR(255) NULL,
+  `method` VARCHAR(255) NULL,
+  `mUnit` VARCHAR(255) NULL,
+  `reagent_lot` VARCHAR(255) NULL,
+  `reagent_exp` VARCHAR(255) NULL,
+  `reagent_manuf` VARCHAR(255) NULL,
+  `cal_lot` VARCHAR(255) NULL,
+  `cal_exp` VARCHAR(255) NULL,
+  `cal_manuf` VARCHAR(255) NULL,
+  `plantime` DATETIME(3) NOT NULL,
+  `planstatus` VARCHAR(255) NULL,
+  `mConclusion` LONGTEXT NULL,
+  `mReportJMDID` INT NOT NULL,
+  `mReportZQDAID` INT NOT NULL,
+  `mReportZQDBID` INT NOT NULL,
+  `mReportZQDCID` INT NOT NULL,
+  `mReportXXID` INT NOT NULL,
+  `mReportKBGFWID` INT NOT NULL,
+  `mReportFHLID` INT NOT NULL,
+  `mReportKBXID` INT NOT NULL,
+  `mReportKBX2ID` INT NOT NULL,
+  `mReportJCXID` INT NOT NULL,
+  `mReportCKQJID` INT NOT NULL,
+  `mReportPOCTID` INT NOT NULL,
+  `mReportLOBLODID` INT NOT NULL,
+  `uptime` DATETIME(3) NOT NULL,
+  `isdel` TINYINT(1) NOT NULL,
+  PRIMARY KEY (`id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE IF NOT EXISTS `mReportJMD` (
+  `id` INT NOT NULL AUTO_INCREMENT,
+  `ValBZ` VARCHAR(255) NULL,
+  `Levels` DECIMAL(10,2) NOT NULL,
+  `Datas_CV` LONGTEXT NULL,
+  `Datas_Input` LONGTEXT NULL,
+  `Datas_Calc` LONGTEXT NULL,
+  `Rep` DECIMAL(10,2) NOT NULL,
+  `Run` DECIMAL(10,2) NOT NULL,
+  `uptime` DATETIME(3) NOT NULL,
+  `isdel` TINYINT(1) NOT NULL,
+  PRIMARY KEY (`id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE IF NOT EXISTS `ReferenceMaterialReport` (
+  `id` INT NOT NULL AUTO_INCREMENT,
+  `m参考物质定值1` DECIMAL(10,2) NOT NULL,
+  `m参考物质定值2` DECIMAL(10,2) NOT NULL,
+  `m参考物质标准差1` DECIMAL(10,2) NOT NULL,
+  `m参考物质标准差2` DECIMAL(10,2) NOT NULL,
+  `m参考物质来源` VARCHAR(255) NULL,
+  `m参考物质批号` VARCHAR(255) NULL,
+  `m参考物质有效期` VARCHAR(255) NULL,
+  `m每天重复次数` DECIMAL(10,2) NOT NULL,
+  `Datas_A` LONGTEXT NULL,
+  `uptime` DATETIME(3) NOT NULL,
+  `isdel` TINYINT(1) NOT NULL,
+  PRIMARY KEY (`id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE IF NOT EXISTS `ReportZqdbRecord` (
+  `id` INT NOT NULL AUTO_INCREMENT,
+  `BJhospital` VARCHAR(255) NULL,
+  `m厂家声明的偏倚百分比` DECIMAL(10,2) NOT NULL,
+  `m验证样本份数` DECIMAL(10,2) NOT NULL,
+  `m厂家声明的偏倚绝对值` DECIMAL(10,2) NOT NULL,
+  `Datas_B` LONGTEXT NULL,
+  `CheckedIndex` INT NOT NULL,
+  `uptime` DATETIME(3) NOT NULL,
+  `isdel` TINYINT(1) NOT NULL,
+  PRIMARY KEY (`id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE IF NOT EXISTS `QcReport` (
+  `id` INT NOT NULL AUTO_INCREMENT,
+  `质控品来源` VARCHAR(255) NULL,
+  `质控品批号` VARCHAR(255) NULL,
+  `重复次数` DECIMAL(10,2) NOT NULL,
+  `判断标准` DECIMAL(10,2) NOT NULL,
+  `Datas_A` LONGTEXT NULL,
+  `Datas_B` LONGTEXT NULL,
+  `uptime` DATETIME(3) NOT NULL,
+  `isdel` TINYINT(1) NOT NULL,
+  PRIMARY KEY (`id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE IF NOT EXISTS `mReportXX` (
+  `id` INT NOT NULL AUTO_INCREMENT,
+  `Run` DECIMAL(10,2) NOT NULL,
+  `ReplicateCount` DECIMAL(10,2) NOT NULL,
+  `InputsDatas` LONGTEXT NULL,
+  `Results` LONGTEXT NULL,
+  `重复性允许误差` DECIMAL(10,2) NOT NULL,
+  `声明的线性范围` VARCHAR(255) NULL,
+  `uptime` DATETIME(3) NOT NULL,
+  `isdel` TINYINT(1) NOT NULL,
+  PRIMARY KEY (`id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE IF NOT EXISTS `DilutionReport` (
+  `id` INT NOT NULL AUTO_INCREMENT,
+  `i回收率l` DECIMAL(10,2) NOT NULL,
+  `i回收率h` DECIMAL(10,2) NOT NULL,
+  `i稀释样本数量` DECIMAL(10,2) NOT NULL,
+  `i稀释次数` DECIMAL(10,2) NOT NULL,
+  `i最大稀释度次数` DECIMAL(10,2) NOT NULL,
+  `i稀释浓度低限` DECIMAL(10,2) NOT NULL,
+  `i最大稀释倍数` DECIMAL(10,2) NOT NULL,
+  `i线性验证得出的AMR上限` DECIMAL(10,2) NOT NULL,
+  `i功能灵敏度` DECIMAL(10,2) NOT NULL,
+  `InputsDataA` LONGTEXT NULL,
+  `InputsDataB` LONGTEXT NULL,
+  `uptime` DATETIME(3) NOT NULL,
+  `isdel` TINYINT(1) NOT NULL,
+  PRIMARY KEY (`id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE IF NOT EXISTS `mReportFHL` (
+  `id` INT NOT NULL AUTO_INCREMENT,
+  `i样本数量` DECIMAL(10,2) NOT NULL,
+  `InputsData0` LONGTEXT NULL,
+  `InputsData1` LONGTEXT NULL,
+  `InputsDataResult` LONGTEXT NULL,
+  `大于1为阳性` TINYINT(1) NOT NULL,
+  `uptime` DATETIME(3) NOT NULL,
+  `isdel` TINYINT(1) NOT NULL,
+  PRIMARY KEY (`id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE IF NOT EXISTS `AssayReport` (
+  `id` INT NOT NULL AUTO_INCREMENT,
+  `样本数量` DECIMAL(10,2) NOT NULL,
+  `仪器数量` DECIMAL(10,2) NOT NULL,
+  `样本1次数` DECIMAL(10,2) NOT NULL,
+  `样本2次数` DECIMAL(10,2) NOT NULL,
+  `样本3次数` DECIMAL(10,2) NOT NULL,
+  `分析1质量要求` DECIMAL(10,2) NOT NULL,
+  `分析2质量要求` DECIMAL(10,2) NOT NULL,
+  `分析3质量要求` DECIMAL(10,2) NOT NULL,
+  `InputsData1` LONGTEXT NULL,
+  `InputsData2` LONGTEXT NULL,
+  `InputsData3` LONGTEXT NULL,
+  `InputsDataResult` LONGTEXT NULL,
+  `uptime` DATETIME(3) NOT NULL,
+  `isdel` TINYINT(1) NOT NULL,
+  PRIMARY KEY (`id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE IF NOT EXISTS `SecondaryAssayReport` (
+  `id` INT NOT NULL AUTO_INCREMENT,
+  `样本数量` DECIMAL(10,2) NOT NULL,
+  `分析质量要求` DECIMAL(10,2) NOT NULL,
+  `InputsData1` LONGTEXT NULL,
+  `InputsData2` LONGTEXT NULL,
+  `参比来源` VARCHAR(255) NULL,
+  `uptime` DATETIME(3) NOT NULL,
+  `isdel` TINYINT(1) NOT NULL,
+  PRIMARY KEY (`id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE IF NOT EXISTS `mReportJCX` (
+  `id` INT NOT NULL AUTO_INCREMENT,
+  `稀释数量` DECIMAL(10,2) NOT NULL,
+  `稀释后最低浓度` DECIMAL(10,2) NOT NULL,
+  `声明检出限` DECIMAL(10,2) NOT NULL,
+  `ck大于1阳性` TINYINT(1) NOT NULL,
+  `InputsData1` LONGTEXT NULL,
+  `InputsDataResult` LONGTEXT NULL,
+  `ck验证次数` INT NOT NULL,
+  `uptime` DATETIME(3) NOT NULL,
+  `isdel` TINYINT(1) NOT NULL,
+  PRIMARY KEY (`id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE IF NOT EXISTS `mReportCKQJ` (
+  `id` INT NOT NULL AUTO_INCREMENT,
+  `DataText` LONGTEXT NULL,
+  `Datas_A` LONGTEXT NULL,
+  `IsChecked` TINYINT(1) NOT NULL,
+  `uptime` DATETIME(3) NOT NULL,
+  `isdel` TINYINT(1) NOT NULL,
+  PRIMARY KEY (`id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE IF NOT EXISTS `mReportPOCT` (
+  `id` INT NOT NULL AUTO_INCREMENT,
+  `样本数量` DECIMAL(10,2) NOT NULL,
+  `仪器数量` DECIMAL(10,2) NOT NULL,
+  `POCT编号` VARCHAR(255) NULL,
+  `年度评审` INT NOT NULL,
+  `DataText` LONGTEXT NULL,
+  `DataNote` LONGTEXT NULL,
+  `uptime` DATETIME(3) NOT NULL,
+  `isdel` TINYINT(1) NOT NULL,
+  PRIMARY KEY (`id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE IF NOT EXISTS `mReportLOBLOD` (
+  `id` INT NOT NULL AUTO_INCREMENT,
+  `LOB厂家声明` DECIMAL(10,2) NOT NULL,
+  `Datas_LOB0` LONGTEXT NULL,
+  `LOB验证结论` VARCHAR(255) NULL,
+  `LobData1` LONGTEXT NULL,
+  `uptime` DATETIME(3) NOT NULL,
+  `isdel` TINYINT(1) NOT NULL,
+  PRIMARY KEY (`id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE IF NOT EXISTS `LogRecord` (
+  `id` INT NOT NULL AUTO_INCREMENT,
+  `content` LONGTEXT NULL,
+  `uptime` DATETIME(3) NOT NULL,
+  `isdel` TINYINT(1) NOT NULL,
+  `version` VARCHAR(255) NULL,
+  `uname` VARCHAR(255) NULL,
+  PRIMARY KEY (`id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE IF NOT EXISTS `stock` (
+  `Id` INT NOT NULL,
+  `code` VARCHAR(255) NULL,
+  `name` VARCHAR(255) NULL,
+  `pinyin` VARCHAR(255) NULL,
+  `cprice` DOUBLE NOT NULL,
+  `industry` VARCHAR(255) NULL,
+  `YoyNi` DOUBLE NOT NULL,
+  `Roe2015` DOUBLE NOT NULL,
+  `Roe2016` DOUBLE NOT NULL,
+  `Roe2017` DOUBLE NOT NULL,
+  `Roe2018` DOUBLE NOT NULL,
+  `Roe2019` DOUBLE NOT NULL,
+  `RoeCv` DOUBLE NOT NULL,
+  `ipo` DATETIME(3) NOT NULL,
+  `stplan` LONGTEXT NULL,
+  `stplanjson` LONGTEXT NULL,
+  `email` VARCHAR(255) NULL,
+  `isdel` TINYINT(1) NOT NULL,
+  `scolor` VARCHAR(255) NULL,
+  PRIMARY KEY (`Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE IF NOT EXISTS `mComboBox` (
+  `Id` INT NOT NULL AUTO_INCREMENT,
+  `mType` INT NOT NULL,
+  `DropDownStr` VARCHAR(255) NULL,
+  `uptime` DATETIME(3) NOT NULL,
+  `isdel` TINYINT(1) NOT NULL,
+  PRIMARY KEY (`Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
