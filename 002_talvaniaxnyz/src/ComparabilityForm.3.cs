@@ -7,7 +7,6 @@ using System.Data;
 using talvania.lib.winformcls;
 using Newtonsoft.Json;
 using talvania.lib.winformctr;
-using talvania.lib.serializehelper;
 using talvania.xnyz.ctr;
 
 namespace talvania.xnyz

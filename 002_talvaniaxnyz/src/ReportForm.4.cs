@@ -3,16 +3,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
-using talvania.lib.jscore;
 using talvania.lib.winformcls;
 using talvania.lib.winformctr;
-using talvania.main;
-using talvania.main.modules;
-using talvania.xnyz.dao;
-using talvania.xnyz.service;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using RichTextBoxDemo;
 
 namespace talvania.xnyz
 {

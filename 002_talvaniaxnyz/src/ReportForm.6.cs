@@ -8,7 +8,6 @@ using ComponentFactory.Krypton.Toolkit;
 using talvania.lib.winformcls;
 using talvania.lib.winformctr;
 using talvania.xnyz.cls;
-using talvania.xnyz.dal;
 using talvania.xnyz.model;
 using talvania.xnyz.verifys;
 

@@ -10,18 +10,7 @@ using FluentValidation;
 using FreeSql;
 using FreeSql.DataAnnotations;
 using ICSharpCode.TextEditor;
-using ICSharpCode.TextEditor.Document;
-using ICSharpCode.TextEditor.Util;
-using talvania.lib.cs;
 using talvania.lib.winformctr;
-using talvania.Module.SysAdmin;
-using talvania.src.db;
-using talvania.src.db.iOpenContext;
-using talvania.src.db.iOpenContext.entity;
-using talvania.src.db.iOpenContext.iRespon;
-using talvania.src.db.iOpenContext.iservice;
-using talvania.src.frm;
-using talvania.xnyz.entity;
 using MathNet.Numerics;
 using MathNet.Numerics.Distributions;
 using Microsoft.CSharp.RuntimeBinder;
@@ -29,7 +18,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using NPOI.HSSF.UserModel;
 using RichTextBoxEx;
-using WorkQueue;
 
 namespace talvania.xnyz
 {

@@ -7,8 +7,6 @@ using ComponentFactory.Krypton.Navigator;
 using ComponentFactory.Krypton.Toolkit;
 using talvania.lib.winformctr;
 using talvania.xnyz.model;
-using talvania.xnyz.model.config;
-using WorkQueue;
 
 namespace talvania.xnyz
 {

@@ -9,7 +9,6 @@ namespace talvania.xnyz
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using WorkQueue;
 
     public class jInstrument : jBase
     {

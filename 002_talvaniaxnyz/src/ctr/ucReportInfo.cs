@@ -1,10 +1,10 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using talvania.xnyz.jBase;
 using System.IO;
 using ComponentFactory.Krypton.Toolkit;
 using talvania.lib.winformcls;
+using static talvania.xnyz.jBase;
 
 namespace talvania.xnyz.ctr
 {

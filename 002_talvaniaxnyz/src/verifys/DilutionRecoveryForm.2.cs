@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using talvania.lib;
-using talvania.lib.datahelper;
 using talvania.lib.winformcls;
 
 namespace talvania.xnyz.verifys

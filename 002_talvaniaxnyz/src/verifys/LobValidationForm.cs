@@ -4,7 +4,6 @@ using ComponentFactory.Krypton.Toolkit;
 using talvania.lib;
 using talvania.lib.winformcls;
 using talvania.lib.winformctr;
-using talvania.lib.winformext;
 using talvania.xnyz;
 using talvania.xnyz.ctr;
 using talvania.xnyz.model;

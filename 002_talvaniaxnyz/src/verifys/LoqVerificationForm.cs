@@ -4,7 +4,6 @@ using talvania.xnyz.model;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using WorkQueue;
 
 namespace talvania.xnyz.verifys
 {
@@ -37,7 +36,7 @@ namespace talvania.xnyz.verifys
                 UpdateSummaryTabControl(sender, e);
                 // The report fields and grid rows are filled through the work queue. The waiting
                 // dialog is closed only after that, so it covers the whole load.
-                WorkQueue.WorkQueue workQueue = new WorkQueue.WorkQueue();
+                WorkQueue workQueue = new WorkQueue();
                 workQueue.Enqueue(delegate
                 {
                     UpdateData();

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using ComponentFactory.Krypton.Toolkit;
 using ICSharpCode.TextEditor;
-using ICSharpCode.TextEditor.Document;
 using talvania.lib;
 using talvania.lib.winformctr;
 using talvania.xnyz.model;

@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using talvania.lib.db;
-using talvania.lib.fff;
 using Newtonsoft.Json.Linq;
-using talvania.lib.linq;
 using talvania.lib.winformcls;
 
 namespace talvania.xnyz.verifys

@@ -4,7 +4,6 @@ using System.Linq;
 using Newtonsoft.Json;
 using NPOI.XWPF.UserModel;
 using talvania.lib.winformcls;
-using talvania.xnyz.bl;
 using talvania.xnyz.model;
 
 namespace talvania.xnyz.verifys

@@ -1,7 +1,6 @@
 using talvania.lib;
 using talvania.lib.winformcls;
 using talvania.xnyz.model;
-using talvania.xnyz.viewscs;
 using Newtonsoft.Json;
 using NPOI.OpenXmlFormats.Dml.WordProcessing;
 using NPOI.XWPF.UserModel;

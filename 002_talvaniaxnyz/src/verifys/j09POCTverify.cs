@@ -1,5 +1,4 @@
 using talvania.lib;
-using talvania.lib.log;
 using talvania.lib.winformcls;
 using Newtonsoft.Json;
 using NPOI.XWPF.UserModel;

@@ -1,0 +1,108 @@
+namespace talvania.xnyz
+{
+    using ComponentFactory.Krypton.Toolkit;
+    using talvania.xnyz.model;
+    using System;
+    using System.Drawing;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// 主界面: the current user's instruments, and the windows that the menu opens.
+    /// </summary>
+    public class jMain : jBase
+    {
+        private KryptonPanel headerPanel;
+        private KryptonLabel titleLabel;
+        private KryptonLabel userLabel;
+        private MenuStrip mainMenu;
+        private ToolStripMenuItem instrumentMenuItem;
+        private KryptonDataGridView instrumentGrid;
+        private DataGridViewTextBoxColumn idColumn;
+        private DataGridViewTextBoxColumn nameColumn;
+
+        public jMain()
+        {
+            this.InitializeComponent();
+            jBase.Config = config.Load();
+            base._user = jBase.Config.CurrentUser;
+            this.Text = "检验科性能验证助手" + myversion;
+            this.userLabel.Values.Text = config.getLicense();
+        }
+
+        private void RefreshInstruments(object sender, EventArgs e)
+        {
+            this.instrumentGrid.DataSource = mInstrumentopt.GetInstance().getInstrumentDataTable();
+        }
+
+        private void InstrumentMenuItem_Click(object sender, EventArgs e)
+        {
+            new jInstrument().ShowDialog();
+            this.RefreshInstruments(sender, e);
+        }
+
+        private void InitializeComponent()
+        {
+            this.headerPanel = new KryptonPanel();
+            this.titleLabel = new KryptonLabel();
+            this.userLabel = new KryptonLabel();
+            this.mainMenu = new MenuStrip();
+            this.instrumentMenuItem = new ToolStripMenuItem();
+            this.instrumentGrid = new KryptonDataGridView();
+            this.idColumn = new DataGridViewTextBoxColumn();
+            this.nameColumn = new DataGridViewTextBoxColumn();
+            this.headerPanel.SuspendLayout();
+            this.mainMenu.SuspendLayout();
+            this.SuspendLayout();
+            this.mainMenu.Items.AddRange(new ToolStripItem[] { this.instrumentMenuItem });
+            this.mainMenu.Name = "mainMenu";
+            this.instrumentMenuItem.Name = "instrumentMenuItem";
+            this.instrumentMenuItem.Text = "设备管理";
+            this.instrumentMenuItem.Click += new EventHandler(this.InstrumentMenuItem_Click);
+            this.headerPanel.Controls.Add(this.userLabel);
+            this.headerPanel.Controls.Add(this.titleLabel);
+            this.headerPanel.Dock = DockStyle.Top;
+            this.headerPanel.Name = "phead";
+            this.headerPanel.Size = new Size(900, 60);
+            this.headerPanel.StateNormal.Color1 = Color.FromArgb(64, 64, 64);
+            this.titleLabel.Location = new Point(12, 8);
+            this.titleLabel.Name = "titleLabel";
+            this.titleLabel.StateNormal.ShortText.Color1 = Color.White;
+            this.titleLabel.StateNormal.ShortText.Font = new Font("微软雅黑", 12f, FontStyle.Bold, GraphicsUnit.Point, 0x86);
+            this.titleLabel.Values.Text = "检验科性能验证助手";
+            this.userLabel.Location = new Point(12, 36);
+            this.userLabel.Name = "userLabel";
+            this.userLabel.StateNormal.ShortText.Color1 = Color.White;
+            this.instrumentGrid.AllowUserToAddRows = false;
+            this.instrumentGrid.AllowUserToDeleteRows = false;
+            this.instrumentGrid.AutoGenerateColumns = false;
+            this.instrumentGrid.Columns.AddRange(new DataGridViewColumn[] { this.idColumn, this.nameColumn });
+            this.instrumentGrid.Dock = DockStyle.Left;
+            this.instrumentGrid.Name = "instrumentGrid";
+            this.instrumentGrid.ReadOnly = true;
+            this.instrumentGrid.RowHeadersVisible = false;
+            this.instrumentGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            this.instrumentGrid.Size = new Size(220, 500);
+            this.idColumn.DataPropertyName = "id";
+            this.idColumn.HeaderText = "ID";
+            this.idColumn.Width = 40;
+            this.nameColumn.DataPropertyName = "Instrument_name";
+            this.nameColumn.HeaderText = "设备名称";
+            this.nameColumn.Width = 170;
+            base.ClientSize = new Size(900, 600);
+            base.Controls.Add(this.instrumentGrid);
+            base.Controls.Add(this.headerPanel);
+            base.Controls.Add(this.mainMenu);
+            base.MainMenuStrip = this.mainMenu;
+            base.MaximizeBox = true;
+            base.Name = "jMain";
+            base.ShowInTaskbar = true;
+            base.Load += new EventHandler(this.RefreshInstruments);
+            this.headerPanel.ResumeLayout(false);
+            this.headerPanel.PerformLayout();
+            this.mainMenu.ResumeLayout(false);
+            this.mainMenu.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}
