@@ -63,12 +63,12 @@ namespace talvania.xnyz.cls
                 var p6 = converthelper._toDouble(tt.Split(',')[5], dig);
                 arr = new
                 {
-                    p1,
-                    p2,
-                    p3,
-                    p4,
-                    p5,
-                    p6
+                    b1 = p1,
+                    b0 = p2,
+                    se1 = p3,
+                    se0 = p4,
+                    r2 = p5,
+                    sem = p6
                 };
             }
             finally
@@ -107,14 +107,14 @@ namespace talvania.xnyz.cls
                 var p8 = converthelper._toDouble(tt.Split(',')[7], dig);
                 arr = new
                 {
-                    p1,
-                    p2,
-                    p3,
-                    p4,
-                    p5,
-                    p6,
-                    p7,
-                    p8
+                    b2 = p1,
+                    b1 = p2,
+                    b0 = p3,
+                    se2 = p4,
+                    se1 = p5,
+                    se0 = p6,
+                    r2 = p7,
+                    sem = p8
                 };
             }
             finally
@@ -156,16 +156,16 @@ namespace talvania.xnyz.cls
 
                 arr = new
                 {
-                    p1,
-                    p2,
-                    p3,
-                    p4,
-                    p5,
-                    p6,
-                    p7,
-                    p8,
-                    p9,
-                    p10
+                    b3 = p1,
+                    b2 = p2,
+                    b1 = p3,
+                    b0 = p4,
+                    se3 = p5,
+                    se2 = p6,
+                    se1 = p7,
+                    se0 = p8,
+                    r2 = p9,
+                    sem = p10
                 };
 
             }
