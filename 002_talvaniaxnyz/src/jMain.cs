@@ -16,6 +16,9 @@ namespace talvania.xnyz
         private KryptonLabel userLabel;
         private MenuStrip mainMenu;
         private ToolStripMenuItem instrumentMenuItem;
+        private ToolStripMenuItem settingMenuItem;
+        private ToolStripMenuItem fileMenuItem;
+        private ToolStripMenuItem toolsMenuItem;
         private KryptonDataGridView instrumentGrid;
         private DataGridViewTextBoxColumn idColumn;
         private DataGridViewTextBoxColumn nameColumn;
@@ -40,6 +43,22 @@ namespace talvania.xnyz
             this.RefreshInstruments(sender, e);
         }
 
+        private void SettingMenuItem_Click(object sender, EventArgs e)
+        {
+            new jSetting().ShowDialog();
+            this.userLabel.Values.Text = config.getLicense();
+        }
+
+        private void FileMenuItem_Click(object sender, EventArgs e)
+        {
+            new jFileManage().ShowDialog();
+        }
+
+        private void ToolsMenuItem_Click(object sender, EventArgs e)
+        {
+            new jTools().Show();
+        }
+
         private void InitializeComponent()
         {
             this.headerPanel = new KryptonPanel();
@@ -47,17 +66,29 @@ namespace talvania.xnyz
             this.userLabel = new KryptonLabel();
             this.mainMenu = new MenuStrip();
             this.instrumentMenuItem = new ToolStripMenuItem();
+            this.settingMenuItem = new ToolStripMenuItem();
+            this.fileMenuItem = new ToolStripMenuItem();
+            this.toolsMenuItem = new ToolStripMenuItem();
             this.instrumentGrid = new KryptonDataGridView();
             this.idColumn = new DataGridViewTextBoxColumn();
             this.nameColumn = new DataGridViewTextBoxColumn();
             this.headerPanel.SuspendLayout();
             this.mainMenu.SuspendLayout();
             this.SuspendLayout();
-            this.mainMenu.Items.AddRange(new ToolStripItem[] { this.instrumentMenuItem });
+            this.mainMenu.Items.AddRange(new ToolStripItem[] { this.instrumentMenuItem, this.settingMenuItem, this.fileMenuItem, this.toolsMenuItem });
             this.mainMenu.Name = "mainMenu";
             this.instrumentMenuItem.Name = "instrumentMenuItem";
             this.instrumentMenuItem.Text = "设备管理";
             this.instrumentMenuItem.Click += new EventHandler(this.InstrumentMenuItem_Click);
+            this.settingMenuItem.Name = "settingMenuItem";
+            this.settingMenuItem.Text = "软件设置";
+            this.settingMenuItem.Click += new EventHandler(this.SettingMenuItem_Click);
+            this.fileMenuItem.Name = "fileMenuItem";
+            this.fileMenuItem.Text = "文件规范";
+            this.fileMenuItem.Click += new EventHandler(this.FileMenuItem_Click);
+            this.toolsMenuItem.Name = "toolsMenuItem";
+            this.toolsMenuItem.Text = "工具";
+            this.toolsMenuItem.Click += new EventHandler(this.ToolsMenuItem_Click);
             this.headerPanel.Controls.Add(this.userLabel);
             this.headerPanel.Controls.Add(this.titleLabel);
             this.headerPanel.Dock = DockStyle.Top;

@@ -44,6 +44,11 @@ namespace talvania.xnyz
         private KryptonLabel kryptonLabel8;
         private KryptonTextBox kryptonTextBox1;
 
+        public jTools()
+        {
+            this.InitializeComponent();
+        }
+
         #region 可比性计算器
 
         private void jTools_Load(object sender, EventArgs e)
@@ -113,9 +118,9 @@ namespace talvania.xnyz
                 var a = converthelper._toDouble(techs[i], 2);
                 var b = converthelper._toDouble(techs_Referto[i], 2);
 
-                // The deviation is taken relative to the reference value b. For a = 105 and b =
-                // 100 it is (105 - 100) / 100 = 0.05.
-                count.Add((a - b) / b);
+                // The deviation is taken relative to the reference value b, in percent. For a =
+                // 105 and b = 100 it is (105 - 100) / 100 × 100 = 5.
+                count.Add((a - b) / b * 100);
             }
 
             txtbd3.Text = "";

@@ -311,7 +311,7 @@ namespace ComponentFactory.Krypton.Toolkit
                 Width = 18,
                 FlatStyle = FlatStyle.Flat,
                 Cursor = Cursors.Default,
-                Text = (spec as ButtonSpecAny)?.Type == PaletteButtonSpecStyle.Close ? "×" : "⇄",
+                Text = (spec as ButtonSpecAny)?.Type == PaletteButtonSpecStyle.Close ? "×" : "切",
             };
             button.Click += (s, e) => spec.PerformClick();
             buttons.Add(button);

@@ -56,7 +56,7 @@ namespace talvania.xnyz.verifys
             {
                 // The description page reloads its RTF from resources each time it is selected, so
                 // edits made in that box are not kept.
-                txtLoBLoD说明.Rtf = UiResources.LobResources;
+                txtLoBLoD说明.Rtf = UiResources.j10LoBLoD;
             }
         }
 

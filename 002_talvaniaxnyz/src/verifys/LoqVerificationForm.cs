@@ -62,7 +62,7 @@ namespace talvania.xnyz.verifys
             // edits made in that box are replaced.
             if (this.navigator.SelectedIndex == 0)
             {
-                this.introTextBox.Rtf = UiResources.LobResources;
+                this.introTextBox.Rtf = UiResources.j10LoBLoD;
             }
         }
 

@@ -52,15 +52,15 @@ namespace talvania.xnyz.verifys
                     // empty string, so that field appears blank.
                     npoiDocumenthelper._.RepDocument(ref rootDoc, new
                     {
-                        Hospital = (config.Load().CurrentUser.Hospital),
+                        验证单位 = (config.Load().CurrentUser.Hospital),
                     });
                     npoiDocumenthelper._.RepDocument(ref rootDoc, new
                     {
-                        ReportDate = "",
+                        验证日期 = "",
                     });
                     npoiDocumenthelper._.RepDocument(ref rootDoc, new
                     {
-                        AddTime = "报告生成时间：" + timehelper.DateTimeStringFull(),
+                        报告生成时间 = "报告生成时间：" + timehelper.DateTimeStringFull(),
                     });
 
                     // Every paragraph goes to the last paragraph index at the time of the call, so
@@ -132,15 +132,15 @@ namespace talvania.xnyz.verifys
 
                     npoiDocumenthelper._.RepDocument(ref rootDoc, new
                     {
-                        Hospital = (config.Load().CurrentUser.Hospital),
+                        验证单位 = (config.Load().CurrentUser.Hospital),
                     });
                     npoiDocumenthelper._.RepDocument(ref rootDoc, new
                     {
-                        ReportDate = "",
+                        验证日期 = "",
                     });
                     npoiDocumenthelper._.RepDocument(ref rootDoc, new
                     {
-                        AddTime = "报告生成时间：" + timehelper.DateTimeStringFull(),
+                        报告生成时间 = "报告生成时间：" + timehelper.DateTimeStringFull(),
                     });
 
                     rootDoc.SetParagraph(npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(rootDoc, "", true, 22, "宋体", ParagraphAlignment.CENTER, false, "", "000000", false), rootDoc.Paragraphs.Count - 1);

@@ -15,7 +15,7 @@ namespace talvania.lib.winformcls
             }
             catch (Exception ex)
             {
-                echohelper.cmdFatal(ex, "无法打开 " + url);
+                echohelper.cmdError("无法打开 " + url + "：" + ex.Message);
             }
         }
     }

@@ -89,7 +89,7 @@ namespace talvania.lib.winformctr
     public class qRichTextBoxEx : RichTextBox { public qRichTextBoxEx(IContainer c) { c.Add(this); } }
     public class qCSharpBox : ICSharpCode.TextEditor.TextEditorControlBase { public qCSharpBox(IContainer c) { c.Add(this); } }
     public class qLabel : Label { public qLabel(IContainer c) { c.Add(this); } }
-    public class qTab : TabControl { public qTab(IContainer c) { c.Add(this); } }
+    public class qTab : ComponentFactory.Krypton.Navigator.KryptonNavigator { public qTab(IContainer c) { c.Add(this); } }
     public class qChart : System.Windows.Forms.DataVisualization.Charting.Chart { public qChart(IContainer c) { c.Add(this); } }
     public class qListView : ListView { }
 }
