@@ -5,27 +5,32 @@ using Xunit;
 
 namespace tests
 {
-    /// <summary>Makes the tests' own database from the program's schema, and drops it at the end.</summary>
+    /// <summary>
+    /// Makes the tests' own database (the one App.config names) from the program's schema, and
+    /// drops it at the end.
+    /// </summary>
     public class Database : IDisposable
     {
-        const string Server = "Server=127.0.0.1;Port=3306;User ID=xnyz;Password=xnyz;CharacterSet=utf8mb4";
+        static readonly MySqlConnectionStringBuilder Settings = new MySqlConnectionStringBuilder(
+            System.Configuration.ConfigurationManager.ConnectionStrings["talvania.xnyz"].ConnectionString);
 
         public Database()
         {
             var schema = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "xnyz.sql"));
-            Run("DROP DATABASE IF EXISTS xnyz_test; CREATE DATABASE xnyz_test CHARACTER SET utf8mb4; USE xnyz_test; " + schema);
+            Run($"DROP DATABASE IF EXISTS `{Settings.Database}`; CREATE DATABASE `{Settings.Database}` CHARACTER SET utf8mb4; USE `{Settings.Database}`; " + schema);
         }
 
         static void Run(string sql)
         {
-            using (var conn = new MySqlConnection(Server))
+            var server = new MySqlConnectionStringBuilder(Settings.ConnectionString) { Database = "" };
+            using (var conn = new MySqlConnection(server.ConnectionString))
             {
                 conn.Open();
                 new MySqlCommand(sql, conn).ExecuteNonQuery();
             }
         }
 
-        public void Dispose() { Run("DROP DATABASE IF EXISTS xnyz_test"); }
+        public void Dispose() { Run($"DROP DATABASE IF EXISTS `{Settings.Database}`"); }
     }
 
     [CollectionDefinition("database")]

@@ -216,7 +216,7 @@ namespace talvania.xnyz
             textLog.Location = new System.Drawing.Point(0, 0);
             textLog.Name = "q可比性";
             textLog.Rtf = "{\\rtf1\\ansi\\ansicpg936\\deff0\\nouicompat\\deflang1033\\deflangfe2052{\\fonttbl{\\f0\\fnil\\fcharset0 Arial;}}\r\n{\\*\\generator Riched20 10.0.19041}\\viewkind4\\uc1 \r\n\\pard\\fs20\\lang2052\\par\r\n}\r\n";
-            textLog.ColorWithFont = true;
+            textLog.SetColorWithFont = true;
             textLog.ShowToolStrip = false;
             textLog.Size = new System.Drawing.Size(859, 518);
             textLog.TabIndex = 2;

@@ -29,15 +29,15 @@ namespace talvania.xnyz
 				        // Config.Dig digits.
 				        for (int j = 0; j < inputTable.Rows.Count; j++)
 				        {
-					        listXY.Add(converthelper._toDouble(inputTable.Rows[j][1], Config.Dig));
-					        listXY2.Add((converthelper._toDouble(inputTable.Rows[j][2], Config.Dig) + converthelper._toDouble(inputTable.Rows[j][2], Config.Dig)) / 2.0);
+					        listXY.Add(converthelper._toDouble(inputTable.Rows[j][1], Config.dig));
+					        listXY2.Add((converthelper._toDouble(inputTable.Rows[j][2], Config.dig) + converthelper._toDouble(inputTable.Rows[j][2], Config.dig)) / 2.0);
 				        }
                         // Column 2 of the first two process rows supplies the two values the chart
                         // draws alongside the points.
-                        double val = converthelper._toDouble(processTable.Rows[0][2], Config.Dig);
+                        double val = converthelper._toDouble(processTable.Rows[0][2], Config.dig);
 				        // Needs at least two rows in the process table. With only one row,
 				        // indexing row 1 throws, and the catch below reports it.
-				        double val2 = converthelper._toDouble(processTable.Rows[1][2], Config.Dig);
+				        double val2 = converthelper._toDouble(processTable.Rows[1][2], Config.dig);
 				        // The report name can contain "+ -" (as in "A + -B"), which the title
 				        // rewrites to "A - B".
 				        chart.DrawXX(listXY, listXY2, val, val2, (this.ReportData.ReportName + "预期值与测量均值散点图").Replace("+ -", "- "));

@@ -9,6 +9,7 @@ using ComponentFactory.Krypton.Toolkit;
 namespace ComponentFactory.Krypton.Navigator
 {
     public enum ButtonDisplay { Logic, Hide }
+    public enum NavigatorMode { BarTabGroup, BarRibbonTabGroup }
 
     public class NavigatorBar
     {
@@ -35,6 +36,7 @@ namespace ComponentFactory.Krypton.Navigator
         public NavigatorBar Bar { get; } = new NavigatorBar();
         public NavigatorButton Button { get; } = new NavigatorButton();
         public bool AllowPageReorder { get; set; }
+        public NavigatorMode NavigatorMode { get; set; }
 
         public KryptonPage SelectedPage
         {

@@ -16,7 +16,7 @@ namespace ComponentFactory.Krypton.Toolkit
     public enum InheritBool { Inherit, True, False }
     public enum TabBorderStyle { OneNote }
     public enum TabStyle { OneNote }
-    public enum LabelStyle { NormalControl, NormalPanel, TitleControl, ItalicControl, AlternateControl }
+    public enum LabelStyle { NormalControl, NormalPanel, TitleControl, ItalicControl, AlternateControl, ToolTip }
     public enum VisualOrientation { Top, Bottom, Left, Right }
     public enum PaletteButtonSpecStyle { Generic, Close, WorkspaceRestore }
 
@@ -237,6 +237,13 @@ namespace ComponentFactory.Krypton.Toolkit
         }
 
         public void EndInit() { }
+
+        /// <summary>The position of the checked button among the set's buttons; -1 for none.</summary>
+        public int CheckedIndex
+        {
+            get { return CheckButtons.IndexOf(checkedButton); }
+            set { CheckedButton = value >= 0 && value < CheckButtons.Count ? CheckButtons[value] : null; }
+        }
 
         public KryptonCheckButton CheckedButton
         {

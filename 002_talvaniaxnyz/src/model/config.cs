@@ -147,6 +147,9 @@ namespace talvania.xnyz.model {
                     _digits = value;
                 }
             }
+            public int dig {
+                get { return _digits; }
+            }
 
             public string version {
                 // Taken from the running assembly each time it is read, so a value kept in the

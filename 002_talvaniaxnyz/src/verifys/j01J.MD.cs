@@ -99,7 +99,7 @@ namespace talvania.xnyz.verifys
             this.SetWaitingMessage("验证方案加载中，请稍后...");
             model = mr;
             Config = config.Load();
-            _user = Config.u;
+            _user = Config.CurrentUser;
             this.Text = (string)this.ConcatStrings8("精密度验证", myversion);
         }
 

@@ -37,6 +37,9 @@ namespace talvania.lib.winformcls
             return message;
         }
 
+        /// <summary>The same as cmdFatal, called on the exception.</summary>
+        public static string DealException(this Exception ex, string text = "", bool show = false) { return cmdFatal(ex, text, show); }
+
         public static DialogResult ShowDialogOK(string text, MessageType type)
         {
             var icon = type == MessageType.错误 ? MessageBoxIcon.Error : type == MessageType.警告 ? MessageBoxIcon.Warning : MessageBoxIcon.Information;
