@@ -34,6 +34,15 @@ namespace talvania.xnyz.ctr
         }
 
         /// <summary>
+        /// 显示仪器的报告
+        /// </summary>
+        public void showInstrument(int instrument)
+        {
+            this._mInstrumentID = instrument;
+            this.refreshReport(instrument);
+        }
+
+        /// <summary>
         /// 刷新
         /// </summary>
         private void 刷新ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -190,7 +199,7 @@ namespace talvania.xnyz.ctr
                             break;
                         case emType.可比性_参比:
                             mReportKBX2opt.GetInstance()
-                                .delmReport(mReport.mReportKBXID);
+                                .delmReport(mReport.mReportKBX2ID);
                             break;
                         case emType.可比性_均值:
                             mReportKBXopt.GetInstance()
