@@ -1103,4 +1103,48 @@ namespace talvania.xnyz.verifys
         private ComponentFactory.Krypton.Toolkit.KryptonLinkLabel kryptonLinkLabel2;
         private ComponentFactory.Krypton.Toolkit.KryptonLinkLabel kryptonLinkLabel1;
     }
+
+    /// <summary>
+    /// One row of Calculate's result grid, a value for each of the five PT samples (ZQD1 to ZQD5):
+    /// the means here, then the reference values, differences and biases below.
+    /// </summary>
+    public class AverageSet<T1, T2, T3, T4, T5>
+    {
+        public AverageSet(T1 av1, T2 av2, T3 av3, T4 av4, T5 av5) { this.av1 = av1; this.av2 = av2; this.av3 = av3; this.av4 = av4; this.av5 = av5; }
+        public T1 av1 { get; }
+        public T2 av2 { get; }
+        public T3 av3 { get; }
+        public T4 av4 { get; }
+        public T5 av5 { get; }
+    }
+
+    public class ReferenceSet<T1, T2, T3, T4, T5>
+    {
+        public ReferenceSet(T1 zqd1参考值, T2 zqd2参考值, T3 zqd3参考值, T4 zqd4参考值, T5 zqd5参考值) { this.zqd1参考值 = zqd1参考值; this.zqd2参考值 = zqd2参考值; this.zqd3参考值 = zqd3参考值; this.zqd4参考值 = zqd4参考值; this.zqd5参考值 = zqd5参考值; }
+        public T1 zqd1参考值 { get; }
+        public T2 zqd2参考值 { get; }
+        public T3 zqd3参考值 { get; }
+        public T4 zqd4参考值 { get; }
+        public T5 zqd5参考值 { get; }
+    }
+
+    public class DifferenceSet<T1, T2, T3, T4, T5>
+    {
+        public DifferenceSet(T1 zqd1差值, T2 zqd2差值, T3 zqd3差值, T4 zqd4差值, T5 zqd5差值) { this.zqd1差值 = zqd1差值; this.zqd2差值 = zqd2差值; this.zqd3差值 = zqd3差值; this.zqd4差值 = zqd4差值; this.zqd5差值 = zqd5差值; }
+        public T1 zqd1差值 { get; }
+        public T2 zqd2差值 { get; }
+        public T3 zqd3差值 { get; }
+        public T4 zqd4差值 { get; }
+        public T5 zqd5差值 { get; }
+    }
+
+    public class BiasSet<T1, T2, T3, T4, T5>
+    {
+        public BiasSet(T1 zqd1偏倚, T2 zqd2偏倚, T3 zqd3偏倚, T4 zqd4偏倚, T5 zqd5偏倚) { this.zqd1偏倚 = zqd1偏倚; this.zqd2偏倚 = zqd2偏倚; this.zqd3偏倚 = zqd3偏倚; this.zqd4偏倚 = zqd4偏倚; this.zqd5偏倚 = zqd5偏倚; }
+        public T1 zqd1偏倚 { get; }
+        public T2 zqd2偏倚 { get; }
+        public T3 zqd3偏倚 { get; }
+        public T4 zqd4偏倚 { get; }
+        public T5 zqd5偏倚 { get; }
+    }
 }

@@ -97,7 +97,7 @@ namespace talvania.xnyz.verifys
                 decimal reportableUpper = maxDilutionInput.Value * amrUpperInput.Value;
 
                 string description = string.Concat(
-                    string.Format("经过稀释回收试验，确定标本稀释后可靠检测浓度的低限约为{0}{1}。", n8uHURkfap.Value, LDZ3JThit6.mUnit),
+                    string.Format("经过稀释回收试验，确定标本稀释后可靠检测浓度的低限约为{0}{1}。", detectionLimitInput.Value, mReport.mUnit),
                     Environment.NewLine, Environment.NewLine);
 
                 // holdTimeInput is used both for the concentration in the item slot and as the
@@ -107,14 +107,14 @@ namespace talvania.xnyz.verifys
                     string.Format("确定最大稀释度为({0}倍)，AMR({1}{2})上限乘以最大稀释度为({3}{4})，结合功能灵敏度，本检测系统测定的{5}{6}临床可报告范围为{7}-{8}{9}。",
                         maxDilutionInput.Value,
                         amrUpperInput.Value,
-                        LDZ3JThit6.mUnit,
+                        mReport.mUnit,
                         reportableUpper,
-                        LDZ3JThit6.mUnit,
+                        mReport.mUnit,
                         holdTimeInput.Value,
-                        LDZ3JThit6.mUnit,
+                        mReport.mUnit,
                         holdTimeInput.Value,
                         reportableUpper,
-                        LDZ3JThit6.mUnit),
+                        mReport.mUnit),
                     Environment.NewLine, Environment.NewLine);
 
                 description = string.Concat(description,
@@ -122,11 +122,11 @@ namespace talvania.xnyz.verifys
                     Environment.NewLine, Environment.NewLine);
 
                 description = string.Concat(description,
-                    string.Format("经过稀释后的测定值必须大于{0}{1}，否者结果不可靠。", n8uHURkfap.Value, LDZ3JThit6.mUnit),
+                    string.Format("经过稀释后的测定值必须大于{0}{1}，否者结果不可靠。", detectionLimitInput.Value, mReport.mUnit),
                     Environment.NewLine, Environment.NewLine);
 
                 description = string.Concat(description,
-                    string.Format("经过稀释后的测定值应该在{0}{1}以内，大于该值的结果不可靠。", reportableUpper, LDZ3JThit6.mUnit),
+                    string.Format("经过稀释后的测定值应该在{0}{1}以内，大于该值的结果不可靠。", reportableUpper, mReport.mUnit),
                     Environment.NewLine, Environment.NewLine);
 
                 descriptionBox.Text = description;

@@ -63,13 +63,13 @@ namespace talvania.xnyz.verifys
         private KryptonButton cancelButton;
         private talvania.xnyz.ctr.ucReportInfo reportInfo;
         private KryptonButton printButton;
-        private KryptonNumericUpDown dilutionLowerLimitInput;
+        private KryptonNumericUpDown detectionLimitInput;
         private KryptonLabel sampleCountLabel;
         private KryptonLabel unitLabel;
         private KryptonNumericUpDown maxDilutionInput;
         private KryptonLabel timeLabel;
         private HelpTip unitTip;
-        private HelpTip dilutionTip;
+        private HelpTip manualResultTip;
         private HelpTip limitTip;
         private KryptonNumericUpDown amrUpperInput;
         private KryptonLabel amrUpperLabel;
@@ -125,7 +125,7 @@ namespace talvania.xnyz.verifys
                 SetDilutionSampleCount(mdata, GetNumericValue(secondValueInput));
                 SetDilutionCount(mdata, GetNumericValue(startValueInput));
                 SetMaxDilutionCount(mdata, GetNumericValue(dilutionCountInput));
-                SetDilutionConcLowerLimit(mdata, dilutionLowerLimitInput.Value);
+                SetDilutionConcLowerLimit(mdata, detectionLimitInput.Value);
                 SetMaxDilutionFactor(mdata, GetNumericValue(maxDilutionInput));
                 mdata.i线性验证得出的AMR上限 = GetNumericValue(amrUpperInput);
                 SetFunctionSensitivity(mdata, holdTimeInput.Value);
@@ -143,12 +143,12 @@ namespace talvania.xnyz.verifys
                 SetInstrumentId(mReport, ToInt8(GetComboSelectedValue(reportInfo.txtInstrument)));
                 mReport.mName = reportInfo.ItemNameComboBox.Text;
                 mReport.method = (string)(GetControlText11(reportInfo.txtmethod));
-                mReport.unit = (string)(GetControlText11(reportInfo.txtunit));
+                mReport.mUnit = (string)(GetControlText11(reportInfo.txtunit));
                 mReport.reagent_lot = (string)(GetControlText11(reportInfo.txtreagent_lot));
                 mReport.reagent_exp = (string)(GetControlText11(reportInfo.txtreagent_exp));
                 mReport.cal_lot = (string)(GetControlText11(reportInfo.txtcal_lot));
                 mReport.cal_exp = (string)(GetControlText11(reportInfo.txtcal_exp));
-                mReport.vOperator = (string)(GetControlText11(reportInfo.txtvoperator));
+                mReport.mOperator = (string)(GetControlText11(reportInfo.txtvoperator));
                 mReport.plantime = reportInfo.txtplantime.Value;
                 mReport.planstatus = (string)(reportInfo.txtPlsnSatatus.Text);
                 // The report type is set on every save, so a report saved from this form is always
@@ -158,7 +158,7 @@ namespace talvania.xnyz.verifys
                 mReport.cal_manuf = (string)(GetControlText11(reportInfo.txtCalManuf));
                 mReport.reagent_manuf = (string)(GetControlText11(reportInfo.txtReagManuF));
                 mReport.mName_From = reportInfo.txtmName_From.Text;
-                mReport.mMoKuai = reportInfo.txtMoKuai.Text;
+                mReport.MoKuai = reportInfo.txtMoKuai.Text;
                 mReport.mNameEnglish = (string)(GetControlText11(reportInfo.txtxmEnglish));
                 // mReport is replaced by what the save returns, so later saves work on that
                 // returned object.
@@ -193,18 +193,18 @@ namespace talvania.xnyz.verifys
                     SetComboSelectedValue(reportInfo.txtInstrument, GetInstrumentId(mReport));
                     SetControlText14(reportInfo.ItemNameComboBox, mReport.mName);
                     reportInfo.txtmethod.Text = (mReport.method);
-                    SetControlText14(reportInfo.txtunit, mReport.unit);
+                    SetControlText14(reportInfo.txtunit, mReport.mUnit);
                     SetControlText14(reportInfo.txtreagent_lot, mReport.reagent_lot);
                     SetControlText14(reportInfo.txtreagent_exp, mReport.reagent_exp);
                     SetControlText14(reportInfo.txtcal_lot, mReport.cal_lot);
                     SetControlText14(reportInfo.txtcal_exp, mReport.cal_exp);
-                    reportInfo.txtvoperator.Text = (mReport.vOperator);
+                    reportInfo.txtvoperator.Text = (mReport.mOperator);
                     reportInfo.txtplantime.Value = (mReport.plantime);
                     reportInfo.txtPlsnSatatus.Text = (mReport.planstatus);
                     SetControlText14(reportInfo.txtmName_From, mReport.mName_From);
                     SetControlText14(reportInfo.txtReagManuF, mReport.reagent_manuf);
                     SetControlText14(reportInfo.txtCalManuf, mReport.cal_manuf);
-                    SetControlText14(reportInfo.txtMoKuai, mReport.mMoKuai);
+                    SetControlText14(reportInfo.txtMoKuai, mReport.MoKuai);
                     reportInfo.txtxmEnglish.Text = mReport.mNameEnglish;
                 }
                 // Report-level text is loaded first, then the numeric settings, because the grids
@@ -215,7 +215,7 @@ namespace talvania.xnyz.verifys
                 SetNumericValue(secondValueInput, GetDilutionSampleCount(mReport.mReportKBGFW));
                 startValueInput.Value = GetDilutionCount(GetReportKbgfw(mReport));
                 dilutionCountInput.Value = GetMaxDilutionCount(mReport.mReportKBGFW);
-                SetNumericValue(dilutionLowerLimitInput, GetDilutionConcLowerLimit(GetReportKbgfw(mReport)));
+                SetNumericValue(detectionLimitInput, GetDilutionConcLowerLimit(GetReportKbgfw(mReport)));
                 SetNumericValue(maxDilutionInput, GetMaxDilutionFactor(GetReportKbgfw(mReport)));
                 amrUpperInput.Value = mReport.mReportKBGFW.i线性验证得出的AMR上限;
                 SetNumericValue(holdTimeInput, GetFunctionSensitivity(GetReportKbgfw(mReport)));

@@ -106,13 +106,26 @@ namespace talvania.lib.winformctr
             return table;
         }
 
-        /// <summary>Binds the table; a designed column takes the table column of its own name.</summary>
+        /// <summary>
+        /// Fills the grid row by row from the table, so the forms can still clear and add its rows: a
+        /// designed column takes the table column of its own name, else the one at its position. A
+        /// null table (nothing saved yet) leaves the grid as it is.
+        /// </summary>
         public void _bindDatatableToDgv(DataTable table)
         {
-            if (table != null)
+            if (table == null) return;
+            if (ColumnCount == 0)
+                foreach (DataColumn column in table.Columns) Columns.Add(column.ColumnName, column.ColumnName);
+            Rows.Clear();
+            foreach (DataRow source in table.Rows)
+            {
+                var row = Rows[Rows.Add()];
                 foreach (DataGridViewColumn column in Columns)
-                    if (string.IsNullOrEmpty(column.DataPropertyName) && table.Columns.Contains(column.Name)) column.DataPropertyName = column.Name;
-            DataSource = table;
+                {
+                    int i = table.Columns.Contains(column.Name) ? table.Columns.IndexOf(column.Name) : column.Index;
+                    if (i < table.Columns.Count) row.Cells[column.Index].Value = source[i] is DBNull ? null : source[i];
+                }
+            }
         }
 
         /// <summary>Shades the column, which holds labels rather than entries.</summary>
