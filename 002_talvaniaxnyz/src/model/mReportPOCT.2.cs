@@ -158,9 +158,9 @@ namespace talvania.xnyz.model
 
     public class mReportLOBLODopt
     {
-        private static readonly object lockObj;
+        private static readonly object lockObj = new object();
 
-        private static IFreeSql fsql;
+        private static IFreeSql fsql = (IFreeSql)GetFreeSql();
 
         private static mReportLOBLODopt instance;
 

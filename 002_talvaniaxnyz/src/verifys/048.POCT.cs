@@ -266,8 +266,8 @@ namespace talvania.xnyz.verifys
                                 List<string> dataline = new List<string>();
                                 List<double> values = new List<double>();
                                 // Columns 2 to 6 hold the five meter readings. Empty cells convert
-                                // to 0 and still count in the average below. For example, 5.0, 5.2
-                                // and three empty cells give an average of 2.04.
+                                // to 0; like JudgeRange, the average leaves them out, so 5.0, 5.2
+                                // and three empty cells give 5.1.
                                 for (int k = 2; k < 7; k++)
                                 {
                                     values.Add(converthelper._toDouble(dt.Rows[i][k], 4));
@@ -276,7 +276,7 @@ namespace talvania.xnyz.verifys
                                 DataRow r1 = dt.Rows[i];
                                 // The row average of the meter readings, not the reference value,
                                 // decides which tolerance JudgeDifference applies.
-                                double avg = values.Average();
+                                double avg = values.Where(v => v != 0).DefaultIfEmpty(0).Average();
                                 double reference = converthelper._toDouble(r1[1], 4);
                                 dataline.Add(JudgeDifference(converthelper._toDouble(r1[2], 4), reference, avg));
                                 dataline.Add(JudgeDifference(converthelper._toDouble(r1[3], 4), reference, avg));

@@ -23,6 +23,15 @@ namespace talvania.xnyz.verifys
 
         private mReport mReport = null;
 
+        public LobValidationForm(mReport mr)
+        {
+            InitializeComponent();
+            Config = config.Load();
+            _user = Config.CurrentUser;
+            this.Text = "检出能力LoB LoD验证" + myversion;
+            mReport = mr;
+        }
+
         private void frmVerify01_Load(object sender, EventArgs e)
         {
             try
@@ -293,6 +302,8 @@ namespace talvania.xnyz.verifys
                 mReport.mOperator = basicReportInfo.txtvoperator.Text;
                 mReport.plantime = basicReportInfo.txtplantime.Value;
                 mReport.planstatus = basicReportInfo.txtPlsnSatatus.Text;
+                // The report list shows and outputs the report's conclusion: the LoB one.
+                mReport.mConclusion = txtLOB验证结论.Text;
                 // The report type is always set to detection capability, whatever was loaded.
                 mReport.mType = mReport.emType.检出能力LOBLOD;
                 mReport.cal_manuf = basicReportInfo.txtCalManuf.Text;
@@ -722,6 +733,9 @@ namespace talvania.xnyz.verifys
             // dgvLob验证
             // 
             this.dgvLob验证.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            // The 12 rows are made by CreateSheetDayTimeData; an empty new row would count twice
+            // as below the claim in the 24 results.
+            this.dgvLob验证.AllowUserToAddRows = false;
             this.dgvLob验证.Columns.AddRange(new DataGridViewColumn[] {
             this.Column4,
             this.Column1,

@@ -376,6 +376,7 @@ namespace talvania.xnyz.verifys
             this.verifyButton.Size = new System.Drawing.Size(163, 33);
             this.verifyButton.TabIndex = 10;
             this.verifyButton.Values.Text = "LoQ数据验证";
+            this.verifyButton.Click += new System.EventHandler(this.qCalculatebtn8_Click);
             // 
             // sourceCodePage
             // 

@@ -52,9 +52,8 @@ namespace talvania.xnyz.verifys
                     lib.winformcls.npoiDocumenthelper._.RepDocument(ref doc, new { 验证日期 = "验证日期：" + mreport.plantime.ToShortDateString() + "-" + mreport.plantime.AddDays(5).ToShortDateString() });
                     lib.winformcls.npoiDocumenthelper._.RepDocument(ref doc, new { 报告生成时间 = "报告生成时间：" + lib.winformcls.timehelper.DateTimeStringFull() });
                     doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, mreport.mName + "(" + mreport.mNameEnglish + ")", true, 18, "宋体", ParagraphAlignment.CENTER, false, "", "000000", false), doc.Paragraphs.Count - 1);
-                    doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, "1、精密度验证方案", true, 14, "宋体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
-                    doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, "EP15-A2 User Verification of Performance for Precision and Trueness.", false, 12, "楷体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
-                    doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, "中华人民共和国卫生行业标准WS/T492-2016《临床检验定量测定项目精密度与正确度性能验证》标准。", false, 12, "楷体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
+                    doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, "1、检出能力验证方案", true, 14, "宋体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
+                    doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, "中华人民共和国卫生行业标准WS/T514-2017《临床检验方法检出能力的确立和验证》。", false, 12, "楷体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
                     doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, "验证过程的环境温湿度、操作人员、试剂校准、保养、质控、验证的完成期限等均以上述文件为准。", false, 12, "楷体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
                     doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, "", false, 12, "楷体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
 
@@ -82,109 +81,28 @@ namespace talvania.xnyz.verifys
                     tableInfo.GetRow(3).GetCell(3).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, tableInfo, mreport.cal_lot + "/" + mreport.cal_exp, "楷体"));
                     SetNewParagraph(doc);
 
-                    var 方案 = string.Format("本次精密度验证的方案：连续测定{0}天,每批{1}个浓度水平，每个浓度水平同一样品重复测定{2}次。",
-                        lib.winformcls.converthelper._toInt(mreport.mReportJMD.Run),
-                        lib.winformcls.converthelper._toInt(mreport.mReportJMD.Levels),
-                        lib.winformcls.converthelper._toInt(mreport.mReportJMD.Rep));
-                    doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, 方案, false, 12, "楷体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
+                    // This kind is a LoB report: its plan, data and claim are those LobValidationForm
+                    // keeps in mReportLOBLOD (3 days × 4 repeats of 2 blank samples, 24 results).
+                    var lob = mreport.mReportLOBLOD;
+                    doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, "本次LoB验证的方案：连续测定3天，每天对2份空白标本各重复测定4次，共24个结果。", false, 12, "楷体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
                     SetNewParagraph(doc);
                     doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, "2、实验数据整理", true, 14, "宋体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
-
-                    // One header row plus one row per run and repeat pair. The raw data table must
-                    // not have more rows than run * rep, or GetRow returns no row for the extra
-                    // lines.
-                    var table = (XWPFTable)doc.CreateTable(lib.winformcls.converthelper._toInt(mreport.mReportJMD.Run * mreport.mReportJMD.Rep) + 1, 7);
+                    var dt_原始数据 = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(lob.Datas_LOB0);
+                    var table = (XWPFTable)doc.CreateTable(dt_原始数据.Rows.Count + 1, 4);
                     table.Width = 5000;
-                    ((XWPFTableCell)table.GetRow(0).GetCell(0)).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table, "批次", ParagraphAlignment.CENTER, 22, true, 10, "000000", false, "宋体"));
-                    ((XWPFTableCell)table.GetRow(0).GetCell(1)).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table, "重复", ParagraphAlignment.CENTER, 22, true, 10, "000000", false, "宋体"));
-                    ((XWPFTableCell)table.GetRow(0).GetCell(2)).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table, "浓度1", ParagraphAlignment.CENTER, 22, true, 10, "000000", false, "宋体"));
-                    ((XWPFTableCell)table.GetRow(0).GetCell(3)).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table, "浓度2", ParagraphAlignment.CENTER, 22, true, 10, "000000", false, "宋体"));
-                    ((XWPFTableCell)table.GetRow(0).GetCell(4)).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table, "浓度3", ParagraphAlignment.CENTER, 22, true, 10, "000000", false, "宋体"));
-                    ((XWPFTableCell)table.GetRow(0).GetCell(5)).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table, "浓度4", ParagraphAlignment.CENTER, 22, true, 10, "000000", false, "宋体"));
-                    ((XWPFTableCell)table.GetRow(0).GetCell(6)).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table, "浓度5", ParagraphAlignment.CENTER, 22, true, 10, "000000", false, "宋体"));
-
-                    var dt_原始数据 = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(mreport.mReportJMD.Datas_Input);
+                    var 表头 = new[] { "检测日期", "重复次数", "空白标本1", "空白标本2" };
+                    for (var c = 0; c < 4; c++)
+                        table.GetRow(0).GetCell(c).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table, 表头[c], ParagraphAlignment.CENTER, 22, true, 10, "000000", false, "宋体"));
                     for (var ti = 0; ti < dt_原始数据.Rows.Count; ti++)
-                    {
-                        var ra = dt_原始数据.Rows[ti];
-                        table.GetRow(ti + 1).GetCell(0).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table, ra[0].ToString(), "楷体"));
-                        table.GetRow(ti + 1).GetCell(1).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table, ra[1].ToString(), "楷体"));
-                        table.GetRow(ti + 1).GetCell(2).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table, ra[2].ToString(), "楷体"));
-                        table.GetRow(ti + 1).GetCell(3).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table, ra[3].ToString(), "楷体"));
-
-                        // The raw data has two leading columns (run and repeat) and then one
-                        // column per level. Cells for levels that are not present are left empty:
-                        // 4 columns means two levels.
-                        if (dt_原始数据.Columns.Count <= 4) continue;
-                        table.GetRow(ti + 1).GetCell(4).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table, ra[4].ToString(), "楷体"));
-
-                        if (dt_原始数据.Columns.Count <= 5) continue;
-                        table.GetRow(ti + 1).GetCell(5).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table, ra[5].ToString(), "楷体"));
-
-                        if (dt_原始数据.Columns.Count <= 6) continue;
-                        table.GetRow(ti + 1).GetCell(6).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table, ra[6].ToString(), "楷体"));
-
-
-                    }
+                        for (var c = 0; c < 4; c++)
+                            table.GetRow(ti + 1).GetCell(c).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table, dt_原始数据.Rows[ti][c].ToString(), "楷体"));
 
                     doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, "", false, 12, "楷体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
                     doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, "3、验证标准", true, 14, "宋体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
-                    doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, "本次验证采用" + mreport.mReportJMD.ValBZ + "，实验室变异依据此要求，进行计算验证值，满足则验证通过！", false, 12, "楷体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
-
-                    var dt_声明 = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(mreport.mReportJMD.Datas_CV);
-                    // Column 0 holds the row labels, so the declared values start at column 1. Row
-                    // 0 is the within-run declaration and row 1 is the between-run one. A level is
-                    // skipped when its within-run value is empty.
-                    for (var y = 1; y < dt_声明.Columns.Count; y++)
-                    {
-                        if (lib.winformcls.externhelper._isNullOrEmpty(dt_声明.Rows[0][y])) continue;
-                        doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, string.Format("{0}，批内精密度声明：{1}%，批间精密度声明：{2}%", dt_声明.Columns[y].ColumnName, dt_声明.Rows[0][y], dt_声明.Rows[1][y]), false, 12, "楷体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
-                    }
-
-                    doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, "实验室变异满足此要求，则验证通过！", false, 12, "楷体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
-                    doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, "", false, 12, "楷体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
-                    doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, "4、数据计算", true, 14, "宋体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
-
-                    var table5 = (XWPFTable)doc.CreateTable(5, 6);
-                    table5.Width = 5000;
-                    table5.GetRow(0).GetCell(0).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table5, "数据计算", ParagraphAlignment.CENTER, 22, true, 10, "000000", false, "宋体"));
-                    table5.GetRow(0).GetCell(1).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table5, "浓度1", ParagraphAlignment.CENTER, 22, true, 10, "000000", false, "宋体"));
-                    table5.GetRow(0).GetCell(2).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table5, "浓度2", ParagraphAlignment.CENTER, 22, true, 10, "000000", false, "宋体"));
-                    table5.GetRow(0).GetCell(3).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table5, "浓度3", ParagraphAlignment.CENTER, 22, true, 10, "000000", false, "宋体"));
-                    table5.GetRow(0).GetCell(4).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table5, "浓度4", ParagraphAlignment.CENTER, 22, true, 10, "000000", false, "宋体"));
-                    table5.GetRow(0).GetCell(5).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table5, "浓度5", ParagraphAlignment.CENTER, 22, true, 10, "000000", false, "宋体"));
-                    table5.GetRow(1).GetCell(0).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table5, "批内变异系数%", "楷体"));
-                    table5.GetRow(2).GetCell(0).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table5, "批间变异系数%", "楷体"));
-                    table5.GetRow(3).GetCell(0).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table5, "批内变异验证值%", "楷体"));
-                    table5.GetRow(4).GetCell(0).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table5, "批间变异验证值%", "楷体"));
-
-                    var dt_数据计算 = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(mreport.mReportJMD.Datas_Calc);
-                    // Each computed row fills table rows 1 to 4 in order. The table has only those
-                    // four data rows below the header.
-                    for (var i = 0; i < dt_数据计算.Rows.Count; i++)
-                    {
-                        table5.GetRow(i + 1).GetCell(0).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table5, dt_数据计算.Rows[i][0].ToString(), "楷体"));
-                        table5.GetRow(i + 1).GetCell(1).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table5, dt_数据计算.Rows[i][1].ToString(), "楷体"));
-                        table5.GetRow(i + 1).GetCell(2).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table5, dt_数据计算.Rows[i][2].ToString(), "楷体"));
-
-                        if (dt_原始数据.Rows.Count <= 2) continue;
-                        table5.GetRow(i + 1).GetCell(3).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table5, dt_数据计算.Rows[i][3].ToString(), "楷体"));
-
-                        if (dt_原始数据.Rows.Count <= 3) continue;
-                        table5.GetRow(i + 1).GetCell(4).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table5, dt_数据计算.Rows[i][4].ToString(), "楷体"));
-
-                        if (dt_原始数据.Rows.Count <= 4) continue;
-                        table5.GetRow(i + 1).GetCell(5).SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(doc, table5, dt_数据计算.Rows[i][5].ToString(), "楷体"));
-
-                    }
+                    doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, "厂家声明的LoB为" + lob.LOB厂家声明 + mreport.mUnit + "，24个结果中小于声明LoB的比率大于87%（95%可信区间），则厂家声明得到验证！", false, 12, "楷体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
                     SetNewParagraph(doc);
-                    // A temporary "pic" paragraph acts as the key that InsertImgToKey locates to
-                    // place the chart image named after the report id.
-                    doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, "pic", true, 18, "宋体", ParagraphAlignment.CENTER, false, "", "000000", false), doc.Paragraphs.Count - 1);
-                    lib.winformcls.npoiDocumenthelper._.InsertImgToKey(doc, "pic", string.Format("{0}.png", mreport.id), PictureType.JPEG, 650, 280);
-                    SetNewParagraph(doc);
-                    doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, "5、验证结论", true, 14, "宋体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
-                    doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, "对于" + mreport.mInstrument.Instrument_name + "的" + mreport.mName + "（" + mreport.mNameEnglish + "）在不同浓度下的精密度验证结果", false, 12, "楷体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
+                    doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, "4、验证结论", true, 14, "宋体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
+                    doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, "对于" + mreport.mInstrument.Instrument_name + "的" + mreport.mName + "（" + mreport.mNameEnglish + "）的LoB验证结果", false, 12, "楷体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
 
                     // Each line of the conclusion becomes its own paragraph.
                     var 结论 = mreport.mConclusion.Split('\n');
@@ -194,7 +112,7 @@ namespace talvania.xnyz.verifys
                     }
 
                     doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, "", false, 12, "楷体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
-                    doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, "6、原始数据(后附)", true, 14, "宋体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
+                    doc.SetParagraph(lib.winformcls.npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, "5、原始数据(后附)", true, 14, "宋体", ParagraphAlignment.LEFT, false, "", "000000", false), doc.Paragraphs.Count - 1);
                     Sign(doc);
                     // The output goes under the desktop reports folder, in a subfolder named from
                     // the instrument name plus the module. The file name is the item name and the

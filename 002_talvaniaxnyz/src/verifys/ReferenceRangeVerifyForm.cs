@@ -15,6 +15,18 @@ namespace talvania.xnyz.verifys
     {
         mReport mReport = null;
 
+        public ReferenceRangeVerifyForm(mReport mr)
+        {
+            InitializeComponent();
+            // The waiting indicator started here is closed at the end of Form_Load.
+            qWaiting.Start(null);
+            qWaiting.Message = "验证方案加载中，请稍后...";
+            Config = config.Load();
+            _user = Config.CurrentUser;
+            this.Text = "参考区间验证" + myversion;
+            mReport = mr;
+        }
+
         #region 方法集
 
         /// <summary>

@@ -38,7 +38,7 @@ namespace talvania.xnyz.verifys
                 //修改封面医院信息
                 npoiDocumenthelper._.RepDocument(ref document, new
                 {
-                    医院名称 = model.config.Load().CurrentUser.Hospital,
+                    验证单位 = model.config.Load().CurrentUser.Hospital,
                 });
                 //修改封面验证时间
                 npoiDocumenthelper._.RepDocument(ref document, new
@@ -199,7 +199,7 @@ namespace talvania.xnyz.verifys
                 document.SetParagraph(npoiWordParagraphTextStyleHelper._
                     .ParagraphInstanceSetting(document, "4、验证结论", true, 14, "宋体"), document.Paragraphs.Count - 1);
                 document.SetParagraph(npoiWordParagraphTextStyleHelper._
-                    .ParagraphInstanceSetting(document, "对于" + mreport.mInstrument.Instrument_name + "的" + mreport.mName + "（" + mreport.mNameEnglish + "）参考区间验证结果如下:",
+                    .ParagraphInstanceSetting(document, "对于" + mreport.mInstrument.Instrument_name + "的" + mreport.mName + "（" + mreport.mNameEnglish + "）比对结果如下:",
                     false, 12, "楷体"), document.Paragraphs.Count - 1);
 
                 // The conclusion becomes one paragraph per '\n'-separated line. A trailing '\r'

@@ -43,16 +43,16 @@ namespace talvania.xnyz.verifys
                     document.RemoveBodyElement(0);
                     npoiDocumenthelper._.RepDocument(ref document, new
                     {
-                        company = config.Load().CurrentUser.Hospital,
+                        验证单位 = config.Load().CurrentUser.Hospital,
                     });
 
                     npoiDocumenthelper._.RepDocument(ref document, new
                     {
-                        date1 = "验证日期：" + mreport.plantime.ToShortDateString() + "-" + mreport.plantime.AddDays(5).ToShortDateString(),
+                        验证日期 = "验证日期：" + mreport.plantime.ToShortDateString() + "-" + mreport.plantime.AddDays(5).ToShortDateString(),
                     });
                     npoiDocumenthelper._.RepDocument(ref document, new
                     {
-                        datetime = "报告生成时间：" + talvania.lib.winformcls.timehelper.DateTimeStringFull(),
+                        报告生成时间 = "报告生成时间：" + talvania.lib.winformcls.timehelper.DateTimeStringFull(),
                     });
 
                     // Each new paragraph is placed at the current last paragraph index, so the
