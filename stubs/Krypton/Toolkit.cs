@@ -70,6 +70,8 @@ namespace ComponentFactory.Krypton.Toolkit
         public PaletteContent Content { get; } = new PaletteContent();
     }
 
+    public class PaletteDoubleRedirect : PaletteTriple { }
+
     public class PaletteStates
     {
         public PaletteTriple StateCommon { get; } = new PaletteTriple();
@@ -278,7 +280,7 @@ namespace ComponentFactory.Krypton.Toolkit
             Controls.Add(Panel);
         }
         public KryptonGroupPanel Panel { get; } = new KryptonGroupPanel();
-        public PaletteTriple StateCommon { get; } = new PaletteTriple();
+        public PaletteDoubleRedirect StateCommon { get; } = new PaletteDoubleRedirect();
         public void BeginInit() { }
         public void EndInit() { }
     }

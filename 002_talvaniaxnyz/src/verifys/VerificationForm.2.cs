@@ -21,7 +21,7 @@ namespace talvania.xnyz.verifys
             try
             {
                 //获取声明数据表：第1行批内，第2行实验室内，各列对应浓度
-                DataTable dtDeclared = (DataTable)declaredGrid.DataSource;
+                DataTable dtDeclared = declaredGrid._getDgvSourceAsDataTable();
                 // The declared table holds each level in column n (column 0 is the row label). The
                 // measurement table holds the same level one column further right, in column n +
                 // 1.
@@ -40,7 +40,7 @@ namespace talvania.xnyz.verifys
                     return msg;
                 }
                 //主体
-                DataTable dataSource = (DataTable)ReportGrid.DataSource;
+                DataTable dataSource = ReportGrid._getDgvSourceAsDataTable();
                 // One calculator instance is reused for every level.
                 j01JMDverify j01 = new j01JMDverify();
 
@@ -57,7 +57,7 @@ namespace talvania.xnyz.verifys
                 JMDPara jm = j01.calculate(浓度1, converthelper._toInt(LevelsUpDown.Value), converthelper._toInt(RepUpDown.Value), converthelper._toInt(decimalsUpDown.Value), batch1, lab1);
 
                 //结果表：第1行批内变异系数，第2行实验室内变异系数，第3行批内CV验证值，第4行实验室内CV验证值
-                DataTable dtResult = (DataTable)calibrationGrid.DataSource;
+                DataTable dtResult = calibrationGrid._getDgvSourceAsDataTable();
                 // Values are rounded to Config.dig before storage, so the table can differ
                 // slightly from the unrounded figures used in the comparisons below.
                 dtResult.Rows[0][1] = converthelper._toDouble(jm.批内变异系数, Config.dig);
@@ -232,8 +232,8 @@ namespace talvania.xnyz.verifys
                     }
                 }
 
-                // Assigns the same table object that was edited above.
-                calibrationGrid.DataSource = dtResult;
+                // Binds the table edited above, so a grid filled row by row shows the results too.
+                calibrationGrid._bindDatatableToDgv(dtResult);
                 // The chart is exported only after every enabled level has been checked
                 // successfully.
                 ExportChart2(chart, GetId(IEEGZAbciE).ToString());

@@ -62,7 +62,7 @@ namespace talvania.xnyz.verifys
         {
             try
             {
-                ShowWaiting(this);
+                StartWaiting(this);
                 SetWaitingMessage("数据计算中...");
                 // Instrument and item name must both be present before anything is calculated or
                 // saved; otherwise the user is sent back to the info page.
@@ -159,7 +159,7 @@ namespace talvania.xnyz.verifys
                 ReportFatal(ex, "", true);
             }
             // Called on every path, including after a failed save.
-            OnFormClosing(this, e);
+            base.OnClosing(e);
         }
 
         private void OpenGuidelinePdf(object sender, EventArgs e)

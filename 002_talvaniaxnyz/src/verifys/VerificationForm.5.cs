@@ -53,7 +53,7 @@ namespace talvania.xnyz.verifys
 			talvania.lib.winformctr.qWaiting.Start(a);
 		}
 
-		internal static void SetWaitingMessage(object a)
+		internal void SetWaitingMessage(object a)
 		{
 			// A non-string argument throws InvalidCastException. A null argument passes through as
 			// null.
@@ -63,7 +63,7 @@ namespace talvania.xnyz.verifys
 		/// <summary>
 		/// string.Concat treats a null argument as empty, so a null part never throws here.
 		/// </summary>
-		internal static object ConcatStrings8(object a, object b)
+		internal object ConcatStrings8(object a, object b)
 		{
 			return string.Concat((string)a, (string)b);
 		}
@@ -407,7 +407,7 @@ namespace talvania.xnyz.verifys
 
 		internal static int GetDig(object a)
 		{
-			return ((configmodel)a).DecimalDigits;
+			return ((config.configmodel)a).DecimalDigits;
 		}
 
 		/// <summary>

@@ -75,7 +75,7 @@ namespace talvania.xnyz.verifys
 				colStdName.Visible = decimalsUpDown.Value > 3;
 				colCalcCv.Visible = decimalsUpDown.Value > 3;
 				colChartNote.Visible = decimalsUpDown.Value > 4;
-				JWOGg9Avoa.Visible = decimalsUpDown.Value > 4;
+				colRecordLevel5.Visible = decimalsUpDown.Value > 4;
 				colCalcBias.Visible = decimalsUpDown.Value > 4;
 			}
 			catch (Exception ex)

@@ -16,6 +16,8 @@ namespace talvania.xnyz.verifys
     public partial class VerificationForm : jBase
     {
         private mReport model;
+        private mReport IEEGZAbciE { get { return model; } set { model = value; } }
+        internal static VerificationForm Instance;
         private System.ComponentModel.IContainer components;
         private KryptonPanel mainPanel;
         private KryptonLabel titleLabel;
@@ -49,7 +51,7 @@ namespace talvania.xnyz.verifys
         private qGridDataView declaredGrid;
         private qGridDataView ReportGrid;
         private qGridDataView calibrationGrid;
-        private KryptonButton secondaryButton;
+        private KryptonButton refreshPlanButton;
         private DataGridViewTextBoxColumn colRecordNo;
         private DataGridViewTextBoxColumn colRecordValue;
         private DataGridViewTextBoxColumn colRecordDate;
@@ -60,7 +62,7 @@ namespace talvania.xnyz.verifys
         private KryptonLabel toleranceLabel;
         private HelpTip tipTolerance;
         private DataGridViewTextBoxColumn colStdName;
-        private DataGridViewTextBoxColumn colStdValue;
+        private DataGridViewTextBoxColumn colRecordLevel5;
         private HelpTip tipStandard;
         private HelpTip tipResult;
         private qRichTextBoxEx resultText;
@@ -93,7 +95,7 @@ namespace talvania.xnyz.verifys
         public VerificationForm(mReport mr)
         {
             InitializeComponent();
-            this.InitializeBase(null);
+            StartWaiting(null);
             // The waiting message is set before the report is assigned, so it is showing while the
             // plan loads.
             this.SetWaitingMessage("验证方案加载中，请稍后...");
@@ -227,7 +229,7 @@ namespace talvania.xnyz.verifys
 
                 // The extra columns in the chart, record and calculation grids are shown only when
                 // the decimals setting is above 2; at 2 or less they stay hidden.
-                SetColumnVisible(colChartMax, GetNumericValue(decimalsUpDown) > 2);
+                SetBandVisible(colChartMax, GetNumericValue(decimalsUpDown) > 2);
                 colRecordRemark.Visible = IsGreater(GetNumericValue(decimalsUpDown), 2);
                 colCalcSd.Visible = IsGreater(decimalsUpDown.Value, 2);
 

@@ -118,11 +118,11 @@ namespace talvania.xnyz.verifys
             // Drops the first body element of the template before the placeholders are filled.
             doc.RemoveBodyElement(0);
 
-            npoiDocumenthelper._.RepDocument(ref doc, new { Hospital = config.Load().CurrentUser.Hospital });
+            npoiDocumenthelper._.RepDocument(ref doc, new { 验证单位 = config.Load().CurrentUser.Hospital });
             // The verification date range always spans plantime to plantime plus 5 days, matching
             // the 3–5 day schedule described in the reference-material text.
-            npoiDocumenthelper._.RepDocument(ref doc, new { Date = "验证日期：" + mreport.plantime.ToShortDateString() + "-" + mreport.plantime.AddDays(5).ToShortDateString() });
-            npoiDocumenthelper._.RepDocument(ref doc, new { Time = "报告生成时间：" + timehelper.DateTimeStringFull() });
+            npoiDocumenthelper._.RepDocument(ref doc, new { 验证日期 = "验证日期：" + mreport.plantime.ToShortDateString() + "-" + mreport.plantime.AddDays(5).ToShortDateString() });
+            npoiDocumenthelper._.RepDocument(ref doc, new { 报告生成时间 = "报告生成时间：" + timehelper.DateTimeStringFull() });
 
             //标题
             doc.SetParagraph(npoiWordParagraphTextStyleHelper._.ParagraphInstanceSetting(doc, mreport.mName + "（" + mreport.mNameEnglish + "）", true, 18, "宋体", ParagraphAlignment.CENTER, false, "", "000000"), doc.Paragraphs.Count - 1);
@@ -333,7 +333,7 @@ namespace talvania.xnyz.verifys
         }
         // Any exception in parsing or conversion is reported through echohelper. The caller then
         // gets an all-zero VerificationResult and prints zeros instead of failing.
-        zQDParaA = new j02ZQDAverify().calculateA(m.m参考物质定值1, data2);
+        zQDParaA = new j02ZQDAverify().calculateA(m.m参考物质定值1, data2, m.m参考物质标准差1);
       }
       catch (Exception ex)
       {
@@ -357,7 +357,7 @@ namespace talvania.xnyz.verifys
         {
           data2.Add(converthelper._toDouble(data.Rows[i][2], Config.DecimalDigits));
         }
-        zQDParaA = new j02ZQDAverify().calculateA(m.m参考物质定值2, data2);
+        zQDParaA = new j02ZQDAverify().calculateA(m.m参考物质定值2, data2, m.m参考物质标准差2);
       }
       catch (Exception ex)
       {
@@ -370,12 +370,13 @@ namespace talvania.xnyz.verifys
     /// Computes a 99% two-sided confidence interval for the mean, plus verification limits, for one
     /// concentration level. The report passes when the assigned value vl lies within them.
     /// </summary>
-    public VerificationResult calculateA(decimal vl, List<double> data)
+    public VerificationResult calculateA(decimal vl, List<double> data, decimal sd = 0)
     {
       VerificationResult zQDParaA = new VerificationResult();
       try
       {
         zQDParaA.指定参考物质浓度 = converthelper._toDouble(vl, Config.DecimalDigits);
+        zQDParaA.指定的标准差 = converthelper._toDouble(sd, Config.DecimalDigits);
         // The count drives both the standard error and the degrees of freedom (n − 1). At least
         // two values are needed. With one value, df is 0, and the sample SD from MathNet is NaN.
         zQDParaA.计数 = data.Count;
@@ -395,11 +396,9 @@ namespace talvania.xnyz.verifys
         // calculation table states.
         if (zQDParaA.指定的标准差 != 0)
         {
-          // Combined uncertainty is the root of the sum of squares. Example: SD 2 and assigned SD
-          // 1.5 give √(4 + 2.25) = 2.5.
-          zQDParaA.合成标准不确定度 = Math.Sqrt(zQDParaA.标准差 * zQDParaA.标准差 + zQDParaA.指定的标准差 * zQDParaA.指定的标准差);
-          // This uses the combined uncertainty as the half-width multiplier directly, not divided
-          // by √n as the standard error above is.
+          // Combined uncertainty is the root of the sum of squares of the standard error of the
+          // mean and the assigned SD. Example: SE 2 and assigned SD 1.5 give √(4 + 2.25) = 2.5.
+          zQDParaA.合成标准不确定度 = Math.Sqrt(zQDParaA.标准误 * zQDParaA.标准误 + zQDParaA.指定的标准差 * zQDParaA.指定的标准差);
           zQDParaA.验证上限 = zQDParaA.均值 + zQDParaA.t临界值 * zQDParaA.合成标准不确定度;
           zQDParaA.验证下限 = zQDParaA.均值 - zQDParaA.t临界值 * zQDParaA.合成标准不确定度;
         }
