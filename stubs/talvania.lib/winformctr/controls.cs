@@ -106,13 +106,23 @@ namespace talvania.lib.winformctr
             return table;
         }
 
-        /// <summary>Binds the table; a designed column takes the table column of its own name.</summary>
+        /// <summary>
+        /// Fills the designed columns with the table's rows (each takes the table column of its own
+        /// name, else the one at its place), so the forms can clear and add rows afterwards; a grid
+        /// without designed columns is bound. No table leaves the grid as it is.
+        /// </summary>
         public void _bindDatatableToDgv(DataTable table)
         {
-            if (table != null)
+            if (Columns.Count == 0) { DataSource = table; return; }
+            if (table == null) return;
+            DataSource = null;
+            Rows.Clear();
+            foreach (DataRow row in table.Rows)
+            {
+                var cells = Rows[Rows.Add()].Cells;
                 foreach (DataGridViewColumn column in Columns)
-                    if (string.IsNullOrEmpty(column.DataPropertyName) && table.Columns.Contains(column.Name)) column.DataPropertyName = column.Name;
-            DataSource = table;
+                    cells[column.Index].Value = table.Columns.Contains(column.Name) ? row[column.Name] : column.Index < table.Columns.Count ? row[column.Index] : null;
+            }
         }
 
         /// <summary>Shades the column, which holds labels rather than entries.</summary>
