@@ -38,7 +38,7 @@ namespace talvania.lib.winformctr
             var g = pe.Graphics;
             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
             g.FillEllipse(Brushes.SteelBlue, 0, 0, Width - 1, Height - 1);
-            TextRenderer.DrawText(g, "?", new Font(Font, FontStyle.Bold), ClientRectangle, Color.White,
+            TextRenderer.DrawText(g, "?", Font, ClientRectangle, Color.White,
                 TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
         }
 
@@ -108,12 +108,13 @@ namespace talvania.lib.winformctr
 
         /// <summary>
         /// Fills the grid row by row from the table, so the forms can still clear and add its rows: a
-        /// designed column takes the table column of its own name, else the one at its position. A
-        /// null table (nothing saved yet) leaves the grid as it is.
+        /// designed column takes the table column of its own name, else the one at its position; a
+        /// grid with no designed columns takes the table's. No table leaves the grid as it is.
         /// </summary>
         public void _bindDatatableToDgv(DataTable table)
         {
             if (table == null) return;
+            DataSource = null;
             if (ColumnCount == 0)
                 foreach (DataColumn column in table.Columns) Columns.Add(column.ColumnName, column.ColumnName);
             Rows.Clear();
