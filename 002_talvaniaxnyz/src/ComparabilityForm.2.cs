@@ -23,15 +23,16 @@ namespace talvania.xnyz
                 SetInstrumentCount(assay, Quality2Requirement.Value);
                 SetSample1Count(assay, GetNumericValue(Sample1Count));
                 SetSample2Count(assay, GetNumericValue(Sample2Count));
+                SetSample3Count(assay, TotalCount.Value);
                 SetAnalysis1Quality(assay, GetNumericValue(Analysis1Requirement));
                 SetAnalysis2Quality(assay, Analysis3Requirement.Value);
-                SetAnalysis3Quality(assay, SGAAbllncI.Value);
+                SetAnalysis3Quality(assay, Analysis2Requirement.Value);
                 // Each grid's bound table is stored as a JSON string. LoadReport turns these
                 // strings back into DataTables for the same grids, so the pairing of grid and
                 // field must match in both methods.
                 SetInputsData1(assay, JsonConvert.SerializeObject(Inputs1Grid._getDgvSourceAsDataTable()));
                 SetInputsData2(assay, JsonConvert.SerializeObject(Inputs2Grid._getDgvSourceAsDataTable()));
-                SetInputsData3(assay, SerializeToJson3(KtTbfeEs2p._getDgvSourceAsDataTable()));
+                SetInputsData3(assay, SerializeToJson3(Inputs3Grid._getDgvSourceAsDataTable()));
                 SetInputsDataResult(assay, SerializeToJson3(GetGridDataTable(ResultsGrid)));
                 // The assay record is saved first because the report below stores the ID it
                 // returns. Saving the report before this step would link it to a stale or missing
@@ -114,21 +115,21 @@ namespace talvania.xnyz
                 TotalCount.Value = GetSample3Count(GetMReportKBX(report));
                 Analysis1Requirement.Value = ((AssayReport)GetMReportKBX(report)).分析1质量要求;
                 SetNumericValue(Analysis3Requirement, GetAnalysis2Quality(GetMReportKBX(report)));
-                SGAAbllncI.Value = GetAnalysis3Quality(report.mReportKBX);
+                Analysis2Requirement.Value = GetAnalysis3Quality(report.mReportKBX);
 
                 // The comparison tables are built before the stored JSON is bound, so the bound
                 // data lands on grids that are already set up.
                 BuildComparisonTables();
                 Inputs1Grid._bindDatatableToDgv(JsonConvert.DeserializeObject<DataTable>((string)GetInputsData1(report.mReportKBX)));
                 BindDataTableToGrid(Inputs2Grid, JsonConvert.DeserializeObject<DataTable>((string)GetInputsData2(GetMReportKBX(report))));
-                BindDataTableToGrid(KtTbfeEs2p, JsonConvert.DeserializeObject<DataTable>(((AssayReport)GetMReportKBX(report)).InputsData3));
+                BindDataTableToGrid(Inputs3Grid, JsonConvert.DeserializeObject<DataTable>(((AssayReport)GetMReportKBX(report)).InputsData3));
                 BindDataTableToGrid(ResultsGrid, JsonConvert.DeserializeObject<DataTable>(report.mReportKBX.InputsDataResult));
 
                 // Column 0 of each grid is recoloured only after binding, because binding can
                 // replace the grid's columns.
                 SetGridColumnBackColor(Inputs1Grid, 0);
                 SetGridColumnBackColor(Inputs2Grid, 0);
-                SetGridColumnBackColor(KtTbfeEs2p, 0);
+                SetGridColumnBackColor(Inputs3Grid, 0);
                 ResultsGrid._setColumBackColor(0);
             }
             catch (Exception ex)

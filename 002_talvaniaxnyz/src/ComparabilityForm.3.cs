@@ -30,7 +30,7 @@ namespace talvania.xnyz
                 string instrument = infoPanel.txtInstrument.Text;
                 // A blank instrument or item name stops the run and moves the navigator to page 1
                 // so the missing field can be filled in.
-                if (talvania.lib.validatehelper._isn(instrument) || talvania.lib.validatehelper._isn(infoPanel.ItemNameComboBox.Text))
+                if (externhelper._isNullOrEmpty(instrument) || externhelper._isNullOrEmpty(infoPanel.ItemNameComboBox.Text))
                 {
                     ShowOkDialog("仪器或项目名称不能为空。", talvania.lib.winformcls.echohelper.MessageType.警告);
                     dockNavigator.SelectedIndex = 1;
@@ -128,14 +128,17 @@ namespace talvania.xnyz
                 rs2 = talvania.lib.winformcls.converthelper._toDouble(r3.比对偏差2, Config.dig) < talvania.lib.winformcls.converthelper._toDouble(qm.分析质量要求2, Config.dig) && talvania.lib.winformcls.converthelper._toDouble(r3.比对偏差2, Config.dig) > 0 ? "通过" : "未通过";
                 rs3 = talvania.lib.winformcls.converthelper._toDouble(r3.比对偏差3, Config.dig) < talvania.lib.winformcls.converthelper._toDouble(qm.分析质量要求3, Config.dig) && talvania.lib.winformcls.converthelper._toDouble(r3.比对偏差3, Config.dig) > 0 ? "通过" : "未通过";
 
-                // When the third level's deviation is exactly zero it is shown as "-" instead of a
-                // verdict, and the third conclusion sentence is skipped further down, so a
-                // two-level run leaves no third line.
-                if (r3.比对偏差3 == 0) rs3 = "-";
+                // When the third level's deviation is exactly zero, or not a number because a
+                // two-level run leaves the third level empty (0 / 0), it is shown as "-" instead of a
+                // verdict, and the third conclusion sentence is skipped further down.
+                if (r3.比对偏差3 == 0 || double.IsNaN(r3.比对偏差3)) rs3 = "-";
 
                 var result = new { 结论1 = rs1, 结论2 = rs2, 结论3 = rs3 };
 
                 //写入表格数据
+                // A reopened report's results are bound to the grid, and a bound grid takes no
+                // rows, so they are let go first.
+                ResultsGrid.DataSource = null;
                 ResultsGrid.Rows.Clear();
                 // The five rows are fixed: grand mean, range, percent deviation, requirement,
                 // conclusion. Cell 0 holds the label and cells 1 to 3 hold levels 1 to 3.

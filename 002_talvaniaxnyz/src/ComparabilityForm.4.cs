@@ -142,7 +142,7 @@ namespace talvania.xnyz
             linkHelp.Size = new System.Drawing.Size(532, 20);
             linkHelp.TabIndex = 11;
             linkHelp.Values.Text = "中华人民共和国卫生行业标准WS/T407-2012《医疗机构内定量检验结果的可比性验证指南》\r\n";
-            linkHelp.LinkClicked += new System.EventHandler(OnHelpLinkClicked);
+            linkHelp.LinkClicked += new System.EventHandler(OpenGuideDocument);
             // 
             // titleLabel
             // 

@@ -45,7 +45,7 @@ namespace talvania.xnyz
         private KryptonLabel labelReplicates;
         private qGridDataView ResultsGrid;
         private KryptonGroup groupResults;
-        private KryptonGroup groupConclusion;
+        private KryptonGroup groupCode;
         private qTab tabSamples;
         private KryptonPage pageSampleOne;
         private KryptonPage pageSampleTwo;
@@ -84,7 +84,7 @@ namespace talvania.xnyz
         #region 加载模版
         private void InitializeTabs(object sender, EventArgs e)
         {
-            TabSelectedPageChanged(mainPanel, dockNavigator, groupInput, groupInfo, groupSettings, groupResults, groupConclusion, null, null, null);
+            TabSelectedPageChanged(mainPanel, dockNavigator, groupInput, groupInfo, groupSettings, groupResults, groupCode, null, null, null);
             // Page index 3 is the one that needs sample 2 or 3 results, so entry is validated only
             // when that page is reached.
             if (dockNavigator.SelectedIndex == 3)
@@ -229,7 +229,9 @@ namespace talvania.xnyz
 
                 // Columns are rebuilt from scratch so that a changed analyzer count
                 // (Quality2Requirement) takes effect. Column 0 holds the run number and analyzer n
-                // is in column n, so with 3 analyzers there are 4 columns.
+                // is in column n, so with 3 analyzers there are 4 columns. A reopened report's tables
+                // are bound to the grids, and a bound grid takes no rows, so they are let go first.
+                Inputs1Grid.DataSource = Inputs2Grid.DataSource = Inputs3Grid.DataSource = ResultsGrid.DataSource = null;
                 Inputs1Grid.Columns.Clear();
                 Inputs1Grid.Columns.Add("检测次数", "检测次数");
                 for (int i = 0; i < Quality2Requirement.Value; i++)

@@ -9,6 +9,9 @@ internal static class Program
 	[STAThread]
 	private static void Main()
 	{
+		// Mono's web service client hands its reply to the calling thread's synchronization context;
+		// a window's context waits for the very thread that waits for the reply, so none is installed.
+		WindowsFormsSynchronizationContext.AutoInstall = false;
 		LabVerifier.SingleInstanceGuard.StartApplication();
 	}
 }

@@ -24,7 +24,9 @@ namespace talvania.xnyz
             DataTable dt = (DataTable)MeasurementGrid.DataSource;
             ShowWaiting(this);
             // Clearing first matters because the rows below are filled by fixed index 0 to 8. Any
-            // row left over from an earlier run would shift that layout.
+            // row left over from an earlier run would shift that layout. A reopened report's results
+            // are bound to the grid, and a bound grid takes no rows, so they are let go first.
+            SummaryGrid.DataSource = null;
             SummaryGrid.Rows.Clear();
             ArrayOfDouble xsgs_y = new ArrayOfDouble();
             ArrayOfDouble xsgs_x = new ArrayOfDouble();

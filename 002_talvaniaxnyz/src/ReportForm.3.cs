@@ -94,7 +94,7 @@ namespace talvania.xnyz
                 this.LinearRangeBox.Text = this.ReportData.mReportXX.声明的线性范围;
                 // The grid is rebuilt to Run rows by rep columns before the stored table is bound,
                 // so the saved JSON should match that shape.
-                this.InitializeMeasurementGrid(ConvertToInt(this.ReportData.mReportXX.Run), ConvertToInt(GetRep(this.ReportData.mReportXX)));
+                this.ResetMeasurementGrid(ConvertToInt(this.ReportData.mReportXX.Run), ConvertToInt(GetRep(this.ReportData.mReportXX)));
                 this.MeasurementGrid._bindDatatableToDgv(JsonConvert.DeserializeObject<DataTable>((string)GetInputsData(this.ReportData.mReportXX)));
                 SetGridColumnBackColor(this.MeasurementGrid, 0);
                 this.SummaryGrid._bindDatatableToDgv(JsonConvert.DeserializeObject<DataTable>((string)GetResults(this.ReportData.mReportXX)));
@@ -119,7 +119,7 @@ namespace talvania.xnyz
                 // The detail record is saved first because its returned id is written into
                 // ReportData before the header itself is saved.
                 model = (mReportXX)SaveReport(mReportXXopt.GetInstance(), model);
-                SetReportId(this.ReportData, GetReportId(model));
+                SetReportDetailId(this.ReportData, GetReportId(model));
                 SetInstrumentId(this.ReportData, ConvertToInt(this.ReportInfoPanel.txtInstrument.SelectedValue));
                 SetReportName(this.ReportData, this.ReportInfoPanel.ItemNameComboBox.Text);
                 SetMethod(this.ReportData, this.ReportInfoPanel.txtmethod.Text);
@@ -142,7 +142,7 @@ namespace talvania.xnyz
                 // The returned object replaces ReportData, so later saves use whatever the store
                 // gives back.
                 this.ReportData = (mReport)SaveReportInfo(GetReportOptInstance(), this.ReportData);
-                this.ReportInfoPanel.SaveBasicReportInfo();
+                SaveBasicReportInfo(this.ReportInfoPanel);
             }
             catch (Exception exception2)
             {

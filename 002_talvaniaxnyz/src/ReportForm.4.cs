@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using talvania.lib.winformcls;
@@ -16,8 +17,8 @@ namespace talvania.xnyz
         {
             try
             {
-			    DataTable processTable = JsonConvert.DeserializeObject<DataTable>((string)((model.mReportXX)this.ReportData.ReportDetail).ProcessDatas);
-			    DataTable inputTable = JsonConvert.DeserializeObject<DataTable>(((model.mReportXX)this.ReportData.ReportDetail).InputsDatas);
+			    DataTable processTable = JsonConvert.DeserializeObject<DataTable>((string)this.ReportData.mReportXX.Results);
+			    DataTable inputTable = JsonConvert.DeserializeObject<DataTable>(this.ReportData.mReportXX.InputsDatas);
 			    if (processTable != null && processTable.Rows.Count > 0)
 		        {
 			        if (inputTable.Rows.Count > 0)
@@ -25,12 +26,12 @@ namespace talvania.xnyz
                         List<double> listXY = new List<double>();
 				        List<double> listXY2 = new List<double>();
 				        // Each input row becomes one scatter point. Column 1 is the expected value
-				        // (x), and column 2 feeds the measured mean (y). Both are rounded to
+				        // (x), and the repeats from column 2 on give the measured mean (y). Both are rounded to
 				        // Config.Dig digits.
 				        for (int j = 0; j < inputTable.Rows.Count; j++)
 				        {
 					        listXY.Add(converthelper._toDouble(inputTable.Rows[j][1], Config.dig));
-					        listXY2.Add((converthelper._toDouble(inputTable.Rows[j][2], Config.dig) + converthelper._toDouble(inputTable.Rows[j][2], Config.dig)) / 2.0);
+					        listXY2.Add(Enumerable.Range(2, inputTable.Columns.Count - 2).Average(k => converthelper._toDouble(inputTable.Rows[j][k], Config.dig)));
 				        }
                         // Column 2 of the first two process rows supplies the two values the chart
                         // draws alongside the points.
@@ -40,33 +41,33 @@ namespace talvania.xnyz
 				        double val2 = converthelper._toDouble(processTable.Rows[1][2], Config.dig);
 				        // The report name can contain "+ -" (as in "A + -B"), which the title
 				        // rewrites to "A - B".
-				        chart.DrawXX(listXY, listXY2, val, val2, (this.ReportData.ReportName + "预期值与测量均值散点图").Replace("+ -", "- "));
+				        chart.DrawXX(listXY, listXY2, val, val2, (this.ReportData.mName + "预期值与测量均值散点图").Replace("+ -", "- "));
 				        // The chart image is saved under the report ID, so each report keeps its
 				        // own file.
-				        chart.ExportChart(this.ReportData.ReportID.ToString());
+				        chart.ExportChart(this.ReportData.id.ToString());
 			        }
 		        }
             }
             catch (Exception ex)
             {
                 // Any parse or chart failure ends here, so no chart is exported.
-                modules.ShowFatalError(ex, "", true);
+                ShowFatalError(ex, "", true);
             }
 		}
 
         private void OpenCalculationArticle(object sender, EventArgs e)
 		{
-			modules.OpenUrl("https://www.labnotes.example/2022/01/05/%E7%BA%BF%E6%80%A7%E5%BD%92%E5%9B%9E%E7%9A%84%E8%AE%A1%E7%AE%97%E8%BF%87%E7%A8%8B%E6%AF%94%E5%AF%B9-WST%E7%9A%84%E5%B0%8F%E5%9D%91%E4%BB%AC/");
+			OpenUrl("https://www.labnotes.example/2022/01/05/%E7%BA%BF%E6%80%A7%E5%BD%92%E5%9B%9E%E7%9A%84%E8%AE%A1%E7%AE%97%E8%BF%87%E7%A8%8B%E6%AF%94%E5%AF%B9-WST%E7%9A%84%E5%B0%8F%E5%9D%91%E4%BB%AC/");
 		}
 
 		private void OpenWstGuideline(object sender, EventArgs e)
 		{
-			modules.OpenUrl(main.xnyz.x0Path.ToolExePath + "\\files\\WST系列文件\\WST 408-2012 临床化学设备线性评价指南.pdf");
+			OpenUrl(GetResourcesPath() + "\\files\\WST系列文件\\WST 408-2012 临床化学设备线性评价指南.pdf");
 		}
 
 		private void OpenEp6Guideline(object sender, EventArgs e)
 		{
-			modules.OpenUrl(main.xnyz.x0Path.ToolExePath + "\\files\\EP文件\\EP6-A Evaluation of the Linearity of Quantitative Measurement Procedures A Statistical Approach Approved Guideline.pdf");
+			OpenUrl(GetResourcesPath() + "\\files\\EP文件\\EP6-A Evaluation of the Linearity of Quantitative Measurement Procedures A Statistical Approach Approved Guideline.pdf");
         }
         protected override void Dispose(bool disposing)
         {

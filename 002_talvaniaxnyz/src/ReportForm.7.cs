@@ -11,7 +11,6 @@ using FreeSql;
 using FreeSql.DataAnnotations;
 using ICSharpCode.TextEditor;
 using talvania.lib.winformctr;
-using MathNet.Numerics;
 using MathNet.Numerics.Distributions;
 using Microsoft.CSharp.RuntimeBinder;
 using Newtonsoft.Json;

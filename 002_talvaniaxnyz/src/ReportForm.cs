@@ -64,8 +64,6 @@ namespace talvania.xnyz
 
 		private KryptonGroup groupNotes;
 
-		private qRichTextBoxEx notesBox;
-
 		private KryptonButton applyButton;
 
 		private DataGridViewTextBoxColumn columnFirst;
@@ -120,8 +118,6 @@ namespace talvania.xnyz
 
 		private KryptonLinkLabel linkReset;
 
-		private static ReportForm currentForm;
-
 		public ReportForm(talvania.xnyz.model.mReport mr)
 		{
 			InitializeComponent();
@@ -129,7 +125,7 @@ namespace talvania.xnyz
 			// blocks until loading finishes.
 			ShowWaiting(null);
 			SetWaitingMessage("验证方案加载中，请稍后...");
-			Config = (configmodel)LoadConfigModel();
+			Config = (config.configmodel)GetConfig();
 			_user = (User)ReadConfigValueU(Config);
 			Text = (string)ConcatStrings3("线性可报告范围", myversion);
 			ReportData = mr;
@@ -197,7 +193,7 @@ namespace talvania.xnyz
 				}
 				// The verify table is built from the reference value and repeat count passed in,
 				// so its rows follow the current inputs.
-				DataTable dataTable = (DataTable)GetVerifyTable(GetVerifyHelper(), a, b);
+				DataTable dataTable = (DataTable)GetVerifyTable(GetVerifier(), a, b);
 				BindDataTableToGrid(MeasurementGrid, dataTable);
 				// Only column 0, the ratio column, gets the distinct back colour.
 				SetGridColumnBackColor(MeasurementGrid, 0);

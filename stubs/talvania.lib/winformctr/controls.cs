@@ -106,12 +106,16 @@ namespace talvania.lib.winformctr
             return table;
         }
 
-        /// <summary>Binds the table; a designed column takes the table column of its own name.</summary>
+        /// <summary>
+        /// Binds the table; a designed column takes the table column of its own name, a column
+        /// added without a name the table column at its own position.
+        /// </summary>
         public void _bindDatatableToDgv(DataTable table)
         {
             if (table != null)
                 foreach (DataGridViewColumn column in Columns)
                     if (string.IsNullOrEmpty(column.DataPropertyName) && table.Columns.Contains(column.Name)) column.DataPropertyName = column.Name;
+                    else if (string.IsNullOrEmpty(column.DataPropertyName) && string.IsNullOrEmpty(column.Name) && column.Index < table.Columns.Count) column.DataPropertyName = table.Columns[column.Index].ColumnName;
             DataSource = table;
         }
 
