@@ -45,7 +45,7 @@ namespace talvania.xnyz
         private KryptonLabel labelReplicates;
         private qGridDataView ResultsGrid;
         private KryptonGroup groupResults;
-        private KryptonGroup groupConclusion;
+        private KryptonGroup groupCode;
         private qTab tabSamples;
         private KryptonPage pageSampleOne;
         private KryptonPage pageSampleTwo;
@@ -84,7 +84,7 @@ namespace talvania.xnyz
         #region 加载模版
         private void InitializeTabs(object sender, EventArgs e)
         {
-            TabSelectedPageChanged(mainPanel, dockNavigator, groupInput, groupInfo, groupSettings, groupResults, groupConclusion, null, null, null);
+            TabSelectedPageChanged(mainPanel, dockNavigator, groupInput, groupInfo, groupSettings, groupResults, groupCode, null, null, null);
             // Page index 3 is the one that needs sample 2 or 3 results, so entry is validated only
             // when that page is reached.
             if (dockNavigator.SelectedIndex == 3)

@@ -21,7 +21,7 @@ namespace talvania.xnyz
         /// </summary>
         private void GenerateReport()
         {
-            DataTable dt = (DataTable)MeasurementGrid.DataSource;
+            DataTable dt = MeasurementGrid._getDgvSourceAsDataTable();
             ShowWaiting(this);
             // Clearing first matters because the rows below are filled by fixed index 0 to 8. Any
             // row left over from an earlier run would shift that layout.

@@ -67,24 +67,28 @@ namespace talvania.lib.winformctr
         public static void Close() { echohelper.cmdEnd("完成"); }
     }
 
-    /// <summary>Runs each queued action on a worker thread of its own, in the order queued.</summary>
+    /// <summary>
+    /// Runs each queued action after the handler that queued it, in the order queued, on the thread
+    /// that queued it (the window thread): Mono's WinForms and GDI+ are not safe to touch from
+    /// another thread (fonts shared between threads crash it).
+    /// </summary>
     public class WorkQueue<T>
     {
-        readonly System.Collections.Concurrent.BlockingCollection<T> items = new System.Collections.Concurrent.BlockingCollection<T>();
+        [ThreadStatic] static Control owner;
 
-        public WorkQueue()
+        public void Enqueue(T item)
         {
-            new System.Threading.Thread(() =>
+            if (owner == null)
             {
-                foreach (var item in items.GetConsumingEnumerable())
-                {
-                    try { (item as Action)?.Invoke(); }
-                    catch (Exception ex) { echohelper.cmdFatal(ex); }
-                }
-            }) { IsBackground = true }.Start();
+                owner = new Control();
+                var handle = owner.Handle;
+            }
+            owner.BeginInvoke((Action)(() =>
+            {
+                try { (item as Action)?.Invoke(); }
+                catch (Exception ex) { echohelper.cmdFatal(ex); }
+            }));
         }
-
-        public void Enqueue(T item) { items.Add(item); }
     }
 
     public class WorkQueue : WorkQueue<Action> { }
