@@ -22,6 +22,7 @@ namespace talvania.xnyz
         private KryptonDataGridView instrumentGrid;
         private DataGridViewTextBoxColumn idColumn;
         private DataGridViewTextBoxColumn nameColumn;
+        private ctr.ucReportList reportList;
 
         public jMain()
         {
@@ -35,6 +36,12 @@ namespace talvania.xnyz
         private void RefreshInstruments(object sender, EventArgs e)
         {
             this.instrumentGrid.DataSource = mInstrumentopt.GetInstance().getInstrumentDataTable();
+        }
+
+        private void InstrumentGrid_SelectionChanged(object sender, EventArgs e)
+        {
+            if (this.instrumentGrid.CurrentRow != null)
+                this.reportList.showInstrument(Convert.ToInt32(this.instrumentGrid.CurrentRow.Cells[0].Value));
         }
 
         private void InstrumentMenuItem_Click(object sender, EventArgs e)
@@ -72,6 +79,7 @@ namespace talvania.xnyz
             this.instrumentGrid = new KryptonDataGridView();
             this.idColumn = new DataGridViewTextBoxColumn();
             this.nameColumn = new DataGridViewTextBoxColumn();
+            this.reportList = new ctr.ucReportList();
             this.headerPanel.SuspendLayout();
             this.mainMenu.SuspendLayout();
             this.SuspendLayout();
@@ -113,6 +121,9 @@ namespace talvania.xnyz
             this.instrumentGrid.RowHeadersVisible = false;
             this.instrumentGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.instrumentGrid.Size = new Size(220, 500);
+            this.instrumentGrid.SelectionChanged += new EventHandler(this.InstrumentGrid_SelectionChanged);
+            this.reportList.Dock = DockStyle.Fill;
+            this.reportList.Name = "reportList";
             this.idColumn.DataPropertyName = "id";
             this.idColumn.HeaderText = "ID";
             this.idColumn.Width = 40;
@@ -120,6 +131,7 @@ namespace talvania.xnyz
             this.nameColumn.HeaderText = "设备名称";
             this.nameColumn.Width = 170;
             base.ClientSize = new Size(900, 600);
+            base.Controls.Add(this.reportList);
             base.Controls.Add(this.instrumentGrid);
             base.Controls.Add(this.headerPanel);
             base.Controls.Add(this.mainMenu);
