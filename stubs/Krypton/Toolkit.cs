@@ -320,7 +320,8 @@ namespace ComponentFactory.Krypton.Toolkit
                 Width = 18,
                 FlatStyle = FlatStyle.Flat,
                 Cursor = Cursors.Default,
-                Text = (spec as ButtonSpecAny)?.Type == PaletteButtonSpecStyle.Close ? "×" : "切",
+                Text = (spec as ButtonSpecAny)?.Type == PaletteButtonSpecStyle.Close ? "x" : "<>",
+                Padding = Padding.Empty,
             };
             button.Click += (s, e) => spec.PerformClick();
             buttons.Add(button);
