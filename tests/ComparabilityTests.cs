@@ -84,7 +84,7 @@ namespace tests
             var text = ReportOutputTests.Text(path);
             Assert.Contains("本次内部比对选取3个浓度的样本，分别在3台仪器上分别检测3、3、3次", text);
             Assert.Contains("实验室内可比性验证结果如下:\n浓度样本1的比对偏差小于分析质量要求", text);
-            var tables = LinearityTests.Tables(path);
+            var tables = ReportOutputTests.Tables(path);
             Assert.Contains("项目名称：|肌酐|仪器名称：|比对生化仪", tables);
             Assert.Contains("2|10.2|10.8|9.8", tables);
             Assert.Contains("%比对偏差|3.9216|7.8176|0.9901", tables);

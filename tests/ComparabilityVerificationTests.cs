@@ -20,17 +20,6 @@ namespace tests
     public class ComparabilityVerificationTests
     {
         /// <summary>The cells of every table of a written report, row by row.</summary>
-        internal static string Tables(string path)
-        {
-            using (var file = File.OpenRead(path))
-                return string.Join("\n", new XWPFDocument(file).Tables.SelectMany(t => t.Rows).Select(r => string.Join("|", r.GetTableCells().Select(c => c.GetText()))));
-        }
-
-        internal static List<string> Column(DataGridView grid, int index)
-        {
-            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[index].Value)).ToList();
-        }
-
         static ComparabilityVerificationForm Open(mReport report)
         {
             var form = new ComparabilityVerificationForm(report);
@@ -78,8 +67,8 @@ namespace tests
 
                 // |100 × (reference − test) / reference|: 5, 100/21, 400/46, 100/99, 20/5.2, to 4 digits.
                 var result = Ui.Get<qGridDataView>(form, "dgvInput2");
-                Assert.Equal(new[] { "5", "4.7619", "8.6957", "1.0101", "3.8462" }, Column(result, 1));
-                Assert.Equal(new[] { "通过", "通过", "不通过", "通过", "通过" }, Column(result, 3));
+                Assert.Equal(new[] { "5", "4.7619", "8.6957", "1.0101", "3.8462" }, Ui.Column(result, 1));
+                Assert.Equal(new[] { "通过", "通过", "不通过", "通过", "通过" }, Ui.Column(result, 3));
                 Assert.StartsWith("比对偏差分析质量要求6%，本次比对共5份样本中有4份检验结果符合实验室指定的判断标准，可比性通过。", Ui.Get<KryptonTextBox>(form, "txtConclusion").Text);
                 Assert.Equal(new[] { "当前的方案是否保存？" }, Ui.Answering(DialogResult.OK, () => form.Close()));
                 id = Ui.Get<mReport>(form, "mReport").id;
@@ -88,7 +77,7 @@ namespace tests
             var conclusion = "";
             using (var form = Open(mReportOpt.GetInstance().getmReport(id)))
             {
-                Assert.Equal(new[] { "10.5", "20", "50", "100", "5" }, Column(Ui.Get<qGridDataView>(form, "dgvInput1"), 1));
+                Assert.Equal(new[] { "10.5", "20", "50", "100", "5" }, Ui.Column(Ui.Get<qGridDataView>(form, "dgvInput1"), 1));
                 Assert.Equal("省临检中心", Ui.Get<KryptonTextBox>(form, "txtReferenceSource").Text);
                 conclusion = Ui.Get<KryptonTextBox>(form, "txtConclusion").Text;
                 Assert.Contains("可比性通过", conclusion);
@@ -103,7 +92,7 @@ namespace tests
             Assert.Contains("葡萄糖（GLU）", text);
             Assert.Contains("本次验证的参比来源：省临检中心。", text);
             Assert.Contains("共5份样本中有4份检验结果符合实验室指定的判断标准，可比性通过。", text);
-            var tables = Tables(path);
+            var tables = ReportOutputTests.Tables(path);
             Assert.Contains("项目名称：|葡萄糖|仪器名称：|参比生化仪", tables);
             Assert.Contains("3|50|46", tables);
             Assert.Contains("3|8.6957|6|不通过", tables);

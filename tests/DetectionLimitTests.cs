@@ -50,9 +50,9 @@ namespace tests
                 info.txtunit.Text = "NCU/mL";
                 Ui.Get<KryptonNumericUpDown>(form, "txt稀释后最低浓度").Value = 0.5m;
                 var dilution = Ui.Get<qGridDataView>(form, "dgv1");
-                Assert.Equal(new[] { "1:1", "1:2", "1:4", "1:8", "1:16", "1:32" }, ComparabilityVerificationTests.Column(dilution, 1));
+                Assert.Equal(new[] { "1:1", "1:2", "1:4", "1:8", "1:16", "1:32" }, Ui.Column(dilution, 1));
                 Enter(dilution, "8", "4", "2", "1", "0.5", "0.25");
-                Assert.Equal(new[] { "阳性(+)", "阳性(+)", "阳性(+)", "阳性(+)", "阴性(-)", "阴性(-)" }, ComparabilityVerificationTests.Column(dilution, 2));
+                Assert.Equal(new[] { "阳性(+)", "阳性(+)", "阳性(+)", "阳性(+)", "阴性(-)", "阴性(-)" }, Ui.Column(dilution, 2));
 
                 // 20 runs (5 days × 4), one of them below the cut-off: 19 positives, at least 18 needed.
                 var runs = Ui.Get<qGridDataView>(form, "dgvResult");
@@ -67,7 +67,7 @@ namespace tests
 
             using (var form = Open(mReportOpt.GetInstance().getmReport(id)))
             {
-                Assert.Equal("0.8", ComparabilityVerificationTests.Column(Ui.Get<qGridDataView>(form, "dgvResult"), 3)[7]);
+                Assert.Equal("0.8", Ui.Column(Ui.Get<qGridDataView>(form, "dgvResult"), 3)[7]);
                 Assert.Equal(0.5m, Ui.Get<KryptonNumericUpDown>(form, "txt稀释后最低浓度").Value);
                 Assert.Equal(conclusion, Ui.Get<KryptonTextBox>(form, "txt验证结论").Text);
                 Assert.EndsWith("本次验证共有19个阳性，满足90%的检出要求，检出限验证通过。", Verify(form));
@@ -77,7 +77,7 @@ namespace tests
             j07JCXverify.Instance12.outPut(mReportOpt.GetInstance().getmReport(id));
             var path = pathhelper.DesktopReportsPath + "\\化学发光仪\\丙肝抗体-检出限.docx";
             Assert.Contains("对于化学发光仪的丙肝抗体（HCV）检出限验证结果如下:\n" + conclusion, ReportOutputTests.Text(path));
-            var tables = ComparabilityVerificationTests.Tables(path);
+            var tables = ReportOutputTests.Tables(path);
             Assert.Contains("5|1:16|阴性(-)|0.5", tables);
             Assert.Contains("|4|阴性(-)|0.8", tables);
         }

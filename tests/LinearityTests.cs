@@ -70,12 +70,6 @@ namespace tests
         }
 
         /// <summary>The cells of a written report's tables, a row to a line.</summary>
-        internal static string Tables(string path)
-        {
-            using (var file = File.OpenRead(path))
-                return string.Join("\n", new XWPFDocument(file).Tables.SelectMany(t => t.Rows).Select(r => string.Join("|", r.GetTableCells().Select(c => c.GetText()))));
-        }
-
         [Fact]
         public void LinearDataPassVerifySaveReopenAndReport()
         {
@@ -109,7 +103,7 @@ namespace tests
             j03XXYZverify.Instance7.outPut(saved);
             var path = pathhelper.DesktopReportsPath + "\\线性生化仪\\葡萄糖-线性.docx";
             Assert.Contains("对于线性生化仪的葡萄糖（GLU）在线性验证的结果,结论如下:\n按重复2次测量", ReportOutputTests.Text(path));
-            var tables = Tables(path);
+            var tables = ReportOutputTests.Tables(path);
             Assert.Contains("项目名称：|葡萄糖|仪器名称：|线性生化仪", tables);
             Assert.Contains("H|10|9.98|10.08", tables);
             Assert.Contains("1|b0|-0.014|0.0206|0.6796|8|0.0197", tables);

@@ -43,12 +43,6 @@ namespace tests
 
         static string Cell(qGridDataView grid, int row, int column) { return Convert.ToString(grid.Rows[row].Cells[column].Value); }
 
-        internal static string Tables(string path)
-        {
-            using (var file = File.OpenRead(path))
-                return string.Join("\n", new XWPFDocument(file).Tables.SelectMany(t => t.Rows).Select(r => string.Join("|", r.GetTableCells().Select(c => c.GetText()))));
-        }
-
         [Fact]
         public void VerifiesTwoLevelsAgainstTheClaimsSavesReopensAndWritesTheReport()
         {
@@ -116,7 +110,7 @@ namespace tests
             Assert.Contains("本次精密度验证的方案：连续测定5天,每批2个浓度水平，每个浓度水平同一样品重复测定3次。", text);
             Assert.Contains("浓度a1，批内精密度声明：1.5%，批间精密度声明：2.0%\n浓度a2，批内精密度声明：1.5%，批间精密度声明：2.0%", text);
             Assert.Contains(string.Join("\n", conclusion), text);
-            var tables = Tables(path);
+            var tables = ReportOutputTests.Tables(path);
             Assert.Contains("项目名称：|葡萄糖|仪器名称：|精密度生化仪", tables);
             Assert.Contains("试剂批号、效期：|R2301/", tables);
             Assert.Contains("|2|10.2|51.5|||", tables);

@@ -51,13 +51,13 @@ namespace tests
                 // 20 reference negatives, one reads positive; 20 reference positives, two read negative.
                 Enter(form, "dgv0", new[] { "1.5" }.Concat(Enumerable.Repeat("0.3", 19)).ToArray());
                 Enter(form, "dgv1", new[] { "0.5", "0.8" }.Concat(Enumerable.Repeat("5", 18)).ToArray());
-                Assert.Equal(new[] { "阳性(+)", "阴性(-)" }, ComparabilityVerificationTests.Column(Ui.Get<qGridDataView>(form, "dgv0"), 2).Take(2));
+                Assert.Equal(new[] { "阳性(+)", "阴性(-)" }, Ui.Column(Ui.Get<qGridDataView>(form, "dgv0"), 2).Take(2));
 
                 // TP 18, FP 1, FN 2, TN 19: negative 19/20 = 95%, positive 18/20 = 90%, overall 37/40 = 92.5%.
                 conclusion = Calculate(form);
                 var table = Ui.Get<qGridDataView>(form, "dgvResult");
-                Assert.Equal(new[] { "18", "2", "20" }, ComparabilityVerificationTests.Column(table, 1));
-                Assert.Equal(new[] { "1", "19", "20" }, ComparabilityVerificationTests.Column(table, 2));
+                Assert.Equal(new[] { "18", "2", "20" }, Ui.Column(table, 1));
+                Assert.Equal(new[] { "1", "19", "20" }, Ui.Column(table, 2));
                 Assert.Equal("阴性符合率为95%，大于等于95%，验证通过。\r\n阳性符合率为90%，小于95%，验证不通过。\r\n总符合率为92.5%，大于等于80%，验证通过。\r\n".Replace("\r\n", Environment.NewLine), conclusion);
                 Assert.Equal(new[] { "当前的方案是否保存？" }, Ui.Answering(DialogResult.OK, () => form.Close()));
                 id = Ui.Get<mReport>(form, "_report").id;
@@ -65,7 +65,7 @@ namespace tests
 
             using (var form = Open(mReportOpt.GetInstance().getmReport(id)))
             {
-                Assert.Equal("1.5", ComparabilityVerificationTests.Column(Ui.Get<qGridDataView>(form, "dgv0"), 3)[0]);
+                Assert.Equal("1.5", Ui.Column(Ui.Get<qGridDataView>(form, "dgv0"), 3)[0]);
                 Assert.Equal(conclusion, Ui.Get<KryptonTextBox>(form, "txt验证结论").Text);
                 Assert.Equal(conclusion, Calculate(form));
                 Ui.Answering(DialogResult.Cancel, () => form.Close());
@@ -75,7 +75,7 @@ namespace tests
             var path = pathhelper.DesktopReportsPath + "\\发光仪\\乙肝表面抗原-符合率.docx";
             var text = ReportOutputTests.Text(path);
             Assert.Contains("对于发光仪的乙肝表面抗原（HBsAg）阴阳性符合率验证结果如下:\n阴性符合率为95%，大于等于95%，验证通过。\n阳性符合率为90%，小于95%，验证不通过。\n总符合率为92.5%", text);
-            var tables = ComparabilityVerificationTests.Tables(path);
+            var tables = ReportOutputTests.Tables(path);
             Assert.Contains("1|阴性(-)|阳性(+)|1.5", tables);
             Assert.Contains("测试阳性(n)|18|1|19", tables);
             Assert.Contains("合计|20|20|40", tables);
@@ -95,10 +95,10 @@ namespace tests
                 Assert.Equal(10, negative.Rows.Count);
 
                 Enter(form, "dgv0", "1", "0.99");
-                Assert.Equal(new[] { "阳性(+)", "阴性(-)" }, ComparabilityVerificationTests.Column(negative, 2).Take(2));
+                Assert.Equal(new[] { "阳性(+)", "阴性(-)" }, Ui.Column(negative, 2).Take(2));
                 Ui.Get<KryptonCheckBox>(form, "ck大于1阳性").Checked = false;
                 Enter(form, "dgv0", "0.5", "1");
-                Assert.Equal(new[] { "阳性(+)", "阴性(-)" }, ComparabilityVerificationTests.Column(negative, 2).Take(2));
+                Assert.Equal(new[] { "阳性(+)", "阴性(-)" }, Ui.Column(negative, 2).Take(2));
 
                 // S/CO below 1 is positive now: 8 of 10 negatives and 8 of 10 positives agree.
                 Enter(form, "dgv0", "0.5", "0.5", "2", "2", "2", "2", "2", "2", "2", "2");

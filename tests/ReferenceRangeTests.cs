@@ -20,9 +20,7 @@ namespace tests
         /// <summary>The rows of every table in a written report, cells joined by "|".</summary>
         internal static string[] Tables(string path)
         {
-            using (var file = File.OpenRead(path))
-                return new XWPFDocument(file).Tables.SelectMany(t => t.Rows)
-                    .Select(r => string.Join("|", r.GetTableCells().Select(c => c.GetText()))).ToArray();
+            return ReportOutputTests.Tables(path).Split('\n');
         }
 
         static void AddRange(ReferenceRangeVerifyForm form, string age, string sex, decimal lower, decimal upper)

@@ -36,6 +36,13 @@ namespace tests
             }
         }
 
+        /// <summary>The cells of a written report's tables: a line a row, cells between bars.</summary>
+        internal static string Tables(string path)
+        {
+            using (var file = File.OpenRead(path))
+                return string.Join("\n", new XWPFDocument(file).Tables.SelectMany(t => t.Rows).Select(r => string.Join("|", r.GetTableCells().Select(c => c.GetText()))));
+        }
+
         [Fact]
         public void CoverHoldsTheInstrumentAndTheHospital()
         {

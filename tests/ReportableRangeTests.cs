@@ -30,11 +30,6 @@ namespace tests
             return form;
         }
 
-        static string[] Column(DataGridView grid, int column)
-        {
-            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
-        }
-
         static void Enter(DilutionRecoveryForm form)
         {
             var info = Ui.Get<ucReportInfo>(form, "reportInfo");
@@ -47,15 +42,15 @@ namespace tests
             Ui.Get<KryptonNumericUpDown>(form, "dilutionCountInput").Value = 3;
             Ui.Click(form, "OnDilutionCountChanged");
             var recovery = Ui.Get<qGridDataView>(form, "inputDataGrid");
-            Assert.Equal(new[] { "1", "1", "1", "2", "2", "2" }, Column(recovery, 0));
-            Assert.Equal(new[] { "1", "20", "40", "1", "20", "40" }, Column(recovery, 1));
+            Assert.Equal(new[] { "1", "1", "1", "2", "2", "2" }, Ui.Column(recovery, 0));
+            Assert.Equal(new[] { "1", "20", "40", "1", "20", "40" }, Ui.Column(recovery, 1));
             for (int i = 0; i < 6; i++)
             {
                 recovery.Rows[i].Cells[2].Value = Recovery[i, 0];
                 recovery.Rows[i].Cells[3].Value = Recovery[i, 1];
             }
             var dilution = Ui.Get<qGridDataView>(form, "dilutionGrid");
-            Assert.Equal(new[] { "1", "20", "40" }, Column(dilution, 0));
+            Assert.Equal(new[] { "1", "20", "40" }, Ui.Column(dilution, 0));
             for (int i = 0; i < 3; i++)
             {
                 dilution.Rows[i].Cells[1].Value = Dilution[i, 0];
@@ -85,8 +80,8 @@ namespace tests
             Enter(form);
             Assert.Equal(new[] { "你自行判断的，稀释浓度低限和最大稀释倍数正确无误？" }, Ui.Answering(DialogResult.OK, () => Ui.Click(form, "ValidateDilutionParameters")));
             var recovery = Ui.Get<qGridDataView>(form, "inputDataGrid");
-            Assert.Equal(new[] { "99", "97.5", "70", "101", "102", "124" }, Column(recovery, 4));
-            Assert.Equal(new[] { "100", "101", "90" }, Column(Ui.Get<qGridDataView>(form, "dilutionGrid"), 3));
+            Assert.Equal(new[] { "99", "97.5", "70", "101", "102", "124" }, Ui.Column(recovery, 4));
+            Assert.Equal(new[] { "100", "101", "90" }, Ui.Column(Ui.Get<qGridDataView>(form, "dilutionGrid"), 3));
             Assert.Equal(Color.LightPink, recovery.Rows[2].Cells[4].Style.BackColor);
             Assert.Equal(Color.LightGreen, recovery.Rows[3].Cells[4].Style.BackColor);
             Assert.Equal(conclusion, Ui.Get<KryptonTextBox>(form, "descriptionBox").Text);
@@ -96,7 +91,7 @@ namespace tests
             Assert.Equal((mReport.emType.可报告范围, conclusion, "umol/L"), (report.mType, report.mConclusion, report.mUnit));
             using (var again = Open(report, 3))
             {
-                Ui.WaitFor(() => Column(Ui.Get<qGridDataView>(again, "dilutionGrid"), 3).Last() == "90");
+                Ui.WaitFor(() => Ui.Column(Ui.Get<qGridDataView>(again, "dilutionGrid"), 3).Last() == "90");
                 Assert.Equal(new[] { "7.0", "10", "70" }, Enumerable.Range(2, 3).Select(c => Convert.ToString(Ui.Get<qGridDataView>(again, "inputDataGrid").Rows[2].Cells[c].Value)));
                 Assert.Equal((2m, 3m, 10m, 20m, 500m, 2m), (Ui.Get<KryptonNumericUpDown>(again, "secondValueInput").Value, Ui.Get<KryptonNumericUpDown>(again, "startValueInput").Value,
                     Ui.Get<KryptonNumericUpDown>(again, "detectionLimitInput").Value, Ui.Get<KryptonNumericUpDown>(again, "maxDilutionInput").Value,
@@ -149,7 +144,7 @@ namespace tests
                 Enter(form);
                 Ui.Answering(DialogResult.Cancel, () => Ui.Click(form, "ValidateDilutionParameters"));
                 Assert.Equal("暂无", Ui.Get<KryptonTextBox>(form, "descriptionBox").Text);
-                Assert.Equal("124", Column(Ui.Get<qGridDataView>(form, "inputDataGrid"), 4).Last());
+                Assert.Equal("124", Ui.Column(Ui.Get<qGridDataView>(form, "inputDataGrid"), 4).Last());
                 var saved = mReportOpt.GetInstance().getmReport(Ui.Get<mReport>(form, "mReport").id);
                 Assert.Equal(("肌酐", "暂无"), (saved.mName, saved.mConclusion));
             }

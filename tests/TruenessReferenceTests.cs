@@ -90,7 +90,7 @@ namespace tests
             Assert.Contains("总胆固醇（TC）\n1、正确度（参考物质）验证方案", text);
             Assert.Contains("每批进行2次重复测定", text);
             Assert.Contains(string.Join("\n", Conclusion), text);
-            var tables = PrecisionTests.Tables(path);
+            var tables = ReportOutputTests.Tables(path);
             Assert.Contains("参考物质来源：|国家标准物质中心|参考物质浓度单位：|mmol/L", tables);
             Assert.Contains("参考物质定值1：|5.00|参考物质定值2：|14.90\n参考物质标准差1*：|0.00|参考物质标准差2*：|0.10", tables);
             Assert.Contains("|5.01|15.35\n", tables);

@@ -61,6 +61,12 @@ namespace tests
             return texts;
         }
 
+        /// <summary>The values of one column of a grid, as text.</summary>
+        public static List<string> Column(DataGridView grid, int index)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[index].Value)).ToList();
+        }
+
         /// <summary>Lets the window's queued work finish until the condition holds.</summary>
         public static void WaitFor(Func<bool> condition)
         {
