@@ -58,6 +58,12 @@ namespace tests
 
                 Ui.Answering(DialogResult.OK, () => Ui.Click(list, "检出限ToolStripMenuItem_Click"), form => Enter(form, "乙肝表面抗原", true));
                 Ui.Answering(DialogResult.OK, () => Ui.Click(list, "符合率ToolStripMenuItem_Click"), form => Enter(form, "梅毒抗体", false));
+                foreach (var (item, kind) in new[] { ("检出能力LoBLoDToolStripMenuItem", "LobValidationForm"), ("检出能力LoQToolStripMenuItem", "LoqVerificationForm") })
+                {
+                    string opened = null;
+                    Ui.Answering(DialogResult.Cancel, () => Ui.Get<ToolStripMenuItem>(list, item).PerformClick(), form => { opened = form.GetType().Name; form.Close(); });
+                    Assert.Equal(kind, opened);
+                }
                 Assert.Equal(new[] { "乙肝表面抗原", "梅毒抗体" }, Items(reports));
 
                 Select(instruments, 1);

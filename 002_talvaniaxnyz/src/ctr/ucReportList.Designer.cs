@@ -215,7 +215,7 @@ namespace talvania.xnyz.ctr
             // 
             // 检出能力LoBLoDToolStripMenuItem
             // 
-            this.检出能力LoBLoDToolStripMenuItem.Enabled = false;
+            this.检出能力LoBLoDToolStripMenuItem.Enabled = true;
             this.检出能力LoBLoDToolStripMenuItem.Name = "检出能力LoBLoDToolStripMenuItem";
             this.检出能力LoBLoDToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.检出能力LoBLoDToolStripMenuItem.Text = "检出能力(LoB\\LoD)";
@@ -223,7 +223,7 @@ namespace talvania.xnyz.ctr
             // 
             // 检出能力LoQToolStripMenuItem
             // 
-            this.检出能力LoQToolStripMenuItem.Enabled = false;
+            this.检出能力LoQToolStripMenuItem.Enabled = true;
             this.检出能力LoQToolStripMenuItem.Name = "检出能力LoQToolStripMenuItem";
             this.检出能力LoQToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.检出能力LoQToolStripMenuItem.Text = "检出能力(LoQ)";
