@@ -44,8 +44,7 @@ namespace tests
 
         static string[] Results(Form form)
         {
-            return Ui.Get<qGridDataView>(form, "ResultsGrid").Rows.Cast<DataGridViewRow>()
-                .Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)))).ToArray();
+            return Ui.Rows(Ui.Get<qGridDataView>(form, "ResultsGrid"));
         }
 
         [Fact]

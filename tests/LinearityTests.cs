@@ -65,11 +65,9 @@ namespace tests
 
         static string[] Summary(Form form)
         {
-            return Ui.Get<qGridDataView>(form, "SummaryGrid").Rows.Cast<DataGridViewRow>()
-                .Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)))).ToArray();
+            return Ui.Rows(Ui.Get<qGridDataView>(form, "SummaryGrid"));
         }
 
-        /// <summary>The cells of a written report's tables, a row to a line.</summary>
         [Fact]
         public void LinearDataPassVerifySaveReopenAndReport()
         {

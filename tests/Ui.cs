@@ -67,6 +67,13 @@ namespace tests
             return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[index].Value)).ToList();
         }
 
+        /// <summary>Each row of a grid as its cells' text, joined by spaces.</summary>
+        public static string[] Rows(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>()
+                .Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)))).ToArray();
+        }
+
         /// <summary>Lets the window's queued work finish until the condition holds.</summary>
         public static void WaitFor(Func<bool> condition)
         {
