@@ -95,28 +95,27 @@ namespace tests
         }
 
         [Fact]
-        public void AnnualReviewPassesAMeterAboveEightyPercentAndMissingNamesAreRefused()
+        public void AnnualReviewPassesAMeterFromEightyPercentAndMissingNamesAreRefused()
         {
             var user = ReportOutputTests.SignIn("poct2@lab.example", "示例社区医院");
             var instrument = mInstrumentopt.GetInstance().saveInstrument(new mInstrument { userid = user.id, Instrument_name = "门诊血糖仪" });
             var report = new mReport { mInstrumentID = instrument.Id };
-            report.mReportPOCT.样本数量 = 6;
+            report.mReportPOCT.样本数量 = 5;
             using (var form = Open(report))
             {
                 Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btnAddVerifyList_Click"));
                 var grid = Ui.Get<qGridDataView>(form, "dgv0");
-                for (int i = 0; i < 6; i++)
+                for (int i = 0; i < 5; i++)
                     for (int j = 0; j < 3; j++)
                         grid.Rows[i].Cells[j + 1].Value = Results[i, j];
                 grid.Rows[4].Cells[2].Value = "3.9";
-                grid.Rows[5].Cells[3].Value = "14.1";
                 Ui.Get<KryptonDockableNavigator>(form, "tab").SelectedIndex = 3;
                 Assert.Equal(new[] { "仪器或项目名称不能为空。" }, Ui.Answering(DialogResult.OK, () => Verify(form, 1)));
                 Assert.Equal(1, Ui.Get<KryptonDockableNavigator>(form, "tab").SelectedIndex);
 
                 Ui.Get<ucReportInfo>(form, "basicReportInfo").ItemNameComboBox.Text = "血糖";
-                // POCT-1 now fails sample 5 (0.9 mmol/L) and POCT-2 sample 2: five of six, 83%;
-                // between the meters samples 2, 5 and 6 differ by 10% or more: three of six.
+                // POCT-1 now fails sample 5 (0.9 mmol/L) and POCT-2 sample 2: four of five, 80%;
+                // between the meters samples 2 and 5 differ by 10% or more: two of five.
                 Assert.Equal("年度比对，检测合格率达到80%以上为可比性合格。血糖仪（POCT-1）验证通过。血糖仪（POCT-2）验证通过。" + Environment.NewLine + Environment.NewLine
                     + "血糖仪间比对，验证不通过。" + Environment.NewLine, Verify(form, 1));
                 Assert.Equal("新仪器比对，检测合格率达到95%以上为可比性合格。血糖仪（POCT-1）验证不通过。血糖仪（POCT-2）验证不通过。" + Environment.NewLine + Environment.NewLine

@@ -58,7 +58,7 @@ namespace tests
                 var table = Ui.Get<qGridDataView>(form, "dgvResult");
                 Assert.Equal(new[] { "18", "2", "20" }, Ui.Column(table, 1));
                 Assert.Equal(new[] { "1", "19", "20" }, Ui.Column(table, 2));
-                Assert.Equal("阴性符合率为95%，大于等于95%，验证通过。\r\n阳性符合率为90%，小于95%，验证不通过。\r\n总符合率为92.5%，大于等于80%，验证通过。\r\n".Replace("\r\n", Environment.NewLine), conclusion);
+                Assert.Equal("阴性符合率为95%，大于等于90%，验证通过。\r\n阳性符合率为90%，大于等于90%，验证通过。\r\n总符合率为92.5%，大于等于80%，验证通过。\r\n".Replace("\r\n", Environment.NewLine), conclusion);
                 Assert.Equal(new[] { "当前的方案是否保存？" }, Ui.Answering(DialogResult.OK, () => form.Close()));
                 id = Ui.Get<mReport>(form, "_report").id;
             }
@@ -74,7 +74,7 @@ namespace tests
             j06FHLverify.Instance11.outPut(mReportOpt.GetInstance().getmReport(id));
             var path = pathhelper.DesktopReportsPath + "\\发光仪\\乙肝表面抗原-符合率.docx";
             var text = ReportOutputTests.Text(path);
-            Assert.Contains("对于发光仪的乙肝表面抗原（HBsAg）阴阳性符合率验证结果如下:\n阴性符合率为95%，大于等于95%，验证通过。\n阳性符合率为90%，小于95%，验证不通过。\n总符合率为92.5%", text);
+            Assert.Contains("对于发光仪的乙肝表面抗原（HBsAg）阴阳性符合率验证结果如下:\n阴性符合率为95%，大于等于90%，验证通过。\n阳性符合率为90%，大于等于90%，验证通过。\n总符合率为92.5%", text);
             var tables = ReportOutputTests.Tables(path);
             Assert.Contains("1|阴性(-)|阳性(+)|1.5", tables);
             Assert.Contains("测试阳性(n)|18|1|19", tables);
@@ -104,11 +104,11 @@ namespace tests
                 Enter(form, "dgv0", "0.5", "0.5", "2", "2", "2", "2", "2", "2", "2", "2");
                 Enter(form, "dgv1", "2", "2", "0.5", "0.5", "0.5", "0.5", "0.5", "0.5", "0.5", "0.5");
                 var conclusion = Calculate(form);
-                Assert.Contains("阴性符合率为80%，小于95%，验证不通过。", conclusion);
+                Assert.Contains("阴性符合率为80%，小于90%，验证不通过。", conclusion);
                 Assert.Contains("总符合率为80%，大于等于80%，验证通过。", conclusion);
                 Enter(form, "dgv1", "2", "2", "2");
                 conclusion = Calculate(form);
-                Assert.Contains("阳性符合率为70%，小于95%，验证不通过。", conclusion);
+                Assert.Contains("阳性符合率为70%，小于90%，验证不通过。", conclusion);
                 Assert.Contains("总符合率为75%，小于80%，验证不通过。", conclusion);
                 Ui.Answering(DialogResult.Cancel, () => form.Close());
             }

@@ -69,7 +69,7 @@ namespace tests
             var instrument = mInstrumentopt.GetInstance().saveInstrument(new mInstrument { userid = user.id, Instrument_name = "范围生化仪" });
             var nl = Environment.NewLine + Environment.NewLine;
             var conclusion = "经过稀释回收试验，确定标本稀释后可靠检测浓度的低限约为10umol/L。" + nl
-                + "确定最大稀释度为(20倍)，AMR(500umol/L)上限乘以最大稀释度为(10000umol/L)，结合功能灵敏度，本检测系统测定的2umol/L临床可报告范围为2-10000umol/L。" + nl
+                + "确定最大稀释度为(20倍)，AMR(500umol/L)上限乘以最大稀释度为(10000umol/L)，结合功能灵敏度，本检测系统测定的肌酐CREA临床可报告范围为2-10000umol/L。" + nl
                 + "当患者标本高于AMR上限，必须稀释重做，但最大稀释度不宜超过20倍。" + nl
                 + "经过稀释后的测定值必须大于10umol/L，否者结果不可靠。" + nl
                 + "经过稀释后的测定值应该在10000umol/L以内，大于该值的结果不可靠。" + nl;

@@ -94,6 +94,13 @@ namespace tests
                 Ui.Get<TextBox>(tools, "txtLQZ").Text = "10\n10.2\n10.1\n9.9\n15";
                 Ui.Click(tools, "btnLQZ_Click");
                 Assert.Equal("离群值：15", Ui.Get<KryptonLabel>(tools, "lblLQZ").Text);
+                // D/R of 3.8/4.0 flags the lowest value; 0.1/0.4 flags nothing.
+                Ui.Get<TextBox>(tools, "txtLQZ").Text = "1.2\n5.0\n5.1\n5.2\n5.2";
+                Ui.Click(tools, "btnLQZ_Click");
+                Assert.Equal("离群值：1.2", Ui.Get<KryptonLabel>(tools, "lblLQZ").Text);
+                Ui.Get<TextBox>(tools, "txtLQZ").Text = "4.1\n4.2\n4.3\n4.4\n4.5";
+                Ui.Click(tools, "btnLQZ_Click");
+                Assert.Equal("离群值：-1", Ui.Get<KryptonLabel>(tools, "lblLQZ").Text);
             }
         }
     }

@@ -213,11 +213,11 @@ namespace talvania.xnyz.cls
             k11 = myArray[myArray.Length - 1] - myArray[myArray.Length - 2];
 
             g = -1;
-            if (k1 / v > 0)
+            if (k1 / v >= 1d / 3)
             {
                 g = myArray[0];
             }
-            if (k11 / v > 0)
+            if (k11 / v >= 1d / 3)
             {
                 g = myArray[myArray.Length - 1];
             }

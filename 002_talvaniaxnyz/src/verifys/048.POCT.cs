@@ -363,29 +363,28 @@ namespace talvania.xnyz.verifys
                         string cs = "";
                         #region "判定"
                         {
-                            // Annual review passes a meter only above 80%; initial review passes
-                            // only above 95%. Both tests are strict, so 19 of 20 (0.95) does not
-                            // pass initial review. A rate of exactly 0 leaves that meter's
+                            // Annual review passes a meter at 80% or more; initial review at 95% or
+                            // more, so 19 of 20 (0.95) passes initial review. A rate of exactly 0 leaves that meter's
                             // sentence out entirely, which is how unused meter columns drop out of
                             // the conclusion.
                             if (kryptonCheckButton2.Checked)
                             {
                                 //年度评审：合格率80%以上
-                                string vv1 = 0d != d1 ? (d1 > 0.8 ? "血糖仪（" + txtPOCT.Text + "-1）验证通过。" : "血糖仪（" + txtPOCT.Text + "-1）验证不通过。") : "";
-                                string vv2 = 0d != d2 ? (d2 > 0.8 ? "血糖仪（" + txtPOCT.Text + "-2）验证通过。" : "血糖仪（" + txtPOCT.Text + "-2）验证不通过。") : "";
-                                string vv3 = 0d != d3 ? (d3 > 0.8 ? "血糖仪（" + txtPOCT.Text + "-3）验证通过。" : "血糖仪（" + txtPOCT.Text + "-3）验证不通过。") : "";
-                                string vv4 = 0d != d4 ? (d4 > 0.8 ? "血糖仪（" + txtPOCT.Text + "-4）验证通过。" : "血糖仪（" + txtPOCT.Text + "-4）验证不通过。") : "";
-                                string vv5 = 0d != d5 ? (d5 > 0.8 ? "血糖仪（" + txtPOCT.Text + "-5）验证通过。" : "血糖仪（" + txtPOCT.Text + "-5）验证不通过。") : "";
+                                string vv1 = 0d != d1 ? (d1 >= 0.8 ? "血糖仪（" + txtPOCT.Text + "-1）验证通过。" : "血糖仪（" + txtPOCT.Text + "-1）验证不通过。") : "";
+                                string vv2 = 0d != d2 ? (d2 >= 0.8 ? "血糖仪（" + txtPOCT.Text + "-2）验证通过。" : "血糖仪（" + txtPOCT.Text + "-2）验证不通过。") : "";
+                                string vv3 = 0d != d3 ? (d3 >= 0.8 ? "血糖仪（" + txtPOCT.Text + "-3）验证通过。" : "血糖仪（" + txtPOCT.Text + "-3）验证不通过。") : "";
+                                string vv4 = 0d != d4 ? (d4 >= 0.8 ? "血糖仪（" + txtPOCT.Text + "-4）验证通过。" : "血糖仪（" + txtPOCT.Text + "-4）验证不通过。") : "";
+                                string vv5 = 0d != d5 ? (d5 >= 0.8 ? "血糖仪（" + txtPOCT.Text + "-5）验证通过。" : "血糖仪（" + txtPOCT.Text + "-5）验证不通过。") : "";
                                 string vv0 = "年度比对，检测合格率达到80%以上为可比性合格。";
                                 cs = string.Concat(new string[] { vv0, vv1, vv2, vv3, vv4, vv5, Environment.NewLine, Environment.NewLine });
                             }
                             else
                             {
-                                string vv1 = 0d != d1 ? (d1 > 0.95 ? "血糖仪（" + txtPOCT.Text + "-1）验证通过。" : "血糖仪（" + txtPOCT.Text + "-1）验证不通过。") : "";
-                                string vv2 = 0d != d2 ? (d2 > 0.95 ? "血糖仪（" + txtPOCT.Text + "-2）验证通过。" : "血糖仪（" + txtPOCT.Text + "-2）验证不通过。") : "";
-                                string vv3 = 0d != d3 ? (d3 > 0.95 ? "血糖仪（" + txtPOCT.Text + "-3）验证通过。" : "血糖仪（" + txtPOCT.Text + "-3）验证不通过。") : "";
-                                string vv4 = 0d != d4 ? (d4 > 0.95 ? "血糖仪（" + txtPOCT.Text + "-4）验证通过。" : "血糖仪（" + txtPOCT.Text + "-4）验证不通过。") : "";
-                                string vv5 = 0d != d5 ? (d5 > 0.95 ? "血糖仪（" + txtPOCT.Text + "-5）验证通过。" : "血糖仪（" + txtPOCT.Text + "-5）验证不通过。") : "";
+                                string vv1 = 0d != d1 ? (d1 >= 0.95 ? "血糖仪（" + txtPOCT.Text + "-1）验证通过。" : "血糖仪（" + txtPOCT.Text + "-1）验证不通过。") : "";
+                                string vv2 = 0d != d2 ? (d2 >= 0.95 ? "血糖仪（" + txtPOCT.Text + "-2）验证通过。" : "血糖仪（" + txtPOCT.Text + "-2）验证不通过。") : "";
+                                string vv3 = 0d != d3 ? (d3 >= 0.95 ? "血糖仪（" + txtPOCT.Text + "-3）验证通过。" : "血糖仪（" + txtPOCT.Text + "-3）验证不通过。") : "";
+                                string vv4 = 0d != d4 ? (d4 >= 0.95 ? "血糖仪（" + txtPOCT.Text + "-4）验证通过。" : "血糖仪（" + txtPOCT.Text + "-4）验证不通过。") : "";
+                                string vv5 = 0d != d5 ? (d5 >= 0.95 ? "血糖仪（" + txtPOCT.Text + "-5）验证通过。" : "血糖仪（" + txtPOCT.Text + "-5）验证不通过。") : "";
                                 string vv0 = "新仪器比对，检测合格率达到95%以上为可比性合格。";
                                 cs = string.Concat(new string[] { vv0, vv1, vv2, vv3, vv4, vv5, Environment.NewLine, Environment.NewLine });
                             }

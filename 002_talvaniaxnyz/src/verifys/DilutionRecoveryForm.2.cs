@@ -100,9 +100,7 @@ namespace talvania.xnyz.verifys
                     string.Format("经过稀释回收试验，确定标本稀释后可靠检测浓度的低限约为{0}{1}。", detectionLimitInput.Value, mReport.mUnit),
                     Environment.NewLine, Environment.NewLine);
 
-                // holdTimeInput is used both for the concentration in the item slot and as the
-                // lower end of the reportable range; the range reads holdTimeInput to
-                // reportableUpper.
+                // The range reads holdTimeInput to reportableUpper.
                 description = string.Concat(description,
                     string.Format("确定最大稀释度为({0}倍)，AMR({1}{2})上限乘以最大稀释度为({3}{4})，结合功能灵敏度，本检测系统测定的{5}{6}临床可报告范围为{7}-{8}{9}。",
                         maxDilutionInput.Value,
@@ -110,8 +108,8 @@ namespace talvania.xnyz.verifys
                         mReport.mUnit,
                         reportableUpper,
                         mReport.mUnit,
-                        holdTimeInput.Value,
-                        mReport.mUnit,
+                        mReport.mName,
+                        mReport.mNameEnglish,
                         holdTimeInput.Value,
                         reportableUpper,
                         mReport.mUnit),

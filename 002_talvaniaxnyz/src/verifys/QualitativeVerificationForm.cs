@@ -279,24 +279,24 @@ namespace talvania.xnyz.verifys
                     converthelper._toDouble(truePositive, digits) / converthelper._toDouble(truePositive + falseNegative, digits) * 100d);
 
                 string conclusion = "";
-                // Acceptance thresholds are 95% for negative and positive agreement and 80% for
+                // Acceptance thresholds are 90% for negative and positive agreement and 80% for
                 // overall agreement. A value exactly at the threshold passes.
-                if (rate.阴性符合率 >= 95d)
+                if (rate.阴性符合率 >= 90d)
                 {
-                    conclusion = conclusion + string.Format("阴性符合率为{0}%，大于等于95%，验证通过。", rate.阴性符合率) + Environment.NewLine;
+                    conclusion = conclusion + string.Format("阴性符合率为{0}%，大于等于90%，验证通过。", rate.阴性符合率) + Environment.NewLine;
                 }
                 else
                 {
-                    conclusion = conclusion + string.Format("阴性符合率为{0}%，小于95%，验证不通过。", rate.阴性符合率) + Environment.NewLine;
+                    conclusion = conclusion + string.Format("阴性符合率为{0}%，小于90%，验证不通过。", rate.阴性符合率) + Environment.NewLine;
                 }
 
-                if (rate.阳性符合率 >= 95d)
+                if (rate.阳性符合率 >= 90d)
                 {
-                    conclusion = conclusion + string.Format("阳性符合率为{0}%，大于等于95%，验证通过。", rate.阳性符合率) + Environment.NewLine;
+                    conclusion = conclusion + string.Format("阳性符合率为{0}%，大于等于90%，验证通过。", rate.阳性符合率) + Environment.NewLine;
                 }
                 else
                 {
-                    conclusion = conclusion + string.Format("阳性符合率为{0}%，小于95%，验证不通过。", rate.阳性符合率) + Environment.NewLine;
+                    conclusion = conclusion + string.Format("阳性符合率为{0}%，小于90%，验证不通过。", rate.阳性符合率) + Environment.NewLine;
                 }
 
                 if (rate.总符合率 >= 80d)
