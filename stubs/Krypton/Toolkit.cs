@@ -303,29 +303,46 @@ namespace ComponentFactory.Krypton.Toolkit
         public PaletteButtonSpecStyle Type { get; set; }
     }
 
-    /// <summary>Each spec added shows as a small button at the right end of its control.</summary>
+    /// <summary>Each spec added shows as a small button at the right end of its control, left of
+    /// a combo box's drop-down arrow.</summary>
     public class ButtonSpecCollection<T> : Collection<T> where T : ButtonSpec
     {
         readonly Control owner;
-        readonly List<Button> buttons = new List<Button>();
+        readonly List<Label> buttons = new List<Label>();
 
-        public ButtonSpecCollection(Control owner) { this.owner = owner; }
+        public ButtonSpecCollection(Control owner)
+        {
+            this.owner = owner;
+            owner.Layout += (s, e) => Arrange();
+        }
+
+        /// <summary>Lines the buttons up from the right, at the owner's full height.</summary>
+        void Arrange()
+        {
+            int right = owner.ClientSize.Width - (owner is ComboBox ? SystemInformation.VerticalScrollBarWidth : 0);
+            foreach (var button in buttons)
+            {
+                right -= button.Width;
+                button.SetBounds(right, 0, button.Width, owner.ClientSize.Height);
+            }
+        }
 
         protected override void InsertItem(int index, T spec)
         {
             base.InsertItem(index, spec);
-            var button = new Button
+            // A label, as a Button leaves out text that its padding leaves no full line for.
+            var button = new Label
             {
-                Dock = DockStyle.Right,
-                Width = 18,
-                FlatStyle = FlatStyle.Flat,
+                BorderStyle = BorderStyle.FixedSingle,
+                TextAlign = ContentAlignment.MiddleCenter,
                 Cursor = Cursors.Default,
                 Text = (spec as ButtonSpecAny)?.Type == PaletteButtonSpecStyle.Close ? "x" : "<>",
-                Padding = Padding.Empty,
             };
+            button.Width = TextRenderer.MeasureText(button.Text, button.Font).Width + 4;
             button.Click += (s, e) => spec.PerformClick();
             buttons.Add(button);
             owner.Controls.Add(button);
+            Arrange();
         }
 
         protected override void ClearItems()

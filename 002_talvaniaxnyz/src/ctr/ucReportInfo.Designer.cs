@@ -1139,7 +1139,9 @@ namespace talvania.xnyz.ctr
             // ucReportInfo
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            // Scaled by its host form: Mono scales a user control that scales itself, but keeps
+            // the smaller size the host's designer then gives it.
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.BackColor = System.Drawing.Color.Transparent;
             this.Controls.Add(this.btnLoadLastResult);
             this.Controls.Add(this.txtxmEnglish);
