@@ -91,16 +91,16 @@ namespace tests
                 Ui.Get<KryptonTextBox>(tools, "txtbd2").Text = "100";
                 Assert.Equal(new[] { "测试和参比数据不匹配!" }, Ui.Answering(DialogResult.OK, () => Ui.Click(tools, "btnbd_Click")));
 
-                Ui.Get<TextBox>(tools, "txtLQZ").Text = "10\n10.2\n10.1\n9.9\n15";
-                Ui.Click(tools, "btnLQZ_Click");
-                Assert.Equal("离群值：15", Ui.Get<KryptonLabel>(tools, "lblLQZ").Text);
+                string Dixon(string values)
+                {
+                    Ui.Get<TextBox>(tools, "txtLQZ").Text = values;
+                    Ui.Click(tools, "btnLQZ_Click");
+                    return Ui.Get<KryptonLabel>(tools, "lblLQZ").Text;
+                }
+                Assert.Equal("离群值：15", Dixon("10\n10.2\n10.1\n9.9\n15"));
                 // D/R of 3.8/4.0 flags the lowest value; 0.1/0.4 flags nothing.
-                Ui.Get<TextBox>(tools, "txtLQZ").Text = "1.2\n5.0\n5.1\n5.2\n5.2";
-                Ui.Click(tools, "btnLQZ_Click");
-                Assert.Equal("离群值：1.2", Ui.Get<KryptonLabel>(tools, "lblLQZ").Text);
-                Ui.Get<TextBox>(tools, "txtLQZ").Text = "4.1\n4.2\n4.3\n4.4\n4.5";
-                Ui.Click(tools, "btnLQZ_Click");
-                Assert.Equal("离群值：-1", Ui.Get<KryptonLabel>(tools, "lblLQZ").Text);
+                Assert.Equal("离群值：1.2", Dixon("1.2\n5.0\n5.1\n5.2\n5.2"));
+                Assert.Equal("离群值：-1", Dixon("4.1\n4.2\n4.3\n4.4\n4.5"));
             }
         }
     }

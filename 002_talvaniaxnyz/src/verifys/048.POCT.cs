@@ -364,9 +364,9 @@ namespace talvania.xnyz.verifys
                         #region "判定"
                         {
                             // Annual review passes a meter at 80% or more; initial review at 95% or
-                            // more, so 19 of 20 (0.95) passes initial review. A rate of exactly 0 leaves that meter's
-                            // sentence out entirely, which is how unused meter columns drop out of
-                            // the conclusion.
+                            // more, so 19 of 20 (0.95) passes initial review. A rate of exactly 0
+                            // leaves that meter's sentence out entirely, which is how unused meter
+                            // columns drop out of the conclusion.
                             if (kryptonCheckButton2.Checked)
                             {
                                 //年度评审：合格率80%以上
