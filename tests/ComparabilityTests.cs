@@ -90,17 +90,17 @@ namespace tests
         }
 
         [Fact]
-        public void ADeviationAtTheRequirementFailsAndAnUnusedThirdSampleHasNoVerdict()
+        public void ADeviationAtTheRequirementFailsNoneAtAllPassesAndAnUnusedThirdSampleHasNoVerdict()
         {
             var user = ReportOutputTests.SignIn("kbx1@lab.example", "示例市人民医院");
             var instrument = mInstrumentopt.GetInstance().saveInstrument(new mInstrument { userid = user.id, Instrument_name = "两样本生化仪" });
             var form = Entered(instrument,
                 new[,] { { 9.75, 10.25, 10.0 }, { 9.75, 10.25, 10.0 }, { 9.75, 10.25, 10.0 } },
-                new[,] { { 20.0, 20.2, 20.1 }, { 20.0, 20.2, 20.1 }, { 20.0, 20.2, 20.1 } });
+                new[,] { { 20.0, 20.2, 20.1 }, { 20.2, 20.1, 20.0 }, { 20.1, 20.0, 20.2 } });
 
             Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Click(form, "RunComparisonAnalysis")));
             var results = Results(form);
-            Assert.Equal(new[] { "%比对偏差 5 0.995 NaN", "结论 未通过 通过 -" }, new[] { results[2], results[4] });
+            Assert.Equal(new[] { "%比对偏差 5 0 NaN", "结论 未通过 通过 -" }, new[] { results[2], results[4] });
             var conclusion = Ui.Get<KryptonTextBox>(form, "ConclusionBox").Text;
             Assert.StartsWith("浓度样本1的比对偏差大于分析质量要求，上述分析仪检测肌酐CREA的结果的可比性不可接受。", conclusion);
             Assert.DoesNotContain("浓度样本3", conclusion);

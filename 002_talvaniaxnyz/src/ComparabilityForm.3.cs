@@ -121,11 +121,11 @@ namespace talvania.xnyz
 
                 string rs1, rs2, rs3;
 
-                // A level passes only when its deviation is strictly above zero and strictly below
+                // A level passes only when its deviation is not negative and strictly below
                 // the requirement. A deviation equal to the requirement fails. Example: deviation
-                // 4.99 with requirement 5 passes, 5.00 fails, 0 fails.
-                rs1 = talvania.lib.winformcls.converthelper._toDouble(r3.比对偏差1, Config.dig) < talvania.lib.winformcls.converthelper._toDouble(qm.分析质量要求1, Config.dig) && talvania.lib.winformcls.converthelper._toDouble(r3.比对偏差1, Config.dig) > 0 ? "通过" : "未通过";
-                rs2 = talvania.lib.winformcls.converthelper._toDouble(r3.比对偏差2, Config.dig) < talvania.lib.winformcls.converthelper._toDouble(qm.分析质量要求2, Config.dig) && talvania.lib.winformcls.converthelper._toDouble(r3.比对偏差2, Config.dig) > 0 ? "通过" : "未通过";
+                // 4.99 with requirement 5 passes, 5.00 fails, 0 passes for levels 1 and 2.
+                rs1 = talvania.lib.winformcls.converthelper._toDouble(r3.比对偏差1, Config.dig) < talvania.lib.winformcls.converthelper._toDouble(qm.分析质量要求1, Config.dig) && talvania.lib.winformcls.converthelper._toDouble(r3.比对偏差1, Config.dig) >= 0 ? "通过" : "未通过";
+                rs2 = talvania.lib.winformcls.converthelper._toDouble(r3.比对偏差2, Config.dig) < talvania.lib.winformcls.converthelper._toDouble(qm.分析质量要求2, Config.dig) && talvania.lib.winformcls.converthelper._toDouble(r3.比对偏差2, Config.dig) >= 0 ? "通过" : "未通过";
                 rs3 = talvania.lib.winformcls.converthelper._toDouble(r3.比对偏差3, Config.dig) < talvania.lib.winformcls.converthelper._toDouble(qm.分析质量要求3, Config.dig) && talvania.lib.winformcls.converthelper._toDouble(r3.比对偏差3, Config.dig) > 0 ? "通过" : "未通过";
 
                 // When the third level's deviation is exactly zero, or not a number because a
