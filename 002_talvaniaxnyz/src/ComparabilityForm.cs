@@ -102,9 +102,9 @@ namespace talvania.xnyz
         /// </summary>
         private void ValidateSampleInputs()
         {
-            // When two sample sets are chosen, sample 2 must have results; the check sums the
+            // When two or three sample sets are chosen, sample 2 must have results; the check sums the
             // first analyzer column of Inputs2Grid, so it only looks at Cells[1].
-            if (SampleCount.Value == 2)
+            if (SampleCount.Value == 2 || SampleCount.Value == 3)
             {
                 double s = 0;
                 for (int i = 0; i < Inputs2Grid.Rows.Count; i++)
@@ -120,10 +120,11 @@ namespace talvania.xnyz
                     this.dockNavigator.SelectedIndex = 2;
                     this.tabSamples.SelectedIndex = 1;
                     talvania.lib.winformcls.echohelper.ShowDialogOK("请输入样本2的检测结果。", echohelper.MessageType.提示);
+                    return;
                 }
             }
             // Only checks sample 3 when SampleCount is 3; with a count of 2 the sample 3 grid is
-            // hidden and skipped, and sample 2 is not re-checked here for a count of 3.
+            // hidden and skipped; sample 2 is checked above for a count of 3.
             if (SampleCount.Value == 3)
             {
                 double s = 0;
