@@ -125,6 +125,20 @@ namespace tests
         }
 
         [Fact]
+        public void AnInterceptFarBelowZeroDiffersFromZero()
+        {
+            var user = ReportOutputTests.SignIn("intercept@lab.example", "示例市人民医院");
+            var instrument = mInstrumentopt.GetInstance().saveInstrument(new mInstrument { userid = user.id, Instrument_name = "截距生化仪" });
+            var form = Entered(instrument, new double[] { 2, 4, 6, 8, 10 }, new[,] { { 1.52, 1.48 }, { 3.50, 3.52 }, { 5.48, 5.50 }, { 7.52, 7.50 }, { 9.50, 9.48 } });
+
+            Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Click(form, "ValidateInputs")));
+            var conclusion = Ui.Get<KryptonTextBox>(form, "IdentifierTextBox").Text;
+            Assert.Contains("说明截距与0有显著性差异，实际的标准曲线不能通过原点；", conclusion);
+            Assert.DoesNotContain("呈线性", conclusion);
+            Ui.Answering(DialogResult.Cancel, form.Close);
+        }
+
+        [Fact]
         public void MissingHeaderIsRefusedAndACancelledRefreshKeepsTheData()
         {
             var user = ReportOutputTests.SignIn("noheader@lab.example", "示例市人民医院");

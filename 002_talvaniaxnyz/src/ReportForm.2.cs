@@ -209,7 +209,7 @@ namespace talvania.xnyz
 
                     //截距与0差异的t检验
                     double t界值表_b0 = excelHelper.T_INV_2T(0.05, converthelper._toDouble(xshgs1b0.自由度, Config.dig), 4);
-                    if (xshgs1b0.t检验 < t界值表_b0)
+                    if (Math.Abs(Convert.ToDouble(xshgs1b0.t检验)) < t界值表_b0)
                     {
                         t界值表_判定结果显示文字 += string.Format("b0={0}做截距与0差异的t检验t={1}（自由度{2}，t0.05={3}，t={4}<{5}），说明截距是由统计引入的误差，与0无显著性差异，实际的标准曲线能通过原点；", new object[]
                         {
