@@ -97,6 +97,7 @@ namespace talvania.xnyz.ctr
             dat.DropDownStr = this.Text;
 
             var i = mComboBoxopt.GetInstance().saveComboBox(dat);
+            base.OnLeave(e);
         }
 
         protected override void Dispose(bool disposing)
