@@ -490,6 +490,7 @@ namespace talvania.xnyz
             0,
             0,
             196608});
+            this.refSd2Input.DecimalPlaces = 3;
             this.refSd2Input.Location = new System.Drawing.Point(210, 69);
             this.refSd2Input.Maximum = new decimal(new int[] {
             100000,
@@ -514,6 +515,7 @@ namespace talvania.xnyz
             0,
             0,
             196608});
+            this.refSd1Input.DecimalPlaces = 3;
             this.refSd1Input.Location = new System.Drawing.Point(141, 69);
             this.refSd1Input.Maximum = new decimal(new int[] {
             100000,
@@ -539,6 +541,7 @@ namespace talvania.xnyz
             0,
             0,
             196608});
+            this.refValue2Input.DecimalPlaces = 3;
             this.refValue2Input.Location = new System.Drawing.Point(210, 41);
             this.refValue2Input.Maximum = new decimal(new int[] {
             100000,
@@ -568,6 +571,7 @@ namespace talvania.xnyz
             0,
             0,
             196608});
+            this.refValue1Input.DecimalPlaces = 3;
             this.refValue1Input.Location = new System.Drawing.Point(141, 41);
             this.refValue1Input.Maximum = new decimal(new int[] {
             100000,
