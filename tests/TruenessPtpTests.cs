@@ -118,6 +118,8 @@ namespace tests
             {
                 Enter(form);
                 Ui.Get<KryptonNumericUpDown>(form, "txtBiaoZhun").Value = 8;
+                // The grid holds three repeats; a higher count must not take the reference row in.
+                Ui.Get<KryptonNumericUpDown>(form, "txtRepeat").Value = 4;
                 var lines = Verify(form).Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
                 Assert.Equal("浓度3，正确度偏倚不满足要求，验证失败；", lines[2]);
                 Assert.Equal("浓度4，正确度偏倚满足要求（4%<8%），验证通过；", lines[3]);

@@ -319,8 +319,9 @@ namespace talvania.xnyz.verifys
             var e = new List<double>();
 
             // The repeat count comes from the saved report, not from txtRepeat, so edits to the
-            // control only take effect once SaveData has copied them into mr.mReportZQDC.
-            for (int i = 0; i < mr.mReportZQDC.重复次数; i++)
+            // control only take effect once SaveData has copied them into mr.mReportZQDC. The grid
+            // holds three repeat rows (see ResetGrid), so no more than three are read.
+            for (int i = 0; i < Math.Min(mr.mReportZQDC.重复次数, 3); i++)
             {
                 var cells = dgvA.Rows[i].Cells;
                 a.Add(converthelper._toDouble(cells[1].Value, digits));
