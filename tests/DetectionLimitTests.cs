@@ -58,6 +58,10 @@ namespace tests
                 var runs = Ui.Get<qGridDataView>(form, "dgvResult");
                 Assert.Equal(20, runs.Rows.Count);
                 Enter(runs, Enumerable.Range(0, 20).Select(i => i == 7 ? "0.8" : "1.3").ToArray());
+                // A lowest positive above the claimed limit fails, however many runs are positive.
+                Ui.Get<KryptonNumericUpDown>(form, "txt稀释后最低浓度").Value = 20m;
+                Assert.Equal("经过稀释方案得出的最低阳性的样本浓度20NCU/mL，大于厂家声明的检出限浓度10NCU/mL，检出限验证不通过。", Verify(form));
+                Ui.Get<KryptonNumericUpDown>(form, "txt稀释后最低浓度").Value = 0.5m;
                 conclusion = Verify(form);
                 Assert.StartsWith("经过稀释方案得出的最低阳性的样本浓度0.5", conclusion);
                 Assert.EndsWith("NCU/mL，小于厂家声明的检出限浓度10NCU/mL，本次验证共有19个阳性，满足90%的检出要求，检出限验证通过。", conclusion);

@@ -357,10 +357,15 @@ namespace talvania.xnyz.verifys
                     }
                 }
 
-                // 20 rows means the 20-run plan, which passes at 90%, i.e. at least 18 of 20
+                // A lowest positive concentration above the claimed limit fails whatever the count.
+                // Else 20 rows means the 20-run plan, which passes at 90%, i.e. at least 18 of 20
                 // positive. Any other row count is judged as the 5-run plan, which needs all 5
                 // positive.
-                if (dgvResult.Rows.Count == 20)
+                if (_mr.mReportJCX.稀释后最低浓度 > _mr.mReportJCX.声明检出限)
+                {
+                    jclss = string.Format("经过稀释方案得出的最低阳性的样本浓度{0}{1}，大于厂家声明的检出限浓度{2}{3}，检出限验证不通过。", _mr.mReportJCX.稀释后最低浓度, _mr.mUnit, _mr.mReportJCX.声明检出限, _mr.mUnit);
+                }
+                else if (dgvResult.Rows.Count == 20)
                 {
                     if (n >= 18)
                     {
