@@ -170,11 +170,11 @@ namespace talvania.xnyz.verifys
                     // The test counts each cell in the second and third sample columns whose value
                     // is above the accuracy target. Both sides are taken to 4 digits, so with a
                     // target of 10, a value of 10.00001 becomes 10 and is not counted.
-                    if (converthelper._toDouble(loqGrid.Rows[i].Cells[2], 4) > converthelper._toDouble(this.claimInput.Value, 4))
+                    if (converthelper._toDouble(loqGrid.Rows[i].Cells[2].Value, 4) > converthelper._toDouble(this.claimInput.Value, 4))
                     {
                         pSum += 1;
                     }
-                    if (converthelper._toDouble(loqGrid.Rows[i].Cells[3], 4) > converthelper._toDouble(this.claimInput.Value, 4))
+                    if (converthelper._toDouble(loqGrid.Rows[i].Cells[3].Value, 4) > converthelper._toDouble(this.claimInput.Value, 4))
                     {
                         pSum += 1;
                     }
