@@ -379,9 +379,9 @@ namespace talvania.xnyz.verifys
             List<double> deviations = new List<double>();
             for (int k = 0; k < dt.Rows.Count; k++)
             {
-                // Column 4 holds each row's difference minus the absolute bias. This list feeds
-                // the variance below.
-                dt.Rows[k][4] = converthelper._toDouble(dt.Rows[k][3], digits) - parameters.差值B绝对值;
+                // Column 4 holds each row's difference minus the signed bias (measured mean minus
+                // reference mean). This list feeds the variance below.
+                dt.Rows[k][4] = converthelper._toDouble(dt.Rows[k][3], digits) - converthelper._toDouble(parameters.Y均值 - parameters.X均值, digits);
                 deviations.Add(converthelper._toDouble(dt.Rows[k][4], digits));
             }
             // Only ckdindex == 1 goes on to the standard deviation, degrees of freedom, t value
