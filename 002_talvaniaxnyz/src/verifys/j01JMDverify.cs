@@ -384,23 +384,22 @@ namespace talvania.xnyz.verifys
                             npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(fd, pnt3,
                                 mdt.Rows[q][2].ToString(), "楷体"));
 
-                        // These guards check the raw data's row count, not the number of columns
-                        // in the calculation table.
-                        if (dt.Rows.Count > 2)
+                        // These guards check the number of columns in the calculation table.
+                        if (mdt.Columns.Count > 3)
                         {
                             pnt3.GetRow(q + 1).GetCell(3).SetParagraph(
                                 npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(fd, pnt3,
                                     mdt.Rows[q][3].ToString(), "楷体"));
                         }
 
-                        if (dt.Rows.Count > 3)
+                        if (mdt.Columns.Count > 4)
                         {
                             pnt3.GetRow(q + 1).GetCell(4).SetParagraph(
                                 npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(fd, pnt3,
                                     mdt.Rows[q][4].ToString(), "楷体"));
                         }
 
-                        if (dt.Rows.Count > 4)
+                        if (mdt.Columns.Count > 5)
                         {
                             pnt3.GetRow(q + 1).GetCell(5).SetParagraph(
                                 npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(fd, pnt3,
