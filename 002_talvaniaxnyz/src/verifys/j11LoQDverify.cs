@@ -208,17 +208,17 @@ namespace talvania.xnyz.verifys
                         table3.GetRow(i + 1).GetCell(0).SetParagraph(npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(document, table3, dtCalc.Rows[i][0].ToString(), "楷体"));
                         table3.GetRow(i + 1).GetCell(1).SetParagraph(npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(document, table3, dtCalc.Rows[i][1].ToString(), "楷体"));
                         table3.GetRow(i + 1).GetCell(2).SetParagraph(npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(document, table3, dtCalc.Rows[i][2].ToString(), "楷体"));
-                        // Concentration columns 3 to 5 of the result table are gated on the row
-                        // count of the input data table dt, not on dtCalc's column count.
-                        if (dt.Rows.Count > 2)
+                        // Concentration columns 3 to 5 of the result table are gated on dtCalc's
+                        // column count.
+                        if (dtCalc.Columns.Count > 3)
                         {
                             table3.GetRow(i + 1).GetCell(3).SetParagraph(npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(document, table3, dtCalc.Rows[i][3].ToString(), "楷体"));
                         }
-                        if (dt.Rows.Count > 3)
+                        if (dtCalc.Columns.Count > 4)
                         {
                             table3.GetRow(i + 1).GetCell(4).SetParagraph(npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(document, table3, dtCalc.Rows[i][4].ToString(), "楷体"));
                         }
-                        if (dt.Rows.Count > 4)
+                        if (dtCalc.Columns.Count > 5)
                         {
                             table3.GetRow(i + 1).GetCell(5).SetParagraph(npoiWordParagraphTextStyleHelper._.SetTableParagraphInstanceSetting(document, table3, dtCalc.Rows[i][5].ToString(), "楷体"));
                         }
