@@ -258,7 +258,7 @@ namespace talvania.xnyz.verifys
         }
         /// <summary>
         /// Adds two columns after the three input columns: column 3 holds each row's Y−X difference
-        /// and column 4 holds that difference minus the absolute mean bias. The caller's table is
+        /// and column 4 holds that difference minus the signed mean bias. The caller's table is
         /// changed in place through ref, so it must arrive with exactly three columns (run, Y, X)
         /// for indices 3 and 4 to land on the new columns.
         /// </summary>
@@ -301,9 +301,9 @@ namespace talvania.xnyz.verifys
 
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                // Each row's signed difference is shifted by the unsigned mean bias. The spread
-                // taken from these values in line 253 is what feeds the limits.
-                dt.Rows[i][4] = converthelper._toDouble(dt.Rows[i][3], jBaseVerify.Config.DecimalDigits) - p.差值B绝对值;
+                // Each row's signed difference is shifted by the signed mean bias (Y mean minus X
+                // mean). The spread taken from these values is what feeds the limits.
+                dt.Rows[i][4] = converthelper._toDouble(dt.Rows[i][3], jBaseVerify.Config.DecimalDigits) - converthelper._toDouble(p.Y均值 - p.X均值, jBaseVerify.Config.DecimalDigits);
                 ly.Add(converthelper._toDouble(dt.Rows[i][4], jBaseVerify.Config.DecimalDigits));
             }
             // Only CheckedIndex 1 goes on to the spread, t-value and limits. For any other value
