@@ -34,16 +34,16 @@ namespace talvania.xnyz
         internal static void SetGridColumnBackColor(object a, int b) { ((qGridDataView)a)._setColumBackColor(b); }
         internal static void BindDataTableToGrid(object a, object b) { ((qGridDataView)a)._bindDatatableToDgv((DataTable)b); }
         internal static object GetGridDataTable(object a) { return ((qGridDataView)a)._getDgvSourceAsDataTable(); }
-        internal static object SerializeToJson3(object a) { return Newtonsoft.Json.JsonConvert.SerializeObject(a); }
+        internal static object SerializeToJson(object a) { return Newtonsoft.Json.JsonConvert.SerializeObject(a); }
         internal static decimal GetNumericValue(object a) { return ((KryptonNumericUpDown)a).Value; }
         internal static void SetNumericValue(object a, decimal b) { ((KryptonNumericUpDown)a).Value = b; }
-        internal static object GetControlText3(object a) { return ((Control)a).Text; }
-        internal static void SetControlText4(object a, object b) { ((Control)a).Text = (string)b; }
+        internal static object GetControlText(object a) { return ((Control)a).Text; }
+        internal static void SetControlText(object a, object b) { ((Control)a).Text = (string)b; }
         internal static object GetComboSelectedValue(object a) { return ((KryptonComboBox)a).SelectedValue; }
         internal static void SetComboSelectedValue(object a, object b) { ((KryptonComboBox)a).SelectedValue = b; }
         internal static DateTime GetPickerDate(object a) { return ((DateTimePicker)a).Value; }
         internal static void SetPickerDate(object a, DateTime b) { ((DateTimePicker)a).Value = b; }
-        internal static int ToInt3(object a) { return converthelper._toInt(a); }
+        internal static int ToInt(object a) { return converthelper._toInt(a); }
 
         internal static object GetMReportKBX(object a) { return ((mReport)a).mReportKBX; }
         internal static decimal GetSampleCount(object a) { return ((AssayReport)a).样本数量; }
@@ -76,20 +76,20 @@ namespace talvania.xnyz
         internal static object GetReportUnit(object a) { return ((mReport)a).mUnit; }
         internal static void SetReportUnit(object a, object b) { ((mReport)a).mUnit = (string)b; }
         internal static object GetReagentLot(object a) { return ((mReport)a).reagent_lot; }
-        internal static void SetReagentLot4(object a, object b) { ((mReport)a).reagent_lot = (string)b; }
+        internal static void SetReagentLot(object a, object b) { ((mReport)a).reagent_lot = (string)b; }
         internal static object GetCalLot(object a) { return ((mReport)a).cal_lot; }
         internal static object GetCalExpiry(object a) { return ((mReport)a).cal_exp; }
         internal static void SetCalExpiry(object a, object b) { ((mReport)a).cal_exp = (string)b; }
         internal static object GetOperator(object a) { return ((mReport)a).mOperator; }
         internal static DateTime GetPlanTime(object a) { return ((mReport)a).plantime; }
-        internal static void SetPlanTime4(object a, DateTime b) { ((mReport)a).plantime = b; }
+        internal static void SetPlanTime(object a, DateTime b) { ((mReport)a).plantime = b; }
         internal static void SetPlanStatus(object a, object b) { ((mReport)a).planstatus = (string)b; }
         internal static object GetReagentManufacturer(object a) { return ((mReport)a).reagent_manuf; }
         internal static object GetCalManufacturer(object a) { return ((mReport)a).cal_manuf; }
         internal static void SetCalManufacturer(object a, object b) { ((mReport)a).cal_manuf = (string)b; }
         internal static void SetReportNameFrom(object a, object b) { ((mReport)a).mName_From = (string)b; }
         internal static object GetModule(object a) { return ((mReport)a).MoKuai; }
-        internal static void SetModule2(object a, object b) { ((mReport)a).MoKuai = (string)b; }
+        internal static void SetModule(object a, object b) { ((mReport)a).MoKuai = (string)b; }
         internal static object GetEnglishName(object a) { return ((mReport)a).mNameEnglish; }
         internal static object GetConclusion(object a) { return ((mReport)a).mConclusion; }
         internal static object GetReportService() { return mReportOpt.GetInstance(); }

@@ -32,8 +32,8 @@ namespace talvania.xnyz
                 // field must match in both methods.
                 SetInputsData1(assay, JsonConvert.SerializeObject(Inputs1Grid._getDgvSourceAsDataTable()));
                 SetInputsData2(assay, JsonConvert.SerializeObject(Inputs2Grid._getDgvSourceAsDataTable()));
-                SetInputsData3(assay, SerializeToJson3(Inputs3Grid._getDgvSourceAsDataTable()));
-                SetInputsDataResult(assay, SerializeToJson3(GetGridDataTable(ResultsGrid)));
+                SetInputsData3(assay, SerializeToJson(Inputs3Grid._getDgvSourceAsDataTable()));
+                SetInputsDataResult(assay, SerializeToJson(GetGridDataTable(ResultsGrid)));
                 // The assay record is saved first because the report below stores the ID it
                 // returns. Saving the report before this step would link it to a stale or missing
                 // assay.
@@ -42,25 +42,25 @@ namespace talvania.xnyz
                 // The returned assay is read rather than the local copy, since the store may
                 // assign the ID during saving.
                 report.mReportKBXID = GetReportId(assay);
-                SetInstrumentId(report, ToInt3(GetComboSelectedValue(infoPanel.txtInstrument)));
-                SetReportName(report, GetControlText3(infoPanel.ItemNameComboBox));
-                SetReportMethod(report, GetControlText3(infoPanel.txtmethod));
-                SetReportUnit(report, GetControlText3(infoPanel.txtunit));
-                SetReagentLot4(report, GetControlText3(infoPanel.txtreagent_lot));
-                report.reagent_exp = (string)GetControlText3(infoPanel.txtreagent_exp);
+                SetInstrumentId(report, ToInt(GetComboSelectedValue(infoPanel.txtInstrument)));
+                SetReportName(report, GetControlText(infoPanel.ItemNameComboBox));
+                SetReportMethod(report, GetControlText(infoPanel.txtmethod));
+                SetReportUnit(report, GetControlText(infoPanel.txtunit));
+                SetReagentLot(report, GetControlText(infoPanel.txtreagent_lot));
+                report.reagent_exp = (string)GetControlText(infoPanel.txtreagent_exp);
                 report.cal_lot = ((Control)infoPanel.txtcal_lot).Text;
                 SetCalExpiry(report, ((Control)infoPanel.txtcal_exp).Text);
-                report.mOperator = (string)GetControlText3(infoPanel.txtvoperator);
-                SetPlanTime4(report, GetPickerDate(infoPanel.txtplantime));
-                SetPlanStatus(report, GetControlText3(infoPanel.txtPlsnSatatus));
+                report.mOperator = (string)GetControlText(infoPanel.txtvoperator);
+                SetPlanTime(report, GetPickerDate(infoPanel.txtplantime));
+                SetPlanStatus(report, GetControlText(infoPanel.txtPlsnSatatus));
                 // The type is always fixed to the comparability-of-means kind, whatever value the
                 // report had when it was loaded.
                 report.mType = talvania.xnyz.model.mReport.emType.可比性_均值;
-                report.mConclusion = (string)GetControlText3(ConclusionBox);
-                SetCalManufacturer(report, GetControlText3(infoPanel.txtCalManuf));
+                report.mConclusion = (string)GetControlText(ConclusionBox);
+                SetCalManufacturer(report, GetControlText(infoPanel.txtCalManuf));
                 report.reagent_manuf = ((Control)infoPanel.txtReagManuF).Text;
                 SetReportNameFrom(report, ((Control)infoPanel.txtmName_From).Text);
-                SetModule2(report, GetControlText3(infoPanel.txtMoKuai));
+                SetModule(report, GetControlText(infoPanel.txtMoKuai));
                 report.mNameEnglish = ((Control)infoPanel.txtxmEnglish).Text;
                 // The report is replaced by the saved instance so later saves work with what the
                 // service returned.
@@ -92,21 +92,21 @@ namespace talvania.xnyz
 
                 SetComboSelectedValue(infoPanel.txtInstrument, GetInstrumentId(report));
                 ((Control)infoPanel.ItemNameComboBox).Text = (string)GetReportName(report);
-                SetControlText4(infoPanel.txtmethod, report.method);
-                SetControlText4(infoPanel.txtunit, GetReportUnit(report));
-                SetControlText4(infoPanel.txtreagent_lot, GetReagentLot(report));
-                SetControlText4(infoPanel.txtreagent_exp, report.reagent_exp);
-                SetControlText4(infoPanel.txtcal_lot, GetCalLot(report));
-                SetControlText4(infoPanel.txtcal_exp, GetCalExpiry(report));
+                SetControlText(infoPanel.txtmethod, report.method);
+                SetControlText(infoPanel.txtunit, GetReportUnit(report));
+                SetControlText(infoPanel.txtreagent_lot, GetReagentLot(report));
+                SetControlText(infoPanel.txtreagent_exp, report.reagent_exp);
+                SetControlText(infoPanel.txtcal_lot, GetCalLot(report));
+                SetControlText(infoPanel.txtcal_exp, GetCalExpiry(report));
                 ((Control)infoPanel.txtvoperator).Text = (string)GetOperator(report);
                 SetPickerDate(infoPanel.txtplantime, GetPlanTime(report));
-                SetControlText4(infoPanel.txtPlsnSatatus, report.planstatus);
-                SetControlText4(infoPanel.txtmName_From, report.mName_From);
+                SetControlText(infoPanel.txtPlsnSatatus, report.planstatus);
+                SetControlText(infoPanel.txtmName_From, report.mName_From);
                 ((Control)infoPanel.txtReagManuF).Text = (string)GetReagentManufacturer(report);
-                SetControlText4(infoPanel.txtCalManuf, GetCalManufacturer(report));
+                SetControlText(infoPanel.txtCalManuf, GetCalManufacturer(report));
                 ((Control)infoPanel.txtMoKuai).Text = (string)GetModule(report);
                 ((Control)infoPanel.txtxmEnglish).Text = (string)GetEnglishName(report);
-                SetControlText4(ConclusionBox, GetConclusion(report));
+                SetControlText(ConclusionBox, GetConclusion(report));
 
                 SetNumericValue(SampleCount, GetSampleCount(report.mReportKBX));
                 Quality2Requirement.Value = GetInstrumentCount(GetMReportKBX(report));

@@ -129,27 +129,27 @@ namespace talvania.xnyz
                 #region 初始化数据表格 
                 SetSelectedInstrument(basicReportInfo.txtInstrument, GetInstrumentId(mReport));//仪器
                 ((System.Windows.Forms.Control)basicReportInfo.ItemNameComboBox).Text = ((string)GetReportName(mReport));//项目名称
-                SetControlText5(basicReportInfo.txtmethod, GetMethod(mReport));
-                SetControlText5(basicReportInfo.txtunit, GetUnit(mReport));
-                SetControlText5(basicReportInfo.txtreagent_lot, GetReagentLot(mReport));
-                SetControlText5(basicReportInfo.txtreagent_exp, GetReagentExpiry(mReport));
+                SetControlText(basicReportInfo.txtmethod, GetMethod(mReport));
+                SetControlText(basicReportInfo.txtunit, GetUnit(mReport));
+                SetControlText(basicReportInfo.txtreagent_lot, GetReagentLot(mReport));
+                SetControlText(basicReportInfo.txtreagent_exp, GetReagentExpiry(mReport));
                 ((System.Windows.Forms.Control)basicReportInfo.txtcal_lot).Text = (String)GetCalLot(mReport); //校准品批号
-                SetControlText5(basicReportInfo.txtcal_exp, mReport.cal_exp);//校准品效期
+                SetControlText(basicReportInfo.txtcal_exp, mReport.cal_exp);//校准品效期
                 ((System.Windows.Forms.Control)basicReportInfo.txtvoperator).Text = (string)GetOperator(mReport);//实验人员
                 SetPickerTime(basicReportInfo.txtplantime, GetPlanTime(mReport));
                 ((System.Windows.Forms.Control)basicReportInfo.txtPlsnSatatus).Text = (string)GetPlanStatus(mReport);
-                SetControlText5(basicReportInfo.txtmName_From, GetSourceName(mReport));//项目来源
+                SetControlText(basicReportInfo.txtmName_From, GetSourceName(mReport));//项目来源
                 ((System.Windows.Forms.Control)basicReportInfo.txtReagManuF).Text = mReport.reagent_manuf;
-                SetControlText5(basicReportInfo.txtCalManuf, mReport.cal_manuf);
-                SetControlText5(basicReportInfo.txtMoKuai, GetModule(mReport));
-                SetControlText5(basicReportInfo.txtxmEnglish, GetEnglishName(mReport));
-                SetControlText5(txtConclusion, GetConclusion(mReport));
+                SetControlText(basicReportInfo.txtCalManuf, mReport.cal_manuf);
+                SetControlText(basicReportInfo.txtMoKuai, GetModule(mReport));
+                SetControlText(basicReportInfo.txtxmEnglish, GetEnglishName(mReport));
+                SetControlText(txtConclusion, GetConclusion(mReport));
 
                 // The sample count is set before ResetInputRows, because that method sizes the
                 // grid from it.
                 txtSampleNum.Value = GetSampleCount(GetReportDetail(mReport));//实验数量
                 SetNumericValue(txtQualityRequirement, GetQualityRequirement(mReport.mReportKBX2));
-                SetControlText5(txtReferenceSource, GetReferenceSource(GetReportDetail(mReport)));
+                SetControlText(txtReferenceSource, GetReferenceSource(GetReportDetail(mReport)));
 
                 // Builds the blank numbered rows first. The stored tables are then bound to the
                 // grids.

@@ -19,7 +19,7 @@ namespace talvania.xnyz
             {
                 // Verification needs an instrument and an item name. If either is missing, the
                 // user is sent back to the instrument page, index 1.
-                if (IsNullOrEmptyText(((Control)basicReportInfo.txtInstrument).Text) || IsNullOrEmptyText(GetControlText4(basicReportInfo.ItemNameComboBox)))
+                if (IsNullOrEmptyText(((Control)basicReportInfo.txtInstrument).Text) || IsNullOrEmptyText(GetControlText(basicReportInfo.ItemNameComboBox)))
                 {
                     talvania.lib.winformcls.echohelper.ShowDialogOK("仪器或项目名称不能为空。", talvania.lib.winformcls.echohelper.MessageType.警告);
                     SetNavigatorIndex(tabNavigator, 1);
@@ -95,12 +95,12 @@ namespace talvania.xnyz
                 {
                     // The conclusion text is replaced, not appended, so earlier conclusions are
                     // overwritten.
-                    SetControlText5(txtConclusion, ConcatText(string.Format("比对偏差分析质量要求{0}%，本次比对共{1}份样本中有{2}份检验结果符合实验室指定的判断标准，可比性通过。", GetQualityRequirement(GetReportDetail(mReport)), lOut.Count, a数量), GetNewLine()));
-                    SetControlText5(txtConclusion, ConcatLines(new string[] { txtConclusion.Text, "故认为上述分析仪检测", (string)GetReportName(mReport), (string)GetEnglishName(mReport), "的结果的可比性是可接受的。", (string)GetNewLine() }));
+                    SetControlText(txtConclusion, ConcatText(string.Format("比对偏差分析质量要求{0}%，本次比对共{1}份样本中有{2}份检验结果符合实验室指定的判断标准，可比性通过。", GetQualityRequirement(GetReportDetail(mReport)), lOut.Count, a数量), GetNewLine()));
+                    SetControlText(txtConclusion, ConcatLines(new string[] { txtConclusion.Text, "故认为上述分析仪检测", (string)GetReportName(mReport), (string)GetEnglishName(mReport), "的结果的可比性是可接受的。", (string)GetNewLine() }));
                 }
                 else
                 {
-                    SetControlText5(txtConclusion, ConcatText(FormatText("比对偏差分析质量要求{0}%，本次比对共{1}份样本中有{2}份检验结果符合实验室指定的判断标准，可比性不通过。", GetQualityRequirement(mReport.mReportKBX2), GetListCount(lOut), a数量), GetNewLine()));
+                    SetControlText(txtConclusion, ConcatText(FormatText("比对偏差分析质量要求{0}%，本次比对共{1}份样本中有{2}份检验结果符合实验室指定的判断标准，可比性不通过。", GetQualityRequirement(mReport.mReportKBX2), GetListCount(lOut), a数量), GetNewLine()));
                 }
                 #endregion
             }

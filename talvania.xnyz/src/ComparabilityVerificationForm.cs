@@ -41,7 +41,7 @@ namespace talvania.xnyz
             {
                 if (!talvania.lib.winformcls.externhelper._isNullOrEmpty(((Control)basicReportInfo.txtInstrument).Text))
                 {
-                    if (!IsNullOrEmptyText(GetControlText4(basicReportInfo.ItemNameComboBox)))
+                    if (!IsNullOrEmptyText(GetControlText(basicReportInfo.ItemNameComboBox)))
                     {
                         // Choosing OK saves the plan and sets DialogResult to OK, so the caller
                         // can tell that a save happened. Cancel closes without saving.
@@ -99,7 +99,7 @@ namespace talvania.xnyz
         /// <summary>
         /// Reads Text from any Control, including the item-name combo box.
         /// </summary>
-        internal static object GetControlText4(object a)
+        internal static object GetControlText(object a)
         {
             return ((Control)a).Text;
         }
@@ -127,7 +127,7 @@ namespace talvania.xnyz
         {
             return ((talvania.xnyz.model.mReport)a).method;
         }
-        internal static void SetControlText5(object a, object b)
+        internal static void SetControlText(object a, object b)
         {
             ((Control)a).Text = (string)b;
         }

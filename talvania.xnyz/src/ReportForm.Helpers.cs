@@ -23,7 +23,7 @@ namespace talvania.xnyz
         private qRichTextBoxEx notesBox;
 
         /// <summary>
-        /// Static, so every ReportForm shares one reference. IsInstanceNull2 and GetInstance2 read
+        /// Static, so every ReportForm shares one reference. IsInstanceNull and GetInstance read
         /// it; a null value means no form is currently recorded.
         /// </summary>
         private static ReportForm currentForm;
@@ -67,17 +67,17 @@ namespace talvania.xnyz
         /// String concatenation treats a null operand as empty, so null + "x" yields "x". A
         /// non-string operand fails the cast.
         /// </summary>
-        internal static object ConcatStrings3(object object_0, object object_1)
+        internal static object ConcatStrings(object object_0, object object_1)
         {
             return (string)object_0 + (string)object_1;
         }
 
-        internal static bool IsInstanceNull2()
+        internal static bool IsInstanceNull()
         {
             return currentForm == null;
         }
 
-        internal static ReportForm GetInstance2()
+        internal static ReportForm GetInstance()
         {
             return currentForm;
         }
@@ -163,7 +163,7 @@ namespace talvania.xnyz
             ((qGridDataView)object_0)._setColumBackColor(int_0);
         }
 
-        internal static Type GetTypeFromHandle3(RuntimeTypeHandle runtimeTypeHandle_0)
+        internal static Type GetTypeFromHandle(RuntimeTypeHandle runtimeTypeHandle_0)
         {
             return Type.GetTypeFromHandle(runtimeTypeHandle_0);
         }
@@ -195,7 +195,7 @@ namespace talvania.xnyz
             return Math.Abs(double_0);
         }
 
-        internal static object GetControlText2(object object_0)
+        internal static object GetControlText(object object_0)
         {
             return ((Control)object_0).Text;
         }
@@ -316,7 +316,7 @@ namespace talvania.xnyz
             return ((DataGridViewRowCollection)object_0).Add();
         }
 
-        internal static object FormatString4(object object_0, object object_1, object object_2, object object_3)
+        internal static object FormatString(object object_0, object object_1, object object_2, object object_3)
         {
             // string.Format throws FormatException when the template references an index beyond
             // the three arguments, and ArgumentNullException when the template is null.
@@ -337,7 +337,7 @@ namespace talvania.xnyz
 
         internal static object ConcatThreeStrings(object object_0, object object_1, object object_2)
         {
-            // Null parts contribute nothing to the result, as in ConcatStrings3.
+            // Null parts contribute nothing to the result, as in ConcatStrings.
             return (string)object_0 + (string)object_1 + (string)object_2;
         }
 
@@ -351,7 +351,7 @@ namespace talvania.xnyz
 
         internal static object ConcatFourStrings(object object_0, object object_1, object object_2, object object_3)
         {
-            // Null parts contribute nothing to the result, as in ConcatStrings3.
+            // Null parts contribute nothing to the result, as in ConcatStrings.
             return (string)object_0 + (string)object_1 + (string)object_2 + (string)object_3;
         }
 
@@ -395,7 +395,7 @@ namespace talvania.xnyz
             return string.Format((string)object_0, object_1, object_2);
         }
 
-        internal static void SetControlText3(object object_0, object object_1)
+        internal static void SetControlText(object object_0, object object_1)
         {
             ((Control)object_0).Text = (string)object_1;
         }
@@ -561,7 +561,7 @@ namespace talvania.xnyz
             ((mReportXX)object_0).声明的线性范围 = (string)object_1;
         }
 
-        internal static object SerializeToJson2(object value)
+        internal static object SerializeToJson(object value)
         {
             // Serializes with default Newtonsoft settings. A null input produces the text "null".
             return Newtonsoft.Json.JsonConvert.SerializeObject(value);
@@ -618,17 +618,17 @@ namespace talvania.xnyz
             ((mReport)object_0).method = (string)object_1;
         }
 
-        internal static void SetUnit3(object object_0, object object_1)
+        internal static void SetUnit(object object_0, object object_1)
         {
             ((mReport)object_0).mUnit = (string)object_1;
         }
 
-        internal static void SetReagentLot3(object object_0, object object_1)
+        internal static void SetReagentLot(object object_0, object object_1)
         {
             ((mReport)object_0).reagent_lot = (string)object_1;
         }
 
-        internal static void SetReagentExpiry2(object object_0, object object_1)
+        internal static void SetReagentExpiry(object object_0, object object_1)
         {
             ((mReport)object_0).reagent_exp = (string)object_1;
         }
@@ -651,7 +651,7 @@ namespace talvania.xnyz
         /// <summary>
         /// Stores the picker's DateTime as is, including its time-of-day part.
         /// </summary>
-        internal static void SetPlanTime3(object object_0, DateTime value)
+        internal static void SetPlanTime(object object_0, DateTime value)
         {
             ((mReport)object_0).plantime = value;
         }
@@ -676,7 +676,7 @@ namespace talvania.xnyz
             ((mReport)object_0).cal_manuf = (string)object_1;
         }
 
-        internal static void SetReagentManufacturer3(object object_0, object object_1)
+        internal static void SetReagentManufacturer(object object_0, object object_1)
         {
             ((mReport)object_0).reagent_manuf = (string)object_1;
         }
@@ -686,7 +686,7 @@ namespace talvania.xnyz
             ((mReport)object_0).mName_From = (string)object_1;
         }
 
-        internal static void SetEnglishName2(object object_0, object object_1)
+        internal static void SetEnglishName(object object_0, object object_1)
         {
             ((mReport)object_0).mNameEnglish = (string)object_1;
         }
@@ -747,7 +747,7 @@ namespace talvania.xnyz
         /// <summary>
         /// The object must implement IDisposable, and it should not be used after this call.
         /// </summary>
-        internal static void DisposeObject3(object object_0)
+        internal static void DisposeObject(object object_0)
         {
             ((IDisposable)object_0).Dispose();
         }

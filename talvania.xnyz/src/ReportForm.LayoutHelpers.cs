@@ -84,12 +84,12 @@ namespace talvania.xnyz
             ((TextEditorControlBase)editor).IsReadOnly = value;
         }
 
-        internal static void SetAutoScaleDimensions3(object container, SizeF dimensions)
+        internal static void SetAutoScaleDimensions(object container, SizeF dimensions)
         {
             ((ContainerControl)container).AutoScaleDimensions = dimensions;
         }
 
-        internal static void SetAutoScaleMode3(object container, AutoScaleMode mode)
+        internal static void SetAutoScaleMode(object container, AutoScaleMode mode)
         {
             ((ContainerControl)container).AutoScaleMode = mode;
         }

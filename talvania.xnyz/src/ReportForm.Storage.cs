@@ -114,7 +114,7 @@ namespace talvania.xnyz
                 model.Run = this.ReferenceValueInput.Value;
                 model.重复性允许误差 = this.ErrorTargetInput.Value;
                 model.声明的线性范围 = this.LinearRangeBox.Text;
-                SetInputsData(model, SerializeToJson2(this.MeasurementGrid._getDgvSourceAsDataTable()));
+                SetInputsData(model, SerializeToJson(this.MeasurementGrid._getDgvSourceAsDataTable()));
                 SetResults(model, JsonConvert.SerializeObject(this.SummaryGrid._getDgvSourceAsDataTable()));
                 // The detail record is saved first because its returned id is written into
                 // ReportData before the header itself is saved.
@@ -123,22 +123,22 @@ namespace talvania.xnyz
                 SetInstrumentId(this.ReportData, ConvertToInt(this.ReportInfoPanel.txtInstrument.SelectedValue));
                 SetReportName(this.ReportData, this.ReportInfoPanel.ItemNameComboBox.Text);
                 SetMethod(this.ReportData, this.ReportInfoPanel.txtmethod.Text);
-                SetUnit3(this.ReportData, this.ReportInfoPanel.txtunit.Text);
-                SetReagentLot3(this.ReportData, this.ReportInfoPanel.txtreagent_lot.Text);
-                SetReagentExpiry2(this.ReportData, this.ReportInfoPanel.txtreagent_exp.Text);
+                SetUnit(this.ReportData, this.ReportInfoPanel.txtunit.Text);
+                SetReagentLot(this.ReportData, this.ReportInfoPanel.txtreagent_lot.Text);
+                SetReagentExpiry(this.ReportData, this.ReportInfoPanel.txtreagent_exp.Text);
                 this.ReportData.cal_lot = this.ReportInfoPanel.txtcal_lot.Text;
                 SetCalExpiry(this.ReportData, this.ReportInfoPanel.txtcal_exp.Text);
                 this.ReportData.mOperator = this.ReportInfoPanel.txtvoperator.Text;
-                SetPlanTime3(this.ReportData, this.ReportInfoPanel.txtplantime.Value);
+                SetPlanTime(this.ReportData, this.ReportInfoPanel.txtplantime.Value);
                 this.ReportData.planstatus = this.ReportInfoPanel.txtPlsnSatatus.Text;
                 // The type is set on every save regardless of what was loaded.
                 SetReportType(this.ReportData, mReport.emType.线性);
                 SetConclusion(this.ReportData, this.IdentifierTextBox.Text);
                 this.ReportData.cal_manuf = this.ReportInfoPanel.txtCalManuf.Text;
-                SetReagentManufacturer3(this.ReportData, this.ReportInfoPanel.txtReagManuF.Text);
+                SetReagentManufacturer(this.ReportData, this.ReportInfoPanel.txtReagManuF.Text);
                 SetNameFrom(this.ReportData, this.ReportInfoPanel.txtmName_From.Text);
                 this.ReportData.MoKuai = this.ReportInfoPanel.txtMoKuai.Text;
-                SetEnglishName2(this.ReportData, this.ReportInfoPanel.txtxmEnglish.Text);
+                SetEnglishName(this.ReportData, this.ReportInfoPanel.txtxmEnglish.Text);
                 // The returned object replaces ReportData, so later saves use whatever the store
                 // gives back.
                 this.ReportData = (mReport)SaveReportInfo(GetReportOptInstance(), this.ReportData);

@@ -127,7 +127,7 @@ namespace talvania.xnyz
 			SetWaitingMessage("验证方案加载中，请稍后...");
 			Config = (config.configmodel)GetConfig();
 			_user = (User)ReadConfigValueU(Config);
-			Text = (string)ConcatStrings3("线性可报告范围", myversion);
+			Text = (string)ConcatStrings("线性可报告范围", myversion);
 			ReportData = mr;
 		}
 
@@ -187,7 +187,7 @@ namespace talvania.xnyz
 				for (int i = 0; DecimalLessThan(i, GetNumericValue(RepeatCountInput)); i++)
 				{
 					DataGridViewTextBoxColumn dataGridViewTextBoxColumn3 = new DataGridViewTextBoxColumn();
-					SetColumnHeaderText(dataGridViewTextBoxColumn3, ConcatStrings3("检测", (i + 1).ToString()));
+					SetColumnHeaderText(dataGridViewTextBoxColumn3, ConcatStrings("检测", (i + 1).ToString()));
 					SetColumnWidth(dataGridViewTextBoxColumn3, 63);
 					AddColumn(MeasurementGrid.Columns, dataGridViewTextBoxColumn3);
 				}
@@ -219,12 +219,12 @@ namespace talvania.xnyz
 			// Both name checks must pass before anything is saved.
 			try
 			{
-				if (IsNullOrEmpty(GetControlText2(ReportInfoPanel.txtInstrument)))
+				if (IsNullOrEmpty(GetControlText(ReportInfoPanel.txtInstrument)))
 				{
 					ShowOkDialog("仪器或项目名称不能为空。", talvania.lib.winformcls.echohelper.MessageType.警告);
 					SetNavigatorSelectedIndex(navigator, 1);
 				}
-				else if (IsNullOrEmpty(GetControlText2(ReportInfoPanel.ItemNameComboBox)))
+				else if (IsNullOrEmpty(GetControlText(ReportInfoPanel.ItemNameComboBox)))
 				{
 					ShowOkDialog("仪器或项目名称不能为空。", talvania.lib.winformcls.echohelper.MessageType.警告);
 					SetNavigatorSelectedIndex(navigator, 1);

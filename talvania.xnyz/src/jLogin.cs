@@ -60,7 +60,7 @@ namespace talvania.xnyz
             this.InitializeComponent();
             jBase.Config = config.Load();
             _user = (User)GetConfigUser(jBase.Config);
-            SetControlText8(this, ConcatText("登录", jBase.myversion));
+            SetControlText(this, ConcatText("登录", jBase.myversion));
         }
 
         private void jLogin_Load(object a, EventArgs b)
@@ -87,7 +87,7 @@ namespace talvania.xnyz
         {
             try
             {
-                if (StringEquals(GetControlText5(this.txt1emailorphone), "test@mail.example"))
+                if (StringEquals(GetControlText(this.txt1emailorphone), "test@mail.example"))
                 {
                     ShowMessage("test@mail.example 账户停用，请申请自己的账户，本软件完全免费！", echohelper.MessageType.提示);
                     return;
@@ -99,7 +99,7 @@ namespace talvania.xnyz
                     return;
                 }
 
-                if (!IsEmailValid(this.txt1emailorphone.Text) && !IsPhoneValid(GetControlText5(this.txt1emailorphone)))
+                if (!IsEmailValid(this.txt1emailorphone.Text) && !IsPhoneValid(GetControlText(this.txt1emailorphone)))
                 {
                     ShowMessage("邮箱名或手机号格式不正确!", echohelper.MessageType.错误);
                     return;
@@ -108,15 +108,15 @@ namespace talvania.xnyz
                 qWaiting.Start((object)this);
                 SetWaitingMessage("连接服务器验证中...");
                 SetControlEnabled(this.btn登录, false);
-                if (IsEmailValid(GetControlText5(this.txt1emailorphone)))
+                if (IsEmailValid(GetControlText(this.txt1emailorphone)))
                 {
-                    SetControlText8(this.lbemailorphone, "邮箱名：");
-                    this._user = (User)FindUser(GetUserOptions(), GetControlText5(this.txt1emailorphone), crypthelper.EncryptData((string)GetControlText5(this.txt1密码)));
+                    SetControlText(this.lbemailorphone, "邮箱名：");
+                    this._user = (User)FindUser(GetUserOptions(), GetControlText(this.txt1emailorphone), crypthelper.EncryptData((string)GetControlText(this.txt1密码)));
                 }
                 if (IsPhoneValid(this.txt1emailorphone.Text))
                 {
-                    SetControlText8(this.lbemailorphone, "手机号：");
-                    this._user = ((useropt)GetUserOptions()).getUserbyphone(this.txt1emailorphone.Text, (string)EncryptPassword(GetControlText5(this.txt1密码)));
+                    SetControlText(this.lbemailorphone, "手机号：");
+                    this._user = ((useropt)GetUserOptions()).getUserbyphone(this.txt1emailorphone.Text, (string)EncryptPassword(GetControlText(this.txt1密码)));
                 }
                 SetWaitingMessage("连接成功...");
                 if (this._user == null || externhelper._isNullOrEmpty(GetUserEmail(this._user)))
@@ -137,7 +137,7 @@ namespace talvania.xnyz
                     {
                         SetConfigUser(jBase.Config, this._user);
                         SetConfigCode(jBase.Config, GetHardwareCode(new hardwarehelper()));
-                        SetDefaultEmailLogin(jBase.Config, ContainsText(GetControlText5(this.lbemailorphone), "邮箱名"));
+                        SetDefaultEmailLogin(jBase.Config, ContainsText(GetControlText(this.lbemailorphone), "邮箱名"));
                         SetWaitingMessage("登陆成功,主界面加载中...");
                         config.Save(jBase.Config);
                         SetDialogResult(this, DialogResult.OK);
@@ -154,22 +154,22 @@ namespace talvania.xnyz
 
         private void btn2注册_Click(object a, EventArgs b)
         {
-            if (!ContainsText(DecryptPassword(GetControlText5(this.txtRegkey)), "talvania"))
+            if (!ContainsText(DecryptPassword(GetControlText(this.txtRegkey)), "talvania"))
             {
                 ShowMessage("验证码失败，本软件是全国最牛的检验科性能验证软件，简单易用。" + Environment.NewLine + "注册码免费获取，免费获取，免费！" + Environment.NewLine + "请联系示例单位 张三团队(13800000000微信)，只为和您交个朋友。", echohelper.MessageType.错误);
                 FocusTextBox(this.txtRegkey);
             }
-            else if (IsNullOrEmptyText(GetControlText5(this.txt2密码)) || IsNullOrEmptyText(GetControlText5(this.txt2email)))
+            else if (IsNullOrEmptyText(GetControlText(this.txt2密码)) || IsNullOrEmptyText(GetControlText(this.txt2email)))
             {
                 ShowMessage("邮箱名密码不能为空!", echohelper.MessageType.错误);
             }
             else
             {
-                if (IsEmailValid(GetControlText5(this.txt2email)))
+                if (IsEmailValid(GetControlText(this.txt2email)))
                 {
                     if (IsPhoneValid(this.txt2phone.Text))
                     {
-                        if ((string)GetControlText5(this.txt2密码) != (string)GetControlText5(this.txt2密码2))
+                        if ((string)GetControlText(this.txt2密码) != (string)GetControlText(this.txt2密码2))
                         {
                             ShowMessage("两次密码不相同!", echohelper.MessageType.错误);
                         }
@@ -194,8 +194,8 @@ namespace talvania.xnyz
             {
                 if (this._user == null)
                     this._user = new User();
-                SetControlText8(this.lbemailorphone, ContainsText(GetControlText5(this.lbemailorphone), "邮箱名") ? "手机号：" : "邮箱名：");
-                SetControlText8(this.txt1emailorphone, ContainsText(GetControlText5(this.lbemailorphone), "邮箱名") ? GetUserEmail(this._user) : GetUserPhone(this._user));
+                SetControlText(this.lbemailorphone, ContainsText(GetControlText(this.lbemailorphone), "邮箱名") ? "手机号：" : "邮箱名：");
+                SetControlText(this.txt1emailorphone, ContainsText(GetControlText(this.lbemailorphone), "邮箱名") ? GetUserEmail(this._user) : GetUserPhone(this._user));
             }
             catch (Exception ex)
             {
@@ -583,12 +583,12 @@ namespace talvania.xnyz
 
         private void LoadLocalUser()
         {
-            SetControlText8(this.lbemailorphone, IsDefaultEmailLogin(jBase.Config) ? "邮箱名：" : "手机号：");
-            SetControlText8(this.txt1emailorphone, ContainsText(GetControlText5(this.lbemailorphone), "邮箱名") ? GetUserEmail(this._user) : this._user.phone);
+            SetControlText(this.lbemailorphone, IsDefaultEmailLogin(jBase.Config) ? "邮箱名：" : "手机号：");
+            SetControlText(this.txt1emailorphone, ContainsText(GetControlText(this.lbemailorphone), "邮箱名") ? GetUserEmail(this._user) : this._user.phone);
             SetWaitingMessage("读取本地用户信息...");
             if (StringEquals(GetHardwareCode(new hardwarehelper()), GetConfigCode(jBase.Config)))
             {
-                SetControlText8(this.txt1密码, DecryptPassword(GetUserPassword(this._user)));
+                SetControlText(this.txt1密码, DecryptPassword(GetUserPassword(this._user)));
             }
 
             StopWaiting();
@@ -600,7 +600,7 @@ namespace talvania.xnyz
             User user = null;
             qWaiting.Start((object)this);
             SetControlEnabled(this.btn2注册, false);
-            if (GetUserCount(GetUserOptions(), GetControlText5(this.txt2email)) > 0)
+            if (GetUserCount(GetUserOptions(), GetControlText(this.txt2email)) > 0)
             {
                 ShowMessage("邮箱名已存在!", echohelper.MessageType.错误);
                 SetControlEnabled(this.btn2注册, true);
@@ -645,7 +645,7 @@ namespace talvania.xnyz
             return string.Concat((string)a, (string)b);
         }
 
-        internal static void SetControlText8(object a, object b)
+        internal static void SetControlText(object a, object b)
         {
             ((Control)a).Text = (string)b;
         }
@@ -660,7 +660,7 @@ namespace talvania.xnyz
             ((ComponentFactory.Krypton.Navigator.KryptonNavigator)a).SelectedIndex = b;
         }
 
-        internal static object GetControlText5(object a)
+        internal static object GetControlText(object a)
         {
             return ((Control)a).Text;
         }
@@ -845,7 +845,7 @@ namespace talvania.xnyz
             ((Control)a).Location = b;
         }
 
-        internal static void SetControlName11(object a, object b)
+        internal static void SetControlName(object a, object b)
         {
             ((Control)a).Name = (string)b;
         }
@@ -855,7 +855,7 @@ namespace talvania.xnyz
             return ((KryptonPanel)a).StateNormal;
         }
 
-        internal static Color MakeColor5(int a, int b, int c)
+        internal static Color MakeColor(int a, int b, int c)
         {
             return Color.FromArgb(a, b, c);
         }
@@ -1060,12 +1060,12 @@ namespace talvania.xnyz
             ((Form)a).AcceptButton = (IButtonControl)b;
         }
 
-        internal static void SetAutoScaleDimensions8(object a, SizeF b)
+        internal static void SetAutoScaleDimensions(object a, SizeF b)
         {
             ((ContainerControl)a).AutoScaleDimensions = b;
         }
 
-        internal static void SetAutoScaleMode9(object a, AutoScaleMode b)
+        internal static void SetAutoScaleMode(object a, AutoScaleMode b)
         {
             ((ContainerControl)a).AutoScaleMode = b;
         }

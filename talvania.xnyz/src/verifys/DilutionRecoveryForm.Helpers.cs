@@ -37,11 +37,11 @@ namespace talvania.xnyz.verifys
         /// String concatenation treats a null operand as empty, so ("abc", null) gives "abc" rather
         /// than throwing.
         /// </summary>
-        static object ConcatStrings11(object a, object b) { return (string)a + (string)b; }
-        static void SetControlText14(object a, object b) { ((System.Windows.Forms.Control)a).Text = (string)b; }
+        static object ConcatStrings(object a, object b) { return (string)a + (string)b; }
+        static void SetControlText(object a, object b) { ((System.Windows.Forms.Control)a).Text = (string)b; }
         static object GetFormResource() { return UiResources.j04KBGFW; }
         static void SetRichTextRtf(object a, object b) { ((RichTextBoxEx.RichTextBoxEx)a).Rtf = (string)b; }
-        static object GetControlText11(object a) { return ((System.Windows.Forms.Control)a).Text; }
+        static object GetControlText(object a) { return ((System.Windows.Forms.Control)a).Text; }
         /// <summary>
         /// The control holds a decimal, so no rounding to double happens between the screen and the
         /// report fields.
@@ -64,7 +64,7 @@ namespace talvania.xnyz.verifys
         /// An object is written as a JSON string. A null argument yields the text "null", not an
         /// empty string.
         /// </summary>
-        static object SerializeToJson8(object a) { return Newtonsoft.Json.JsonConvert.SerializeObject(a); }
+        static object SerializeToJson(object a) { return Newtonsoft.Json.JsonConvert.SerializeObject(a); }
         static void SetInputsDataB(object a, object b) { ((talvania.xnyz.model.DilutionReport)a).InputsDataB = (string)b; }
         /// <summary>
         /// Both arguments are cast to exact model types. A wrong type throws InvalidCastException
@@ -72,22 +72,22 @@ namespace talvania.xnyz.verifys
         /// </summary>
         static object SaveReportKbgfw(object a, object b) { return ((talvania.xnyz.model.mReportKBGFWopt)a).save((talvania.xnyz.model.DilutionReport)b); }
         static object GetComboSelectedValue(object a) { return ((ComponentFactory.Krypton.Toolkit.KryptonComboBox)a).SelectedValue; }
-        static int ToInt8(object a) { return converthelper._toInt(a); }
+        static int ToInt(object a) { return converthelper._toInt(a); }
         static void SetInstrumentId(object a, int value) { ((talvania.xnyz.model.mReport)a).mInstrumentID = value; }
         static void SetMethod(object a, object b) { ((talvania.xnyz.model.mReport)a).method = (string)b; }
-        static void SetUnit6(object a, object b) { ((talvania.xnyz.model.mReport)a).mUnit = (string)b; }
-        static void SetReagentLot9(object a, object b) { ((talvania.xnyz.model.mReport)a).reagent_lot = (string)b; }
-        static void SetReagentExpiry6(object a, object b) { ((talvania.xnyz.model.mReport)a).reagent_exp = (string)b; }
+        static void SetUnit(object a, object b) { ((talvania.xnyz.model.mReport)a).mUnit = (string)b; }
+        static void SetReagentLot(object a, object b) { ((talvania.xnyz.model.mReport)a).reagent_lot = (string)b; }
+        static void SetReagentExpiry(object a, object b) { ((talvania.xnyz.model.mReport)a).reagent_exp = (string)b; }
         static void SetCalExpiry(object a, object b) { ((talvania.xnyz.model.mReport)a).cal_exp = (string)b; }
         static void SetOperator(object a, object b) { ((talvania.xnyz.model.mReport)a).mOperator = (string)b; }
-        static void SetPlanTime9(object a, System.DateTime value) { ((talvania.xnyz.model.mReport)a).plantime = value; }
+        static void SetPlanTime(object a, System.DateTime value) { ((talvania.xnyz.model.mReport)a).plantime = value; }
         static void SetReportType(object a, mReport.emType value) { ((talvania.xnyz.model.mReport)a).mType = value; }
         static void SetConclusion(object a, object b) { ((talvania.xnyz.model.mReport)a).mConclusion = (string)b; }
         static void SetCalManufacturer(object a, object b) { ((talvania.xnyz.model.mReport)a).cal_manuf = (string)b; }
-        static void SetReagentManufacturer7(object a, object b) { ((talvania.xnyz.model.mReport)a).reagent_manuf = (string)b; }
+        static void SetReagentManufacturer(object a, object b) { ((talvania.xnyz.model.mReport)a).reagent_manuf = (string)b; }
         static void SetNameFrom(object a, object b) { ((talvania.xnyz.model.mReport)a).mName_From = (string)b; }
-        static void SetModule5(object a, object b) { ((talvania.xnyz.model.mReport)a).MoKuai = (string)b; }
-        static void SetEnglishName4(object a, object b) { ((talvania.xnyz.model.mReport)a).mNameEnglish = (string)b; }
+        static void SetModule(object a, object b) { ((talvania.xnyz.model.mReport)a).MoKuai = (string)b; }
+        static void SetEnglishName(object a, object b) { ((talvania.xnyz.model.mReport)a).mNameEnglish = (string)b; }
         static object GetReportOptInstance() { return mReportOpt.GetInstance(); }
         static object SaveReportInfo(object a, object b) { return ((talvania.xnyz.model.mReportOpt)a).savemReportInfo((talvania.xnyz.model.mReport)b); }
         static object ShowFatalError(object a, object b, bool c) { return echohelper.cmdFatal((Exception)a, (String)b, c); }
@@ -198,13 +198,13 @@ namespace talvania.xnyz.verifys
         /// the caller.
         /// </summary>
         static void SetFormDialogResult(object a, DialogResult b) { ((System.Windows.Forms.Form)a).DialogResult = b; }
-        static void DisposeObject12(object a) { ((System.IDisposable)a).Dispose(); }
-        static System.Type GetTypeFromHandle9(System.RuntimeTypeHandle a) { return System.Type.GetTypeFromHandle(a); }
+        static void DisposeObject(object a) { ((System.IDisposable)a).Dispose(); }
+        static System.Type GetTypeFromHandle(System.RuntimeTypeHandle a) { return System.Type.GetTypeFromHandle(a); }
         /// <summary>
         /// BeginInit must be paired with EndInit on the same object. Properties set in between are
         /// applied together when EndInit runs.
         /// </summary>
-        static void BeginInit9(object a) { ((System.ComponentModel.ISupportInitialize)a).BeginInit(); }
+        static void BeginInit(object a) { ((System.ComponentModel.ISupportInitialize)a).BeginInit(); }
         /// <summary>
         /// Each SuspendLayout must be matched by a ResumeLayout. Until then, size and dock changes
         /// are not laid out.
@@ -216,7 +216,7 @@ namespace talvania.xnyz.verifys
         static void AddControlChild(object a, object b) { ((System.Windows.Forms.Control.ControlCollection)a).Add((System.Windows.Forms.Control)b); }
         static void SetControlDock(object a, System.Windows.Forms.DockStyle b) { ((System.Windows.Forms.Control)a).Dock = b; }
         static void SetControlLocation(object a, System.Drawing.Point b) { ((System.Windows.Forms.Control)a).Location = b; }
-        static void SetControlName17(object a, object b) { ((System.Windows.Forms.Control)a).Name = (string)b; }
+        static void SetControlName(object a, object b) { ((System.Windows.Forms.Control)a).Name = (string)b; }
         static object GetPanelStateNormal(object a) { return ((ComponentFactory.Krypton.Toolkit.KryptonPanel)a).StateNormal; }
         /// <summary>
         /// Each component must be 0..255, or FromArgb throws ArgumentException. Alpha is always
@@ -224,7 +224,7 @@ namespace talvania.xnyz.verifys
         /// </summary>
         static System.Drawing.Color MakeColorFromRgb(int a, int b, int c) { return System.Drawing.Color.FromArgb(a, b, c); }
         static void SetPaletteBackColor(object a, System.Drawing.Color b) { ((ComponentFactory.Krypton.Toolkit.PaletteBack)a).Color1 = b; }
-        static void SetControlSize4(object a, System.Drawing.Size b) { ((System.Windows.Forms.Control)a).Size = b; }
+        static void SetControlSize(object a, System.Drawing.Size b) { ((System.Windows.Forms.Control)a).Size = b; }
         static object GetLabelStateNormal(object a) { return ((ComponentFactory.Krypton.Toolkit.KryptonLabel)a).StateNormal; }
         static object GetPaletteShortText(object a) { return ((ComponentFactory.Krypton.Toolkit.PaletteContent)a).ShortText; }
         static System.Drawing.Color GetWhiteColor() { return System.Drawing.Color.White; }
@@ -261,7 +261,7 @@ namespace talvania.xnyz.verifys
         static void SetFilePath(object a, object b) { ((RichTextBoxEx.RichTextBoxEx)a).FilePath = (string)b; }
         static void SetColorWithFont(object a, bool b) { ((RichTextBoxEx.RichTextBoxEx)a).SetColorWithFont = b; }
         static void SetAutoHiddenSlideSize(object a, System.Drawing.Size b) { ((ComponentFactory.Krypton.Navigator.KryptonPage)a).AutoHiddenSlideSize = b; }
-        static Color GetTransparentColor4() { return Color.Transparent; }
+        static Color GetTransparentColor() { return Color.Transparent; }
         static void SetControlBackColor(object a, System.Drawing.Color b) { ((System.Windows.Forms.Control)a).BackColor = b; }
         static object GetButtonValues(object a) { return ((ComponentFactory.Krypton.Toolkit.KryptonButton)a).Values; }
         /// <summary>
@@ -310,7 +310,7 @@ namespace talvania.xnyz.verifys
         /// AutoScaleDimensions records the design-time scale. The form uses it to rescale controls
         /// when the screen's DPI or font differs.
         /// </summary>
-        static void SetAutoScaleDimensions12(object a, System.Drawing.SizeF b) { ((System.Windows.Forms.ContainerControl)a).AutoScaleDimensions = b; }
+        static void SetAutoScaleDimensions(object a, System.Drawing.SizeF b) { ((System.Windows.Forms.ContainerControl)a).AutoScaleDimensions = b; }
         static void SetClientSize(object a, System.Drawing.Size b) { ((System.Windows.Forms.Form)a).ClientSize = b; }
         static object GetFormControls(object a) { return ((System.Windows.Forms.Control)a).Controls; }
         static void SetFormControlName(object a, object b) { ((System.Windows.Forms.Control)a).Name = (string)b; }
@@ -323,7 +323,7 @@ namespace talvania.xnyz.verifys
         /// This ends the batch opened by BeginInit. Skipping it leaves the grid or control in its
         /// initializing state.
         /// </summary>
-        static void EndInit7(object a) { ((System.ComponentModel.ISupportInitialize)a).EndInit(); }
+        static void EndInit(object a) { ((System.ComponentModel.ISupportInitialize)a).EndInit(); }
         /// <summary>
         /// Passing false resumes without an immediate layout pass. A later PerformLayout then lays
         /// everything out once.

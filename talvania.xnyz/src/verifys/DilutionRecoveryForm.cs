@@ -104,7 +104,7 @@ namespace talvania.xnyz.verifys
             SetWaitingMessage("验证方案加载中，请稍后...");
             jBase.Config = (talvania.xnyz.model.config.configmodel)GetConfig();
             _user = (talvania.xnyz.model.User)GetConfigModelU(jBase.Config);
-            SetControlText14(this, ConcatStrings11("可报告范围", jBase.myversion));
+            SetControlText(this, ConcatStrings("可报告范围", jBase.myversion));
             SetRichTextRtf(logBox, GetFormResource());
             mReport = mr;
         }
@@ -140,26 +140,26 @@ namespace talvania.xnyz.verifys
                 // This link must be set before mReport is saved, or the report would point at no
                 // dilution-recovery record.
                 mReport.mReportKBGFWID = mdata.id;
-                SetInstrumentId(mReport, ToInt8(GetComboSelectedValue(reportInfo.txtInstrument)));
+                SetInstrumentId(mReport, ToInt(GetComboSelectedValue(reportInfo.txtInstrument)));
                 mReport.mName = reportInfo.ItemNameComboBox.Text;
-                mReport.method = (string)(GetControlText11(reportInfo.txtmethod));
-                mReport.mUnit = (string)(GetControlText11(reportInfo.txtunit));
-                mReport.reagent_lot = (string)(GetControlText11(reportInfo.txtreagent_lot));
-                mReport.reagent_exp = (string)(GetControlText11(reportInfo.txtreagent_exp));
-                mReport.cal_lot = (string)(GetControlText11(reportInfo.txtcal_lot));
-                mReport.cal_exp = (string)(GetControlText11(reportInfo.txtcal_exp));
-                mReport.mOperator = (string)(GetControlText11(reportInfo.txtvoperator));
+                mReport.method = (string)(GetControlText(reportInfo.txtmethod));
+                mReport.mUnit = (string)(GetControlText(reportInfo.txtunit));
+                mReport.reagent_lot = (string)(GetControlText(reportInfo.txtreagent_lot));
+                mReport.reagent_exp = (string)(GetControlText(reportInfo.txtreagent_exp));
+                mReport.cal_lot = (string)(GetControlText(reportInfo.txtcal_lot));
+                mReport.cal_exp = (string)(GetControlText(reportInfo.txtcal_exp));
+                mReport.mOperator = (string)(GetControlText(reportInfo.txtvoperator));
                 mReport.plantime = reportInfo.txtplantime.Value;
                 mReport.planstatus = (string)(reportInfo.txtPlsnSatatus.Text);
                 // The report type is set on every save, so a report saved from this form is always
                 // marked as a reportable-range report.
                 SetReportType(mReport, talvania.xnyz.model.mReport.emType.可报告范围);
                 SetConclusion(mReport, descriptionBox.Text);
-                mReport.cal_manuf = (string)(GetControlText11(reportInfo.txtCalManuf));
-                mReport.reagent_manuf = (string)(GetControlText11(reportInfo.txtReagManuF));
+                mReport.cal_manuf = (string)(GetControlText(reportInfo.txtCalManuf));
+                mReport.reagent_manuf = (string)(GetControlText(reportInfo.txtReagManuF));
                 mReport.mName_From = reportInfo.txtmName_From.Text;
                 mReport.MoKuai = reportInfo.txtMoKuai.Text;
-                mReport.mNameEnglish = (string)(GetControlText11(reportInfo.txtxmEnglish));
+                mReport.mNameEnglish = (string)(GetControlText(reportInfo.txtxmEnglish));
                 // mReport is replaced by what the save returns, so later saves work on that
                 // returned object.
                 mReport = (model.mReport)(SaveReportInfo(GetReportOptInstance(), mReport));
@@ -191,20 +191,20 @@ namespace talvania.xnyz.verifys
                 //加载编辑信息数据内容
                 {
                     SetComboSelectedValue(reportInfo.txtInstrument, GetInstrumentId(mReport));
-                    SetControlText14(reportInfo.ItemNameComboBox, mReport.mName);
+                    SetControlText(reportInfo.ItemNameComboBox, mReport.mName);
                     reportInfo.txtmethod.Text = (mReport.method);
-                    SetControlText14(reportInfo.txtunit, mReport.mUnit);
-                    SetControlText14(reportInfo.txtreagent_lot, mReport.reagent_lot);
-                    SetControlText14(reportInfo.txtreagent_exp, mReport.reagent_exp);
-                    SetControlText14(reportInfo.txtcal_lot, mReport.cal_lot);
-                    SetControlText14(reportInfo.txtcal_exp, mReport.cal_exp);
+                    SetControlText(reportInfo.txtunit, mReport.mUnit);
+                    SetControlText(reportInfo.txtreagent_lot, mReport.reagent_lot);
+                    SetControlText(reportInfo.txtreagent_exp, mReport.reagent_exp);
+                    SetControlText(reportInfo.txtcal_lot, mReport.cal_lot);
+                    SetControlText(reportInfo.txtcal_exp, mReport.cal_exp);
                     reportInfo.txtvoperator.Text = (mReport.mOperator);
                     reportInfo.txtplantime.Value = (mReport.plantime);
                     reportInfo.txtPlsnSatatus.Text = (mReport.planstatus);
-                    SetControlText14(reportInfo.txtmName_From, mReport.mName_From);
-                    SetControlText14(reportInfo.txtReagManuF, mReport.reagent_manuf);
-                    SetControlText14(reportInfo.txtCalManuf, mReport.cal_manuf);
-                    SetControlText14(reportInfo.txtMoKuai, mReport.MoKuai);
+                    SetControlText(reportInfo.txtmName_From, mReport.mName_From);
+                    SetControlText(reportInfo.txtReagManuF, mReport.reagent_manuf);
+                    SetControlText(reportInfo.txtCalManuf, mReport.cal_manuf);
+                    SetControlText(reportInfo.txtMoKuai, mReport.MoKuai);
                     reportInfo.txtxmEnglish.Text = mReport.mNameEnglish;
                 }
                 // Report-level text is loaded first, then the numeric settings, because the grids
@@ -227,7 +227,7 @@ namespace talvania.xnyz.verifys
                 BindDataTableToGrid(inputDataGrid, JsonConvert.DeserializeObject<DataTable>((string)GetInputsDataA(GetReportKbgfw(mReport))));
                 // The dilution grid is laid out from the dilution count before its stored JSON is
                 // bound, so the binding lands on a grid of the expected size.
-                BuildDilutionGrid(ToInt8(dilutionCountInput.Value));
+                BuildDilutionGrid(ToInt(dilutionCountInput.Value));
                 BindDataTableToGrid(dilutionGrid, JsonConvert.DeserializeObject<DataTable>((string)GetInputsDataB(GetReportKbgfw(mReport))));
                 SetColumnBackColor(inputDataGrid, 0);
             }
@@ -253,10 +253,10 @@ namespace talvania.xnyz.verifys
         private void RefreshUnitLabel(object obj, EventArgs e)
         {
             TabSelectedPageChanged(mainPanel, dockNavigator, basicGroup, reagentGroup, sectionGroup, calibrationGroup, summaryGroup, parameterGroup, null, null);
-            string unit = (string)GetControlText11(reportInfo.txtunit);
-            SetControlText14(unitCaptionLabel, unit);
+            string unit = (string)GetControlText(reportInfo.txtunit);
+            SetControlText(unitCaptionLabel, unit);
             unitLabel.Text = unit;
-            SetControlText14(summaryLabel, unit);
+            SetControlText(summaryLabel, unit);
         }
         /// <summary>
         /// Selects the second navigator page, updates the unit captions, then queues

@@ -72,12 +72,12 @@ namespace talvania.xnyz.verifys
 		/// Instance is static, so this check reflects the last assigned form instance, not this
 		/// object.
 		/// </summary>
-		internal static bool IsInstanceNull13()
+		internal static bool IsInstanceNull()
 		{
 			return Instance == null;
 		}
 
-		internal static VerificationForm GetInstance14()
+		internal static VerificationForm GetInstance()
 		{
 			return Instance;
 		}
@@ -355,7 +355,7 @@ namespace talvania.xnyz.verifys
 			return ((System.Windows.Forms.DateTimePicker)a).Value;
 		}
 
-		internal static int ToInt5(object a)
+		internal static int ToInt(object a)
 		{
 			return converthelper._toInt(a);
 		}
@@ -487,7 +487,7 @@ namespace talvania.xnyz.verifys
 			return ((mReport)a).id;
 		}
 
-		internal static void ExportChart2(object a, object b)
+		internal static void ExportChart(object a, object b)
 		{
 			((qChart)a).ExportChart((string)b);
 		}
@@ -500,7 +500,7 @@ namespace talvania.xnyz.verifys
 			return ((string)a).Trim();
 		}
 
-		internal static object GetControlText8(object a)
+		internal static object GetControlText(object a)
 		{
 			return ((System.Windows.Forms.Control)a).Text;
 		}
@@ -538,7 +538,7 @@ namespace talvania.xnyz.verifys
 		/// <summary>
 		/// Serializes with Newtonsoft's default settings; the result is the JSON text as a string.
 		/// </summary>
-		internal static object SerializeToJson5(object a)
+		internal static object SerializeToJson(object a)
 		{
 			return Newtonsoft.Json.JsonConvert.SerializeObject(a);
 		}
@@ -586,12 +586,12 @@ namespace talvania.xnyz.verifys
 			((mReport)a).method = (string)b;
 		}
 
-		internal static void SetUnit5(object a, object b)
+		internal static void SetUnit(object a, object b)
 		{
 			((mReport)a).mUnit = (string)b;
 		}
 
-		internal static void SetReagentLot6(object a, object b)
+		internal static void SetReagentLot(object a, object b)
 		{
 			((mReport)a).reagent_lot = (string)b;
 		}
@@ -611,7 +611,7 @@ namespace talvania.xnyz.verifys
 			((mReport)a).cal_exp = (string)b;
 		}
 
-		internal static void SetPlanTime6(object a, DateTime value)
+		internal static void SetPlanTime(object a, DateTime value)
 		{
 			((mReport)a).plantime = value;
 		}
@@ -678,12 +678,12 @@ namespace talvania.xnyz.verifys
 		/// <summary>
 		/// The argument must implement IDisposable, or the cast throws InvalidCastException.
 		/// </summary>
-		internal static void DisposeObject9(object a)
+		internal static void DisposeObject(object a)
 		{
 			((IDisposable)a).Dispose();
 		}
 
-		internal static Type GetTypeFromHandle6(RuntimeTypeHandle a)
+		internal static Type GetTypeFromHandle(RuntimeTypeHandle a)
 		{
 			return Type.GetTypeFromHandle(a);
 		}
@@ -691,7 +691,7 @@ namespace talvania.xnyz.verifys
 		/// <summary>
 		/// Each BeginInit needs a matching EndInit, or the component stays in initialization mode.
 		/// </summary>
-		internal static void BeginInit8(object a)
+		internal static void BeginInit(object a)
 		{
 			((System.ComponentModel.ISupportInitialize)a).BeginInit();
 		}
@@ -699,7 +699,7 @@ namespace talvania.xnyz.verifys
 		/// <summary>
 		/// Layout stays suspended until a matching ResumeLayout call.
 		/// </summary>
-		internal static void SuspendLayout3(object a)
+		internal static void SuspendLayout(object a)
 		{
 			((System.Windows.Forms.Control)a).SuspendLayout();
 		}
@@ -738,7 +738,7 @@ namespace talvania.xnyz.verifys
 		/// Builds an opaque colour. Each part must be in 0..255, or Color.FromArgb throws
 		/// ArgumentException.
 		/// </summary>
-		internal static System.Drawing.Color MakeColor7(int a, int b, int c)
+		internal static System.Drawing.Color MakeColor(int a, int b, int c)
 		{
 			return System.Drawing.Color.FromArgb(a, b, c);
 		}
@@ -981,7 +981,7 @@ namespace talvania.xnyz.verifys
 			((global::ComponentFactory.Krypton.Toolkit.PaletteBorder)a).DrawBorders = b;
 		}
 
-		internal static object GetBorder2(object a)
+		internal static object GetBorder(object a)
 		{
 			return ((global::ComponentFactory.Krypton.Toolkit.PaletteDoubleRedirect)a).Border;
 		}

@@ -236,7 +236,7 @@ namespace talvania.xnyz.verifys
                 calibrationGrid._bindDatatableToDgv(dtResult);
                 // The chart is exported only after every enabled level has been checked
                 // successfully.
-                ExportChart2(chart, GetId(IEEGZAbciE).ToString());
+                ExportChart(chart, GetId(IEEGZAbciE).ToString());
             }
             catch (Exception ex)
             {

@@ -55,7 +55,7 @@ namespace talvania.xnyz.verifys
 
             chart.DrawJMD(rowIndexes, deviations2, deviations3, deviations4, deviations5, deviations6);
             // Runs after DrawJMD so the exported image holds the freshly drawn series.
-            ExportChart2(chart, GetId(IEEGZAbciE).ToString());
+            ExportChart(chart, GetId(IEEGZAbciE).ToString());
         }
 
         private void SaveReportClicked(object sender, EventArgs e)
@@ -66,7 +66,7 @@ namespace talvania.xnyz.verifys
                 SetWaitingMessage("数据计算中...");
                 // Instrument and item name must both be present before anything is calculated or
                 // saved; otherwise the user is sent back to the info page.
-                if (externhelper._isNullOrEmpty(GetControlText8(reportInfo.txtInstrument)) || IsNullOrEmpty(GetControlText8(reportInfo.ItemNameComboBox)))
+                if (externhelper._isNullOrEmpty(GetControlText(reportInfo.txtInstrument)) || IsNullOrEmpty(GetControlText(reportInfo.ItemNameComboBox)))
                 {
                     ShowOkDialog("仪器或项目名称不能为空。", echohelper.MessageType.警告);
                     dockNavigator.SelectedIndex = 1;
@@ -99,37 +99,37 @@ namespace talvania.xnyz.verifys
             try
             {
                 mReportJMD reportJMD = IEEGZAbciE.mReportJMD;
-                SetValBZ(reportJMD, GetControlText8(selectionCombo));
+                SetValBZ(reportJMD, GetControlText(selectionCombo));
                 SetRun(reportJMD, GetNumericValue(LevelsUpDown));
                 SetRep(reportJMD, RepUpDown.Value);
                 SetLevels(reportJMD, GetNumericValue(decimalsUpDown));
-                SetDatasCv(reportJMD, SerializeToJson5(GetSourceAsDataTable(declaredGrid)));
-                reportJMD.Datas_Input = (string)SerializeToJson5(GetSourceAsDataTable(ReportGrid));
-                SetDatasCalc(reportJMD, SerializeToJson5(calibrationGrid._getDgvSourceAsDataTable()));
+                SetDatasCv(reportJMD, SerializeToJson(GetSourceAsDataTable(declaredGrid)));
+                reportJMD.Datas_Input = (string)SerializeToJson(GetSourceAsDataTable(ReportGrid));
+                SetDatasCalc(reportJMD, SerializeToJson(calibrationGrid._getDgvSourceAsDataTable()));
                 // Replaced with the saved instance so reportJMD.id below is the stored record's
                 // id.
                 reportJMD = (mReportJMD)SaveJMD(GetJMDOptInstance(), reportJMD);
 
-                SetInstrumentId(IEEGZAbciE, ToInt5(GetComboSelectedValue(reportInfo.txtInstrument)));
-                SetName(IEEGZAbciE, GetControlText8(reportInfo.ItemNameComboBox));
-                SetMethod(IEEGZAbciE, GetControlText8(reportInfo.txtmethod));
-                SetUnit5(IEEGZAbciE, GetControlText8(reportInfo.txtunit));
-                SetReagentLot6(IEEGZAbciE, GetControlText8(reportInfo.txtreagent_lot));
+                SetInstrumentId(IEEGZAbciE, ToInt(GetComboSelectedValue(reportInfo.txtInstrument)));
+                SetName(IEEGZAbciE, GetControlText(reportInfo.ItemNameComboBox));
+                SetMethod(IEEGZAbciE, GetControlText(reportInfo.txtmethod));
+                SetUnit(IEEGZAbciE, GetControlText(reportInfo.txtunit));
+                SetReagentLot(IEEGZAbciE, GetControlText(reportInfo.txtreagent_lot));
                 SetReagentExp(IEEGZAbciE, reportInfo.txtreagent_exp.Text);
                 SetCalLot(IEEGZAbciE, reportInfo.txtcal_lot.Text);
-                SetCalExp(IEEGZAbciE, GetControlText8(reportInfo.txtcal_exp));
-                IEEGZAbciE.mOperator = (string)GetControlText8(reportInfo.txtvoperator);
-                SetPlanTime6(IEEGZAbciE, GetPickerValue(reportInfo.txtplantime));
-                SetPlanStatus(IEEGZAbciE, GetControlText8(reportInfo.txtPlsnSatatus));
+                SetCalExp(IEEGZAbciE, GetControlText(reportInfo.txtcal_exp));
+                IEEGZAbciE.mOperator = (string)GetControlText(reportInfo.txtvoperator);
+                SetPlanTime(IEEGZAbciE, GetPickerValue(reportInfo.txtplantime));
+                SetPlanStatus(IEEGZAbciE, GetControlText(reportInfo.txtPlsnSatatus));
                 // Reports saved from this window are always typed as precision.
                 IEEGZAbciE.mType = mReport.emType.精密度;
-                IEEGZAbciE.mConclusion = (string)GetControlText8(calcTextBox);
+                IEEGZAbciE.mConclusion = (string)GetControlText(calcTextBox);
                 SetReportJMDId(IEEGZAbciE, reportJMD.id);
-                SetCalManuf(IEEGZAbciE, GetControlText8(reportInfo.txtCalManuf));
+                SetCalManuf(IEEGZAbciE, GetControlText(reportInfo.txtCalManuf));
                 SetReagentManuf(IEEGZAbciE, reportInfo.txtReagManuF.Text);
-                SetNameFrom(IEEGZAbciE, GetControlText8(reportInfo.txtmName_From));
-                SetModuleName(IEEGZAbciE, GetControlText8(reportInfo.txtMoKuai));
-                SetNameEnglish(IEEGZAbciE, GetControlText8(reportInfo.txtxmEnglish));
+                SetNameFrom(IEEGZAbciE, GetControlText(reportInfo.txtmName_From));
+                SetModuleName(IEEGZAbciE, GetControlText(reportInfo.txtMoKuai));
+                SetNameEnglish(IEEGZAbciE, GetControlText(reportInfo.txtxmEnglish));
                 // Reassigned so later saves work on the instance returned by the save call.
                 IEEGZAbciE = (mReport)SaveReportInfo(GetReportOptInstance(), IEEGZAbciE);
                 SaveBasicReportInfo(reportInfo);
@@ -147,7 +147,7 @@ namespace talvania.xnyz.verifys
                 // Only offers to save when instrument and item are filled in, matching the check
                 // in SaveReportClicked; declining still lets the form close.
                 if (!IsNullOrEmpty(reportInfo.txtInstrument.Text)
-                    && !IsNullOrEmpty(GetControlText8(reportInfo.ItemNameComboBox))
+                    && !IsNullOrEmpty(GetControlText(reportInfo.ItemNameComboBox))
                     && ShowOkCancelDialog("请确认", "当前的方案是否保存？") == DialogResult.OK)
                 {
                     CollectReportInfo();
