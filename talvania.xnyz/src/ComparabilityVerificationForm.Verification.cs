@@ -51,7 +51,7 @@ namespace talvania.xnyz
                 ClearGridRows(GetGridRows(dgvInput2));
                 for (int i = 0; i < lOut.Count; i++)
                 {
-                    AddGridRow(((System.Windows.Forms.DataGridView)dgvInput2).Rows);
+                    AddGridRow(dgvInput2.Rows);
                     SetCellValue(((System.Windows.Forms.DataGridViewCellCollection)GetRowCells(dgvInput2.Rows[i]))[0], (i + 1).ToString());
                     SetCellValue(((System.Windows.Forms.DataGridViewCellCollection)GetRowCells(GetGridRow(dgvInput2.Rows, i)))[1],
                         ToDouble(GetAbsolute(100d * (lOut[i][2] - lOut[i][1]) / lOut[i][2]), GetDecimalDigits(Config)));
@@ -65,7 +65,7 @@ namespace talvania.xnyz
 
                 #region 可比性验证 --------------------
                 int a数量 = 0;
-                for (int i = 0; i < (((System.Windows.Forms.DataGridView)dgvInput2).Rows.Count); i++)
+                for (int i = 0; i < dgvInput2.Rows.Count; i++)
                 {
                     //判断质量要求
                     if (IsTextEqual(GetCellValue(GetCellAt(GetRowCells(GetGridRow(GetGridRows(dgvInput2), i)), 3)).ToString(), "通过"))

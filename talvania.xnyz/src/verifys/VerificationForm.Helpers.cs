@@ -30,7 +30,7 @@ namespace talvania.xnyz.verifys
 			// expect 15 rows. The int row count widens to decimal without loss, so the comparison
 			// is exact. When AllowUserToAddRows is true, Rows.Count includes the blank new-row
 			// line, which adds one to the count.
-			if (NotEqualDecimal(MultiplyDecimal(GetNumericValue(RepUpDown), GetNumericValue(LevelsUpDown)), ToDecimal(((System.Windows.Forms.DataGridView)ReportGrid).Rows.Count)))
+			if (NotEqualDecimal(MultiplyDecimal(GetNumericValue(RepUpDown), GetNumericValue(LevelsUpDown)), ToDecimal(ReportGrid.Rows.Count)))
 			{
 				// Only OK clears the inputs. Cancel keeps the mismatched data as loaded.
 				if (ShowOkCancelDialog("提示", "发现数据与配置不符,是否立即刷新,但数据会丢失!") == System.Windows.Forms.DialogResult.OK)
