@@ -41,15 +41,15 @@ namespace talvania.xnyz
             StopWaiting();
         }
 
-        internal static void ShowWaiting(object object_0)
+        internal static void ShowWaiting(object owner)
         {
-            qWaiting.Start(object_0);
+            qWaiting.Start(owner);
         }
 
-        internal static void SetWaitingMessage(object object_0)
+        internal static void SetWaitingMessage(object text)
         {
             // The message must be a string or null; any other type throws InvalidCastException.
-            qWaiting.Message = (string)object_0;
+            qWaiting.Message = (string)text;
         }
 
         internal static object GetConfig()
@@ -57,19 +57,19 @@ namespace talvania.xnyz
             return config.Load();
         }
 
-        internal static object ReadConfigValueU(object object_0)
+        internal static object ReadConfigValueU(object config)
         {
-            // The argument must be the configmodel returned by GetConfig, or the cast throws.
-            return ((config.configmodel)object_0).CurrentUser;
+            // The argument must be the config returned by GetConfig, or the cast throws.
+            return ((config.configmodel)config).CurrentUser;
         }
 
         /// <summary>
         /// String concatenation treats a null operand as empty, so null + "x" yields "x". A
         /// non-string operand fails the cast.
         /// </summary>
-        internal static object ConcatStrings(object object_0, object object_1)
+        internal static object ConcatStrings(object first, object second)
         {
-            return (string)object_0 + (string)object_1;
+            return (string)first + (string)second;
         }
 
         internal static bool IsInstanceNull()
@@ -85,61 +85,61 @@ namespace talvania.xnyz
         /// <summary>
         /// Setting an index outside the navigator's pages is rejected by the navigator.
         /// </summary>
-        internal static void SetNavigatorSelectedIndex(object object_0, int value)
+        internal static void SetNavigatorSelectedIndex(object navigator, int value)
         {
-            ((KryptonNavigator)object_0).SelectedIndex = value;
+            ((KryptonNavigator)navigator).SelectedIndex = value;
         }
 
-        internal static object ShowFatalError(object object_0, object object_1, bool value)
+        internal static object ShowFatalError(object exception, object text, bool value)
         {
-            return echohelper.cmdFatal((Exception)object_0, (string)object_1, value);
+            return echohelper.cmdFatal((Exception)exception, (string)text, value);
         }
 
-        internal static DialogResult ShowOkCancelDialog(object object_0, object object_1)
+        internal static DialogResult ShowOkCancelDialog(object title, object message)
         {
-            return echohelper.ShowDialogOKCancel((string)object_0, (string)object_1);
+            return echohelper.ShowDialogOKCancel((string)title, (string)message);
         }
 
-        internal static decimal GetNumericValue(object object_0)
+        internal static decimal GetNumericValue(object numericUpDown)
         {
-            return ((KryptonNumericUpDown)object_0).Value;
+            return ((KryptonNumericUpDown)numericUpDown).Value;
         }
 
-        internal static int ConvertToInt(object object_0)
+        internal static int ConvertToInt(object value)
         {
-            return converthelper._toInt(object_0);
+            return converthelper._toInt(value);
         }
 
-        internal static object GetGridColumns(object object_0)
+        internal static object GetGridColumns(object grid)
         {
             // The live column collection; clearing it removes the columns from the grid itself.
-            return ((DataGridView)object_0).Columns;
+            return ((DataGridView)grid).Columns;
         }
 
-        internal static void ClearColumns(object object_0)
+        internal static void ClearColumns(object columns)
         {
-            ((DataGridViewColumnCollection)object_0).Clear();
+            ((DataGridViewColumnCollection)columns).Clear();
         }
 
-        internal static void SetColumnHeaderText(object object_0, object object_1)
+        internal static void SetColumnHeaderText(object column, object text)
         {
-            ((DataGridViewColumn)object_0).HeaderText = (string)object_1;
+            ((DataGridViewColumn)column).HeaderText = (string)text;
         }
 
-        internal static void SetColumnWidth(object object_0, int value)
+        internal static void SetColumnWidth(object column, int value)
         {
-            ((DataGridViewColumn)object_0).Width = value;
+            ((DataGridViewColumn)column).Width = value;
         }
 
-        internal static int AddColumn(object object_0, object object_1)
+        internal static int AddColumn(object columns, object column)
         {
             // Returns the index the column received in the collection.
-            return ((DataGridViewColumnCollection)object_0).Add((DataGridViewColumn)object_1);
+            return ((DataGridViewColumnCollection)columns).Add((DataGridViewColumn)column);
         }
 
-        internal static bool DecimalLessThan(decimal decimal_0, decimal decimal_1)
+        internal static bool DecimalLessThan(decimal left, decimal right)
         {
-            return decimal_0 < decimal_1;
+            return left < right;
         }
 
         internal static object GetVerifier()
@@ -147,114 +147,114 @@ namespace talvania.xnyz
             return j03XXYZverify.Instance7;
         }
 
-        internal static object GetVerifyTable(object object_0, int int_0, int int_1)
+        internal static object GetVerifyTable(object verifier, int sampleNum, int rtime)
         {
             // The two ints are passed straight to getDT unchanged.
-            return ((j03XXYZverify)object_0).getDT(int_0, int_1);
+            return ((j03XXYZverify)verifier).getDT(sampleNum, rtime);
         }
 
-        internal static void BindDataTableToGrid(object object_0, object object_1)
+        internal static void BindDataTableToGrid(object grid, object table)
         {
-            ((qGridDataView)object_0)._bindDatatableToDgv((DataTable)object_1);
+            ((qGridDataView)grid)._bindDatatableToDgv((DataTable)table);
         }
 
-        internal static void SetGridColumnBackColor(object object_0, int int_0)
+        internal static void SetGridColumnBackColor(object grid, int index)
         {
-            ((qGridDataView)object_0)._setColumBackColor(int_0);
+            ((qGridDataView)grid)._setColumBackColor(index);
         }
 
-        internal static Type GetTypeFromHandle(RuntimeTypeHandle runtimeTypeHandle_0)
+        internal static Type GetTypeFromHandle(RuntimeTypeHandle handle)
         {
-            return Type.GetTypeFromHandle(runtimeTypeHandle_0);
+            return Type.GetTypeFromHandle(handle);
         }
 
         /// <summary>
         /// Creates a runtime binder for a dynamic conversion from the given context type. It
         /// supports dynamic values being turned into a static type.
         /// </summary>
-        internal static object ConvertBinding(Microsoft.CSharp.RuntimeBinder.CSharpBinderFlags object_0, Type type_0, Type type_1)
+        internal static object ConvertBinding(Microsoft.CSharp.RuntimeBinder.CSharpBinderFlags flags, Type type, Type context)
         {
-            return Microsoft.CSharp.RuntimeBinder.Binder.Convert(object_0, type_0, type_1);
+            return Microsoft.CSharp.RuntimeBinder.Binder.Convert(flags, type, context);
         }
 
-        internal static double ToDouble(double double_0)
+        internal static double ToDouble(double value)
         {
-            return Convert.ToDouble(double_0);
+            return Convert.ToDouble(value);
         }
 
-        internal static double ConvertToDouble(object object_0, int int_0)
+        internal static double ConvertToDouble(object value, int digits)
         {
-            return converthelper._toDouble(object_0, int_0);
+            return converthelper._toDouble(value, digits);
         }
 
         /// <summary>
         /// Math.Abs on a double never throws; NaN stays NaN.
         /// </summary>
-        internal static double AbsoluteValue(double double_0)
+        internal static double AbsoluteValue(double value)
         {
-            return Math.Abs(double_0);
+            return Math.Abs(value);
         }
 
-        internal static object GetControlText(object object_0)
+        internal static object GetControlText(object control)
         {
-            return ((Control)object_0).Text;
+            return ((Control)control).Text;
         }
 
-        internal static bool IsNullOrEmpty(object object_0)
+        internal static bool IsNullOrEmpty(object value)
         {
-            return externhelper._isNullOrEmpty(object_0);
+            return externhelper._isNullOrEmpty(value);
         }
 
-        internal static DialogResult ShowOkDialog(object object_0, echohelper.MessageType messageType_0)
+        internal static DialogResult ShowOkDialog(object text, echohelper.MessageType messageType)
         {
-            return echohelper.ShowDialogOK((string)object_0, messageType_0);
+            return echohelper.ShowDialogOK((string)text, messageType);
         }
 
-        internal static object GetGridSourceTable(object object_0)
+        internal static object GetGridSourceTable(object grid)
         {
-            return ((qGridDataView)object_0)._getDgvSourceAsDataTable();
+            return ((qGridDataView)grid)._getDgvSourceAsDataTable();
         }
 
-        internal static object GetGridRows(object object_0)
+        internal static object GetGridRows(object grid)
         {
-            return ((DataGridView)object_0).Rows;
+            return ((DataGridView)grid).Rows;
         }
 
         /// <summary>
         /// Clearing rows of a data-bound grid is not permitted by DataGridView and throws
         /// InvalidOperationException.
         /// </summary>
-        internal static void ClearGridRows(object object_0)
+        internal static void ClearGridRows(object rows)
         {
-            ((DataGridViewRowCollection)object_0).Clear();
+            ((DataGridViewRowCollection)rows).Clear();
         }
 
         /// <summary>
         /// Returns the live row collection, so later changes to the table show through it.
         /// </summary>
-        internal static object GetTableRows(object object_0)
+        internal static object GetTableRows(object table)
         {
-            return ((DataTable)object_0).Rows;
+            return ((DataTable)table).Rows;
         }
 
-        internal static int GetConfigDig(object object_0)
+        internal static int GetConfigDig(object config)
         {
-            // Reads the digit count from the configmodel; the same cast rule applies.
-            return ((config.configmodel)object_0).DecimalDigits;
+            // Reads the digit count from the config; the same cast rule applies.
+            return ((config.configmodel)config).DecimalDigits;
         }
 
         /// <summary>
         /// InternalDataCollectionBase is the base of both DataRowCollection and
         /// DataColumnCollection, so this one accessor counts either rows or columns.
         /// </summary>
-        internal static int GetCollectionCount(object object_0)
+        internal static int GetCollectionCount(object collection)
         {
-            return ((InternalDataCollectionBase)object_0).Count;
+            return ((InternalDataCollectionBase)collection).Count;
         }
 
-        internal static object GetTableColumns(object object_0)
+        internal static object GetTableColumns(object table)
         {
-            return ((DataTable)object_0).Columns;
+            return ((DataTable)table).Columns;
         }
 
         internal static void CloseExcel()
@@ -265,69 +265,69 @@ namespace talvania.xnyz
         /// <summary>
         /// The second argument is the argument name for the dynamic binder and may be null.
         /// </summary>
-        internal static object CreateArgumentInfo(Microsoft.CSharp.RuntimeBinder.CSharpArgumentInfoFlags object_0, object object_1)
+        internal static object CreateArgumentInfo(Microsoft.CSharp.RuntimeBinder.CSharpArgumentInfoFlags flags, object name)
         {
-            return Microsoft.CSharp.RuntimeBinder.CSharpArgumentInfo.Create(object_0, (string)object_1);
+            return Microsoft.CSharp.RuntimeBinder.CSharpArgumentInfo.Create(flags, (string)name);
         }
 
         /// <summary>
         /// Decimal arithmetic throws OverflowException instead of wrapping when the result exceeds
         /// the decimal range.
         /// </summary>
-        internal static decimal SubtractDecimal(decimal decimal_0, decimal decimal_1)
+        internal static decimal SubtractDecimal(decimal left, decimal right)
         {
-            return decimal_0 - decimal_1;
+            return left - right;
         }
 
         /// <summary>
         /// Overflow throws OverflowException, as with the subtraction above.
         /// </summary>
-        internal static decimal MultiplyDecimal(decimal decimal_0, decimal decimal_1)
+        internal static decimal MultiplyDecimal(decimal left, decimal right)
         {
-            return decimal_0 * decimal_1;
+            return left * right;
         }
 
-        internal static object GetGridRowAt(object object_0, int int_0)
+        internal static object GetGridRowAt(object rows, int index)
         {
             // The index must be within the grid's row count, or ArgumentOutOfRangeException is
             // thrown.
-            return ((DataGridViewRowCollection)object_0)[int_0];
+            return ((DataGridViewRowCollection)rows)[index];
         }
 
-        internal static object GetRowCells(object object_0)
+        internal static object GetRowCells(object row)
         {
-            return ((DataGridViewRow)object_0).Cells;
+            return ((DataGridViewRow)row).Cells;
         }
 
-        internal static object GetCellAt(object object_0, int int_0)
+        internal static object GetCellAt(object cells, int index)
         {
             // The cell index follows column order in the grid, and an out-of-range index throws.
-            return ((DataGridViewCellCollection)object_0)[int_0];
+            return ((DataGridViewCellCollection)cells)[index];
         }
 
-        internal static void SetCellValue(object object_0, object object_1)
+        internal static void SetCellValue(object cell, object value)
         {
-            ((DataGridViewCell)object_0).Value = object_1;
+            ((DataGridViewCell)cell).Value = value;
         }
 
-        internal static int AddGridRow(object object_0)
+        internal static int AddGridRow(object rows)
         {
             // Returns the index of the newly added row, which callers can pass to GetGridRowAt.
-            return ((DataGridViewRowCollection)object_0).Add();
+            return ((DataGridViewRowCollection)rows).Add();
         }
 
-        internal static object FormatString(object object_0, object object_1, object object_2, object object_3)
+        internal static object FormatString(object format, object arg0, object arg1, object arg2)
         {
             // string.Format throws FormatException when the template references an index beyond
             // the three arguments, and ArgumentNullException when the template is null.
-            return string.Format((string)object_0, object_1, object_2, object_3);
+            return string.Format((string)format, arg0, arg1, arg2);
         }
 
-        internal static object ReplaceText(object object_0, object object_1, object object_2)
+        internal static object ReplaceText(object text, object oldValue, object newValue)
         {
             // A null search string throws ArgumentNullException, and an empty one throws
             // ArgumentException. A null replacement removes each match.
-            return ((string)object_0).Replace((string)object_1, (string)object_2);
+            return ((string)text).Replace((string)oldValue, (string)newValue);
         }
 
         internal static object GetNewLine()
@@ -335,181 +335,181 @@ namespace talvania.xnyz
             return Environment.NewLine;
         }
 
-        internal static object ConcatThreeStrings(object object_0, object object_1, object object_2)
+        internal static object ConcatThreeStrings(object first, object second, object third)
         {
             // Null parts contribute nothing to the result, as in ConcatStrings.
-            return (string)object_0 + (string)object_1 + (string)object_2;
+            return (string)first + (string)second + (string)third;
         }
 
-        internal static object FormatWithArray(object object_0, object object_1)
+        internal static object FormatWithArray(object format, object args)
         {
             // The second argument must really be an object[]. Any other type fails the cast with
             // InvalidCastException, and a placeholder past the array length throws
             // FormatException.
-            return string.Format((string)object_0, (object[])object_1);
+            return string.Format((string)format, (object[])args);
         }
 
-        internal static object ConcatFourStrings(object object_0, object object_1, object object_2, object object_3)
+        internal static object ConcatFourStrings(object first, object second, object third, object fourth)
         {
             // Null parts contribute nothing to the result, as in ConcatStrings.
-            return (string)object_0 + (string)object_1 + (string)object_2 + (string)object_3;
+            return (string)first + (string)second + (string)third + (string)fourth;
         }
 
-        internal static object FormatOneArg(object object_0, object object_1)
+        internal static object FormatOneArg(object format, object arg0)
         {
             // A template referencing {1} or higher throws FormatException with only one argument
             // supplied.
-            return string.Format((string)object_0, object_1);
+            return string.Format((string)format, arg0);
         }
 
-        internal static object GetReportName(object object_0)
+        internal static object GetReportName(object report)
         {
-            return ((mReport)object_0).mName;
+            return ((mReport)report).mName;
         }
 
-        internal static object GetReportDetail(object object_0)
+        internal static object GetReportDetail(object report)
         {
-            return ((mReport)object_0).mReportXX;
+            return ((mReport)report).mReportXX;
         }
 
-        internal static object GetLinearRange(object object_0)
+        internal static object GetLinearRange(object detail)
         {
-            return ((mReportXX)object_0).声明的线性范围;
+            return ((mReportXX)detail).声明的线性范围;
         }
 
-        internal static object GetReportUnit(object object_0)
+        internal static object GetReportUnit(object report)
         {
-            return ((mReport)object_0).mUnit;
+            return ((mReport)report).mUnit;
         }
 
-        internal static double DecimalToDouble(decimal decimal_0)
+        internal static double DecimalToDouble(decimal value)
         {
             // Decimal to double can lose digits beyond about 15 to 17 significant figures. Values
             // meant for display or storage stay decimal up to this point.
-            return Convert.ToDouble(decimal_0);
+            return Convert.ToDouble(value);
         }
 
-        internal static object FormatThreeArgs(object object_0, object object_1, object object_2)
+        internal static object FormatThreeArgs(object format, object arg0, object arg1)
         {
             // Only indexes {0} and {1} are valid in the template.
-            return string.Format((string)object_0, object_1, object_2);
+            return string.Format((string)format, arg0, arg1);
         }
 
-        internal static void SetControlText(object object_0, object object_1)
+        internal static void SetControlText(object control, object text)
         {
-            ((Control)object_0).Text = (string)object_1;
+            ((Control)control).Text = (string)text;
         }
 
-        internal static object GetCellValue(object object_0)
+        internal static object GetCellValue(object cell)
         {
-            return ((DataGridViewCell)object_0).Value;
+            return ((DataGridViewCell)cell).Value;
         }
 
-        internal static int GetGridColumnCount(object object_0)
+        internal static int GetGridColumnCount(object grid)
         {
-            return ((DataGridView)object_0).ColumnCount;
+            return ((DataGridView)grid).ColumnCount;
         }
 
-        internal static int GetGridRowCount(object object_0)
+        internal static int GetGridRowCount(object rows)
         {
             // The count includes the new-row placeholder when adding rows is allowed.
-            return ((DataGridViewRowCollection)object_0).Count;
+            return ((DataGridViewRowCollection)rows).Count;
         }
 
         /// <summary>
         /// Math.Pow follows IEEE rules: Pow(x, 0) is 1 even for NaN, and a negative base with a
         /// fractional exponent gives NaN.
         /// </summary>
-        internal static double RaiseToPower(double double_0, double double_1)
+        internal static double RaiseToPower(double value, double power)
         {
-            return Math.Pow(double_0, double_1);
+            return Math.Pow(value, power);
         }
 
-        internal static int GetMatrixRowCount(object object_0)
+        internal static int GetMatrixRowCount(object list)
         {
             // Counts only the outer list, one entry per row. The inner lists may differ in length.
-            return ((List<List<double>>)object_0).Count;
+            return ((List<List<double>>)list).Count;
         }
 
-        internal static double SquareRoot(double double_0)
+        internal static double SquareRoot(double value)
         {
             // A negative argument yields NaN, not an exception, so a negative variance would flow
             // on as NaN.
-            return Math.Sqrt(double_0);
+            return Math.Sqrt(value);
         }
 
-        internal static int GetInstrumentId(object object_0)
+        internal static int GetInstrumentId(object report)
         {
-            return ((mReport)object_0).mInstrumentID;
+            return ((mReport)report).mInstrumentID;
         }
 
-        internal static void SetComboSelectedValue(object object_0, object object_1)
+        internal static void SetComboSelectedValue(object comboBox, object value)
         {
-            ((KryptonComboBox)object_0).SelectedValue = object_1;
+            ((KryptonComboBox)comboBox).SelectedValue = value;
         }
 
-        internal static object GetMethodName(object object_0)
+        internal static object GetMethodName(object report)
         {
-            return ((mReport)object_0).method;
+            return ((mReport)report).method;
         }
 
-        internal static object GetReagentLot(object object_0)
+        internal static object GetReagentLot(object report)
         {
-            return ((mReport)object_0).reagent_lot;
+            return ((mReport)report).reagent_lot;
         }
 
-        internal static object GetReagentExpiry(object object_0)
+        internal static object GetReagentExpiry(object report)
         {
-            return ((mReport)object_0).reagent_exp;
+            return ((mReport)report).reagent_exp;
         }
 
-        internal static object GetCalibrationExpiry(object object_0)
+        internal static object GetCalibrationExpiry(object report)
         {
-            return ((mReport)object_0).cal_exp;
+            return ((mReport)report).cal_exp;
         }
 
-        internal static object GetOperator(object object_0)
+        internal static object GetOperator(object report)
         {
-            return ((mReport)object_0).mOperator;
+            return ((mReport)report).mOperator;
         }
 
-        internal static DateTime GetPlanTime(object object_0)
+        internal static DateTime GetPlanTime(object report)
         {
-            return ((mReport)object_0).plantime;
+            return ((mReport)report).plantime;
         }
 
         /// <summary>
         /// DateTimePicker throws ArgumentOutOfRangeException for values outside its
         /// MinDate..MaxDate, so a default DateTime can fail here.
         /// </summary>
-        internal static void SetPickerValue(object object_0, DateTime value)
+        internal static void SetPickerValue(object dateTimePicker, DateTime value)
         {
-            ((DateTimePicker)object_0).Value = value;
+            ((DateTimePicker)dateTimePicker).Value = value;
         }
 
-        internal static object GetNameFrom(object object_0)
+        internal static object GetNameFrom(object report)
         {
-            return ((mReport)object_0).mName_From;
+            return ((mReport)report).mName_From;
         }
 
-        internal static object GetReagentManufacturer(object object_0)
+        internal static object GetReagentManufacturer(object report)
         {
-            return ((mReport)object_0).reagent_manuf;
+            return ((mReport)report).reagent_manuf;
         }
 
-        internal static object GetEnglishName(object object_0)
+        internal static object GetEnglishName(object report)
         {
-            return ((mReport)object_0).mNameEnglish;
+            return ((mReport)report).mNameEnglish;
         }
 
-        internal static object GetConclusion(object object_0)
+        internal static object GetConclusion(object report)
         {
-            return ((mReport)object_0).mConclusion;
+            return ((mReport)report).mConclusion;
         }
 
-        internal static decimal GetRep(object object_0)
+        internal static decimal GetRep(object detail)
         {
-            return ((mReportXX)object_0).ReplicateCount;
+            return ((mReportXX)detail).ReplicateCount;
         }
 
         /// <summary>
@@ -517,48 +517,48 @@ namespace talvania.xnyz
         /// Minimum..Maximum. Set the bounds before loading stored values such as ReplicateCount or
         /// Run.
         /// </summary>
-        internal static void SetNumericValue(object object_0, decimal value)
+        internal static void SetNumericValue(object numericUpDown, decimal value)
         {
-            ((KryptonNumericUpDown)object_0).Value = value;
+            ((KryptonNumericUpDown)numericUpDown).Value = value;
         }
 
-        internal static decimal GetRepeatabilityTolerance(object object_0)
+        internal static decimal GetRepeatabilityTolerance(object detail)
         {
-            return ((mReportXX)object_0).重复性允许误差;
+            return ((mReportXX)detail).重复性允许误差;
         }
 
-        internal static decimal GetRun(object object_0)
+        internal static decimal GetRun(object detail)
         {
-            return ((mReportXX)object_0).Run;
+            return ((mReportXX)detail).Run;
         }
 
-        internal static object GetInputsData(object object_0)
+        internal static object GetInputsData(object detail)
         {
-            return ((mReportXX)object_0).InputsDatas;
+            return ((mReportXX)detail).InputsDatas;
         }
 
-        internal static object GetResults(object object_0)
+        internal static object GetResults(object detail)
         {
-            return ((mReportXX)object_0).Results;
+            return ((mReportXX)detail).Results;
         }
 
         /// <summary>
         /// Replicate count and run are held as decimal on the model, matching the NumericUpDown
         /// values they come from.
         /// </summary>
-        internal static void SetRep(object object_0, decimal value)
+        internal static void SetRep(object detail, decimal value)
         {
-            ((mReportXX)object_0).ReplicateCount = value;
+            ((mReportXX)detail).ReplicateCount = value;
         }
 
-        internal static void SetRun(object object_0, decimal value)
+        internal static void SetRun(object detail, decimal value)
         {
-            ((mReportXX)object_0).Run = value;
+            ((mReportXX)detail).Run = value;
         }
 
-        internal static void SetLinearRange(object object_0, object object_1)
+        internal static void SetLinearRange(object detail, object text)
         {
-            ((mReportXX)object_0).声明的线性范围 = (string)object_1;
+            ((mReportXX)detail).声明的线性范围 = (string)text;
         }
 
         internal static object SerializeToJson(object value)
@@ -567,128 +567,128 @@ namespace talvania.xnyz
             return Newtonsoft.Json.JsonConvert.SerializeObject(value);
         }
 
-        internal static void SetInputsData(object object_0, object object_1)
+        internal static void SetInputsData(object detail, object text)
         {
-            ((mReportXX)object_0).InputsDatas = (string)object_1;
+            ((mReportXX)detail).InputsDatas = (string)text;
         }
 
-        internal static void SetResults(object object_0, object object_1)
+        internal static void SetResults(object detail, object text)
         {
-            ((mReportXX)object_0).Results = (string)object_1;
+            ((mReportXX)detail).Results = (string)text;
         }
 
         /// <summary>
         /// Saves only the mReportXX detail; the parent mReport is saved separately through
         /// SaveReportInfo.
         /// </summary>
-        internal static object SaveReport(object object_0, object object_1)
+        internal static object SaveReport(object opt, object detail)
         {
-            return ((mReportXXopt)object_0).save((mReportXX)object_1);
+            return ((mReportXXopt)opt).save((mReportXX)detail);
         }
 
         /// <summary>
         /// The detail id read here is what SetReportDetailId copies onto the parent.
         /// </summary>
-        internal static int GetReportId(object object_0)
+        internal static int GetReportId(object detail)
         {
-            return ((mReportXX)object_0).id;
+            return ((mReportXX)detail).id;
         }
 
         /// <summary>
         /// Links the parent report to its detail row. Set this after the detail is saved so the id
         /// is the stored one.
         /// </summary>
-        internal static void SetReportDetailId(object object_0, int value)
+        internal static void SetReportDetailId(object report, int value)
         {
-            ((mReport)object_0).mReportXXID = value;
+            ((mReport)report).mReportXXID = value;
         }
 
-        internal static void SetInstrumentId(object object_0, int value)
+        internal static void SetInstrumentId(object report, int value)
         {
-            ((mReport)object_0).mInstrumentID = value;
+            ((mReport)report).mInstrumentID = value;
         }
 
-        internal static void SetReportName(object object_0, object object_1)
+        internal static void SetReportName(object report, object text)
         {
-            ((mReport)object_0).mName = (string)object_1;
+            ((mReport)report).mName = (string)text;
         }
 
-        internal static void SetMethod(object object_0, object object_1)
+        internal static void SetMethod(object report, object text)
         {
-            ((mReport)object_0).method = (string)object_1;
+            ((mReport)report).method = (string)text;
         }
 
-        internal static void SetUnit(object object_0, object object_1)
+        internal static void SetUnit(object report, object text)
         {
-            ((mReport)object_0).mUnit = (string)object_1;
+            ((mReport)report).mUnit = (string)text;
         }
 
-        internal static void SetReagentLot(object object_0, object object_1)
+        internal static void SetReagentLot(object report, object text)
         {
-            ((mReport)object_0).reagent_lot = (string)object_1;
+            ((mReport)report).reagent_lot = (string)text;
         }
 
-        internal static void SetReagentExpiry(object object_0, object object_1)
+        internal static void SetReagentExpiry(object report, object text)
         {
-            ((mReport)object_0).reagent_exp = (string)object_1;
+            ((mReport)report).reagent_exp = (string)text;
         }
 
-        internal static void SetCalLot(object object_0, object object_1)
+        internal static void SetCalLot(object report, object text)
         {
-            ((mReport)object_0).cal_lot = (string)object_1;
+            ((mReport)report).cal_lot = (string)text;
         }
 
-        internal static void SetCalExpiry(object object_0, object object_1)
+        internal static void SetCalExpiry(object report, object text)
         {
-            ((mReport)object_0).cal_exp = (string)object_1;
+            ((mReport)report).cal_exp = (string)text;
         }
 
-        internal static DateTime GetPickerValue(object object_0)
+        internal static DateTime GetPickerValue(object dateTimePicker)
         {
-            return ((DateTimePicker)object_0).Value;
+            return ((DateTimePicker)dateTimePicker).Value;
         }
 
         /// <summary>
         /// Stores the picker's DateTime as is, including its time-of-day part.
         /// </summary>
-        internal static void SetPlanTime(object object_0, DateTime value)
+        internal static void SetPlanTime(object report, DateTime value)
         {
-            ((mReport)object_0).plantime = value;
+            ((mReport)report).plantime = value;
         }
 
-        internal static void SetPlanStatus(object object_0, object object_1)
+        internal static void SetPlanStatus(object report, object text)
         {
-            ((mReport)object_0).planstatus = (string)object_1;
+            ((mReport)report).planstatus = (string)text;
         }
 
-        internal static void SetReportType(object object_0, mReport.emType value)
+        internal static void SetReportType(object report, mReport.emType value)
         {
-            ((mReport)object_0).mType = value;
+            ((mReport)report).mType = value;
         }
 
-        internal static void SetConclusion(object object_0, object object_1)
+        internal static void SetConclusion(object report, object text)
         {
-            ((mReport)object_0).mConclusion = (string)object_1;
+            ((mReport)report).mConclusion = (string)text;
         }
 
-        internal static void SetCalManufacturer(object object_0, object object_1)
+        internal static void SetCalManufacturer(object report, object text)
         {
-            ((mReport)object_0).cal_manuf = (string)object_1;
+            ((mReport)report).cal_manuf = (string)text;
         }
 
-        internal static void SetReagentManufacturer(object object_0, object object_1)
+        internal static void SetReagentManufacturer(object report, object text)
         {
-            ((mReport)object_0).reagent_manuf = (string)object_1;
+            ((mReport)report).reagent_manuf = (string)text;
         }
 
-        internal static void SetNameFrom(object object_0, object object_1)
+        internal static void SetNameFrom(object report, object text)
         {
-            ((mReport)object_0).mName_From = (string)object_1;
+            ((mReport)report).mName_From = (string)text;
         }
 
-        internal static void SetEnglishName(object object_0, object object_1)
+        internal static void SetEnglishName(object report, object text)
         {
-            ((mReport)object_0).mNameEnglish = (string)object_1;
+            ((mReport)report).mNameEnglish = (string)text;
         }
 
         internal static object GetReportOptInstance()
@@ -696,47 +696,47 @@ namespace talvania.xnyz
             return mReportOpt.GetInstance();
         }
 
-        internal static object SaveReportInfo(object object_0, object object_1)
+        internal static object SaveReportInfo(object opt, object report)
         {
-            // Saves the parent mReport through the mReportOpt instance.
-            return ((mReportOpt)object_0).savemReportInfo((mReport)object_1);
+            // Saves the parent mReport through the opt instance.
+            return ((mReportOpt)opt).savemReportInfo((mReport)report);
         }
 
-        internal static void SetDialogResult(object object_0, DialogResult value)
+        internal static void SetDialogResult(object form, DialogResult value)
         {
-            ((Form)object_0).DialogResult = value;
+            ((Form)form).DialogResult = value;
         }
 
         /// <summary>
         /// Calls the protected OnClosing directly with the given CancelEventArgs. This runs the
         /// closing logic without the form actually being closed by Windows Forms.
         /// </summary>
-        internal static void RaiseOnClosing(object object_0, object object_1)
+        internal static void RaiseOnClosing(object reportForm, object e)
         {
-            ((ReportForm)object_0).OnClosing((System.ComponentModel.CancelEventArgs)object_1);
+            ((ReportForm)reportForm).OnClosing((System.ComponentModel.CancelEventArgs)e);
         }
 
-        internal static object GetDataRowAt(object object_0, int index)
+        internal static object GetDataRowAt(object rows, int index)
         {
             // An index outside 0..Count-1 throws IndexOutOfRangeException.
-            return ((DataRowCollection)object_0)[index];
+            return ((DataRowCollection)rows)[index];
         }
 
-        internal static object GetDataRowField(object object_0, int index)
+        internal static object GetDataRowField(object row, int index)
         {
             // A column index outside the table's columns throws IndexOutOfRangeException. The
             // result may be DBNull.Value rather than null for empty fields.
-            return ((DataRow)object_0)[index];
+            return ((DataRow)row)[index];
         }
 
-        internal static int GetReportRecordId(object object_0)
+        internal static int GetReportRecordId(object report)
         {
-            return ((mReport)object_0).id;
+            return ((mReport)report).id;
         }
 
-        internal static void OpenUrl(object object_0)
+        internal static void OpenUrl(object text)
         {
-            processhelper.openUrl((string)object_0);
+            processhelper.openUrl((string)text);
         }
 
         internal static object GetResourcesPath()
@@ -747,371 +747,371 @@ namespace talvania.xnyz
         /// <summary>
         /// The object must implement IDisposable, and it should not be used after this call.
         /// </summary>
-        internal static void DisposeObject(object object_0)
+        internal static void DisposeObject(object disposable)
         {
-            ((IDisposable)object_0).Dispose();
+            ((IDisposable)disposable).Dispose();
         }
 
         /// <summary>
         /// BeginInit must be paired with a later EndInit on the same object, or the control stays
         /// in its initializing state.
         /// </summary>
-        internal static void BeginInitialize(object object_0)
+        internal static void BeginInitialize(object component)
         {
-            ((System.ComponentModel.ISupportInitialize)object_0).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)component).BeginInit();
         }
 
         /// <summary>
         /// SuspendLayout needs a matching ResumeLayout. Until then, layout changes on this control
         /// are deferred.
         /// </summary>
-        internal static void SuspendControlLayout(object object_0)
+        internal static void SuspendControlLayout(object control)
         {
-            ((Control)object_0).SuspendLayout();
+            ((Control)control).SuspendLayout();
         }
 
-        internal static object GetGroupPanel(object object_0)
+        internal static object GetGroupPanel(object group)
         {
-            return ((KryptonGroup)object_0).Panel;
+            return ((KryptonGroup)group).Panel;
         }
 
         /// <summary>
         /// Same suspend call as SuspendControlLayout, so the same ResumeLayout pairing applies.
         /// </summary>
-        internal static void SuspendLayoutRefresh(object object_0)
+        internal static void SuspendLayoutRefresh(object control)
         {
-            ((Control)object_0).SuspendLayout();
+            ((Control)control).SuspendLayout();
         }
 
-        internal static object GetControls2(object object_0)
+        internal static object GetControls2(object control)
         {
-            return ((Control)object_0).Controls;
+            return ((Control)control).Controls;
         }
 
-        internal static void AddControl(object object_0, object object_1)
+        internal static void AddControl(object controls, object control)
         {
-            ((Control.ControlCollection)object_0).Add((Control)object_1);
+            ((Control.ControlCollection)controls).Add((Control)control);
         }
 
-        internal static void SetDock(object object_0, DockStyle value)
+        internal static void SetDock(object control, DockStyle value)
         {
-            ((Control)object_0).Dock = value;
+            ((Control)control).Dock = value;
         }
 
-        internal static void SetControlName2(object object_0, object object_1)
+        internal static void SetControlName2(object control, object text)
         {
-            ((Control)object_0).Name = (string)object_1;
+            ((Control)control).Name = (string)text;
         }
 
-        internal static void SetSize(object object_0, System.Drawing.Size value)
+        internal static void SetSize(object control, System.Drawing.Size value)
         {
-            ((Control)object_0).Size = value;
+            ((Control)control).Size = value;
         }
 
-        internal static object GetPanelNormalState(object object_0)
+        internal static object GetPanelNormalState(object panel)
         {
-            return ((KryptonPanel)object_0).StateNormal;
+            return ((KryptonPanel)panel).StateNormal;
         }
 
         /// <summary>
         /// The three arguments are red, green and blue, each 0 to 255; anything else throws
         /// ArgumentException. Alpha is always 255, e.g. (240, 240, 240) gives an opaque light grey.
         /// </summary>
-        internal static System.Drawing.Color CreateColorFromArgb(int int_0, int int_1, int int_2)
+        internal static System.Drawing.Color CreateColorFromArgb(int red, int green, int blue)
         {
-            return System.Drawing.Color.FromArgb(int_0, int_1, int_2);
+            return System.Drawing.Color.FromArgb(red, green, blue);
         }
 
-        internal static void SetTabIndex(object object_0, int value)
+        internal static void SetTabIndex(object control, int value)
         {
-            ((Control)object_0).TabIndex = value;
+            ((Control)control).TabIndex = value;
         }
 
-        internal static void SetLocation(object object_0, System.Drawing.Point value)
+        internal static void SetLocation(object control, System.Drawing.Point value)
         {
-            ((Control)object_0).Location = value;
+            ((Control)control).Location = value;
         }
 
-        internal static object GetLabelNormalState(object object_0)
+        internal static object GetLabelNormalState(object label)
         {
-            return ((KryptonLabel)object_0).StateNormal;
+            return ((KryptonLabel)label).StateNormal;
         }
 
-        internal static object GetPaletteShortText(object object_0)
+        internal static object GetPaletteShortText(object paletteContent)
         {
-            return ((PaletteContent)object_0).ShortText;
+            return ((PaletteContent)paletteContent).ShortText;
         }
 
-        internal static void SetPaletteTextColor(object object_0, System.Drawing.Color value)
+        internal static void SetPaletteTextColor(object paletteContentText, System.Drawing.Color value)
         {
-            ((PaletteContentText)object_0).Color1 = value;
+            ((PaletteContentText)paletteContentText).Color1 = value;
         }
 
-        internal static void SetPaletteTextFont(object object_0, object object_1)
+        internal static void SetPaletteTextFont(object paletteContentText, object font)
         {
-            ((PaletteContentText)object_0).Font = (System.Drawing.Font)object_1;
+            ((PaletteContentText)paletteContentText).Font = (System.Drawing.Font)font;
         }
 
-        internal static void SetLabelValuesText(object object_0, object object_1)
+        internal static void SetLabelValuesText(object labelValues, object text)
         {
-            ((LabelValues)object_0).Text = (string)object_1;
+            ((LabelValues)labelValues).Text = (string)text;
         }
 
-        internal static void SetAllowPageReorder(object object_0, bool value)
+        internal static void SetAllowPageReorder(object navigator, bool value)
         {
-            ((KryptonNavigator)object_0).AllowPageReorder = value;
+            ((KryptonNavigator)navigator).AllowPageReorder = value;
         }
 
-        internal static object GetNavigatorBar(object object_0)
+        internal static object GetNavigatorBar(object navigator)
         {
-            return ((KryptonNavigator)object_0).Bar;
+            return ((KryptonNavigator)navigator).Bar;
         }
 
-        internal static void SetTabBorderStyle(object object_0, TabBorderStyle value)
+        internal static void SetTabBorderStyle(object navigatorBar, TabBorderStyle value)
         {
-            ((NavigatorBar)object_0).TabBorderStyle = value;
+            ((NavigatorBar)navigatorBar).TabBorderStyle = value;
         }
 
-        internal static void SetTabStyle(object object_0, TabStyle value)
+        internal static void SetTabStyle(object navigatorBar, TabStyle value)
         {
-            ((NavigatorBar)object_0).TabStyle = value;
+            ((NavigatorBar)navigatorBar).TabStyle = value;
         }
 
-        internal static object GetNavigatorButton(object object_0)
+        internal static object GetNavigatorButton(object navigator)
         {
-            return ((KryptonNavigator)object_0).Button;
+            return ((KryptonNavigator)navigator).Button;
         }
 
-        internal static void SetContextButtonDisplay(object object_0, ButtonDisplay value)
+        internal static void SetContextButtonDisplay(object navigatorButton, ButtonDisplay value)
         {
-            ((NavigatorButton)object_0).ContextButtonDisplay = value;
+            ((NavigatorButton)navigatorButton).ContextButtonDisplay = value;
         }
 
-        internal static object GetNavigatorPages(object object_0)
+        internal static object GetNavigatorPages(object navigator)
         {
-            return ((KryptonNavigator)object_0).Pages;
+            return ((KryptonNavigator)navigator).Pages;
         }
 
         /// <summary>
         /// Each call adds another subscription. Calling it twice with the same handler makes that
         /// handler run twice per page change.
         /// </summary>
-        internal static void AddSelectedPageChanged(object object_0, object object_1)
+        internal static void AddSelectedPageChanged(object navigator, object eventHandler)
         {
-            ((KryptonNavigator)object_0).SelectedPageChanged += (EventHandler)object_1;
+            ((KryptonNavigator)navigator).SelectedPageChanged += (EventHandler)eventHandler;
         }
 
-        internal static void SetAutoHiddenSlideSize(object object_0, System.Drawing.Size value)
+        internal static void SetAutoHiddenSlideSize(object page, System.Drawing.Size value)
         {
-            ((KryptonPage)object_0).AutoHiddenSlideSize = value;
+            ((KryptonPage)page).AutoHiddenSlideSize = value;
         }
 
-        internal static void SetPageFlags(object object_0, int value)
+        internal static void SetPageFlags(object page, int value)
         {
-            ((KryptonPage)object_0).Flags = value;
+            ((KryptonPage)page).Flags = value;
         }
 
-        internal static void SetLastVisibleSet(object object_0, bool value)
+        internal static void SetLastVisibleSet(object page, bool value)
         {
-            ((KryptonPage)object_0).LastVisibleSet = value;
+            ((KryptonPage)page).LastVisibleSet = value;
         }
 
-        internal static void SetMinimumSize(object object_0, System.Drawing.Size value)
+        internal static void SetMinimumSize(object control, System.Drawing.Size value)
         {
-            ((Control)object_0).MinimumSize = value;
+            ((Control)control).MinimumSize = value;
         }
 
-        internal static void SetPadding(object object_0, Padding value)
+        internal static void SetPadding(object control, Padding value)
         {
-            ((Control)object_0).Padding = value;
+            ((Control)control).Padding = value;
         }
 
-        internal static void SetPageSize(object object_0, System.Drawing.Size value)
+        internal static void SetPageSize(object page, System.Drawing.Size value)
         {
-            ((KryptonPage)object_0).Size = value;
+            ((KryptonPage)page).Size = value;
         }
 
-        internal static void SetGroupName(object object_0, object object_1)
+        internal static void SetGroupName(object group, object text)
         {
-            ((KryptonGroup)object_0).Name = (string)object_1;
+            ((KryptonGroup)group).Name = (string)text;
         }
 
-        internal static void SetAllowBullets(object object_0, bool value)
+        internal static void SetAllowBullets(object richTextBox, bool value)
         {
-            ((RichTextBoxEx.RichTextBoxEx)object_0).AllowBullets = value;
+            ((RichTextBoxEx.RichTextBoxEx)richTextBox).AllowBullets = value;
         }
 
-        internal static void SetAllowDefaultSmartText(object object_0, bool value)
+        internal static void SetAllowDefaultSmartText(object richTextBox, bool value)
         {
-            ((RichTextBoxEx.RichTextBoxEx)object_0).AllowDefaultSmartText = value;
+            ((RichTextBoxEx.RichTextBoxEx)richTextBox).AllowDefaultSmartText = value;
         }
 
-        internal static void SetAllowPictures(object object_0, bool value)
+        internal static void SetAllowPictures(object richTextBox, bool value)
         {
-            ((RichTextBoxEx.RichTextBoxEx)object_0).AllowPictures = value;
+            ((RichTextBoxEx.RichTextBoxEx)richTextBox).AllowPictures = value;
         }
 
-        internal static void SetAllowSpellCheck(object object_0, bool value)
+        internal static void SetAllowSpellCheck(object richTextBox, bool value)
         {
-            ((RichTextBoxEx.RichTextBoxEx)object_0).AllowSpellCheck = value;
+            ((RichTextBoxEx.RichTextBoxEx)richTextBox).AllowSpellCheck = value;
         }
 
-        internal static void SetAutoValidate(object object_0, AutoValidate value)
+        internal static void SetAutoValidate(object containerControl, AutoValidate value)
         {
-            ((ContainerControl)object_0).AutoValidate = value;
+            ((ContainerControl)containerControl).AutoValidate = value;
         }
 
         /// <summary>
         /// Assigning a string that is not valid RTF makes the rich text box throw
         /// ArgumentException.
         /// </summary>
-        internal static void SetRtf(object object_0, object object_1)
+        internal static void SetRtf(object richTextBox, object text)
         {
-            ((RichTextBoxEx.RichTextBoxEx)object_0).Rtf = (string)object_1;
+            ((RichTextBoxEx.RichTextBoxEx)richTextBox).Rtf = (string)text;
         }
 
-        internal static void SetColorWithFontEnabled(object object_0, bool value)
+        internal static void SetColorWithFontEnabled(object richTextBox, bool value)
         {
-            ((RichTextBoxEx.RichTextBoxEx)object_0).SetColorWithFont = value;
+            ((RichTextBoxEx.RichTextBoxEx)richTextBox).SetColorWithFont = value;
         }
 
-        internal static void SetShowToolStrip(object object_0, bool value)
+        internal static void SetShowToolStrip(object richTextBox, bool value)
         {
-            ((RichTextBoxEx.RichTextBoxEx)object_0).ShowToolStrip = value;
+            ((RichTextBoxEx.RichTextBoxEx)richTextBox).ShowToolStrip = value;
         }
 
-        internal static void SetPageToolTipTitle(object object_0, object object_1)
+        internal static void SetPageToolTipTitle(object page, object text)
         {
-            ((KryptonPage)object_0).ToolTipTitle = (string)object_1;
+            ((KryptonPage)page).ToolTipTitle = (string)text;
         }
 
-        internal static void SetPageUniqueName(object object_0, object object_1)
+        internal static void SetPageUniqueName(object page, object text)
         {
-            ((KryptonPage)object_0).UniqueName = (string)object_1;
+            ((KryptonPage)page).UniqueName = (string)text;
         }
 
-        internal static void SetBackColor(object object_0, System.Drawing.Color value)
+        internal static void SetBackColor(object control, System.Drawing.Color value)
         {
-            ((Control)object_0).BackColor = value;
+            ((Control)control).BackColor = value;
         }
 
-        internal static void SetLabelStyle(object object_0, LabelStyle value)
+        internal static void SetLabelStyle(object label, LabelStyle value)
         {
-            ((KryptonLabel)object_0).LabelStyle = value;
+            ((KryptonLabel)label).LabelStyle = value;
         }
 
-        internal static object GetButtonValues(object object_0)
+        internal static object GetButtonValues(object button)
         {
-            return ((KryptonButton)object_0).Values;
+            return ((KryptonButton)button).Values;
         }
 
-        internal static void SetButtonValuesText(object object_0, object object_1)
+        internal static void SetButtonValuesText(object buttonValues, object text)
         {
-            ((ButtonValues)object_0).Text = (string)object_1;
+            ((ButtonValues)buttonValues).Text = (string)text;
         }
 
         /// <summary>
         /// Subscriptions stack. Repeated calls for one control fire the handler once per
         /// registration on every click.
         /// </summary>
-        internal static void AddClickHandler(object object_0, object object_1)
+        internal static void AddClickHandler(object control, object eventHandler)
         {
-            ((Control)object_0).Click += (EventHandler)object_1;
+            ((Control)control).Click += (EventHandler)eventHandler;
         }
 
-        internal static void SetHelpTipText(object object_0, object object_1)
+        internal static void SetHelpTipText(object helpTip, object text)
         {
-            ((HelpTip)object_0)._tipstring = (string)object_1;
+            ((HelpTip)helpTip)._tipstring = (string)text;
         }
 
-        internal static void SetPictureTabIndex(object object_0, int value)
+        internal static void SetPictureTabIndex(object pictureBox, int value)
         {
-            ((PictureBox)object_0).TabIndex = value;
+            ((PictureBox)pictureBox).TabIndex = value;
         }
 
-        internal static void SetPictureTabStop(object object_0, bool value)
+        internal static void SetPictureTabStop(object pictureBox, bool value)
         {
-            ((PictureBox)object_0).TabStop = value;
+            ((PictureBox)pictureBox).TabStop = value;
         }
 
         /// <summary>
         /// Raising Minimum above the current Value moves Value up to the new Minimum.
         /// </summary>
-        internal static void SetNumericMinimum(object object_0, decimal value)
+        internal static void SetNumericMinimum(object numericUpDown, decimal value)
         {
-            ((KryptonNumericUpDown)object_0).Minimum = value;
+            ((KryptonNumericUpDown)numericUpDown).Minimum = value;
         }
 
-        internal static void SetNumericTextAlign(object object_0, HorizontalAlignment value)
+        internal static void SetNumericTextAlign(object numericUpDown, HorizontalAlignment value)
         {
-            ((KryptonNumericUpDown)object_0).TextAlign = value;
+            ((KryptonNumericUpDown)numericUpDown).TextAlign = value;
         }
 
-        internal static object GetLabelValues(object object_0)
+        internal static object GetLabelValues(object label)
         {
-            return ((KryptonLabel)object_0).Values;
+            return ((KryptonLabel)label).Values;
         }
 
         /// <summary>
         /// Lowering Maximum below the current Value moves Value down to the new Maximum.
         /// </summary>
-        internal static void SetNumericMaximum(object object_0, decimal value)
+        internal static void SetNumericMaximum(object numericUpDown, decimal value)
         {
-            ((KryptonNumericUpDown)object_0).Maximum = value;
+            ((KryptonNumericUpDown)numericUpDown).Maximum = value;
         }
 
-        internal static void SetAllowUserToDeleteRows(object object_0, bool value)
+        internal static void SetAllowUserToDeleteRows(object grid, bool value)
         {
-            ((DataGridView)object_0).AllowUserToDeleteRows = value;
+            ((DataGridView)grid).AllowUserToDeleteRows = value;
         }
 
-        internal static void SetColumnHeadersHeightSizeMode(object object_0, DataGridViewColumnHeadersHeightSizeMode value)
+        internal static void SetColumnHeadersHeightSizeMode(object grid, DataGridViewColumnHeadersHeightSizeMode value)
         {
-            ((DataGridView)object_0).ColumnHeadersHeightSizeMode = value;
+            ((DataGridView)grid).ColumnHeadersHeightSizeMode = value;
         }
 
-        internal static void AddColumnRange(object object_0, object object_1)
+        internal static void AddColumnRange(object columns, object range)
         {
-            ((DataGridViewColumnCollection)object_0).AddRange((DataGridViewColumn[])object_1);
+            ((DataGridViewColumnCollection)columns).AddRange((DataGridViewColumn[])range);
         }
 
-        internal static void SetRowHeight(object object_0, int value)
+        internal static void SetRowHeight(object row, int value)
         {
-            ((DataGridViewRow)object_0).Height = value;
+            ((DataGridViewRow)row).Height = value;
         }
 
-        internal static void SetColumnAutoSizeMode(object object_0, DataGridViewAutoSizeColumnMode value)
+        internal static void SetColumnAutoSizeMode(object column, DataGridViewAutoSizeColumnMode value)
         {
-            ((DataGridViewColumn)object_0).AutoSizeMode = value;
+            ((DataGridViewColumn)column).AutoSizeMode = value;
         }
 
-        internal static void SetColumnName(object object_0, object object_1)
+        internal static void SetColumnName(object column, object text)
         {
-            ((DataGridViewColumn)object_0).Name = (string)object_1;
+            ((DataGridViewColumn)column).Name = (string)text;
         }
 
         /// <summary>
         /// Like the click registration, duplicates accumulate and fire once each.
         /// </summary>
-        internal static void AddLinkClickedHandler(object object_0, object object_1)
+        internal static void AddLinkClickedHandler(object linkLabel, object eventHandler)
         {
-            ((KryptonLinkLabel)object_0).LinkClicked += (EventHandler)object_1;
+            ((KryptonLinkLabel)linkLabel).LinkClicked += (EventHandler)eventHandler;
         }
 
         /// <summary>
         /// When true, the grid shows an extra new-row placeholder that is included in Rows.Count.
         /// </summary>
-        internal static void SetAllowUserToAddRows(object object_0, bool value)
+        internal static void SetAllowUserToAddRows(object grid, bool value)
         {
-            ((DataGridView)object_0).AllowUserToAddRows = value;
+            ((DataGridView)grid).AllowUserToAddRows = value;
         }
 
         /// <summary>
         /// Controls whether clicking this column's header sorts it.
         /// </summary>
-        internal static void SetTextColumnSortMode(object object_0, DataGridViewColumnSortMode value)
+        internal static void SetTextColumnSortMode(object column, DataGridViewColumnSortMode value)
         {
-            ((DataGridViewTextBoxColumn)object_0).SortMode = value;
+            ((DataGridViewTextBoxColumn)column).SortMode = value;
         }
     }
 }
