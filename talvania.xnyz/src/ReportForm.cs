@@ -131,11 +131,11 @@ namespace talvania.xnyz
 			ReportData = mr;
 		}
 
-		private void OnFormLoad(object a, EventArgs b)
+		private void OnFormLoad(object sender, EventArgs e)
 		{
 			// Index 1 is also the page validation returns to when a name is missing.
 			SetNavigatorSelectedIndex(navigator, 1);
-			RefreshTabs(a, b);
+			RefreshTabs(sender, e);
 			try
 			{
 				// The startup sequence is only queued here, so this catch covers the enqueue and
@@ -148,12 +148,12 @@ namespace talvania.xnyz
 			}
 		}
 
-		private void RefreshTabs(object a, EventArgs b)
+		private void RefreshTabs(object sender, EventArgs e)
 		{
 			TabSelectedPageChanged(mainPanel, navigator, groupParameters, groupSettings, groupData, groupSummary, groupChart, groupNotes, null, null);
 		}
 
-		private void ConfirmAndClear(object a, EventArgs b)
+		private void ConfirmAndClear(object sender, EventArgs e)
 		{
 			// Any answer other than OK leaves the entered data untouched.
 			if (ShowOkCancelDialog("确认？", "录入的数据会被清空。是否继续？") != DialogResult.OK)
@@ -214,7 +214,7 @@ namespace talvania.xnyz
 			return AbsoluteValue(ConvertToDouble(ToDouble(value), Config.DecimalDigits));
 		}
 
-		private void ValidateInputs(object a, EventArgs b)
+		private void ValidateInputs(object sender, EventArgs e)
 		{
 			// Both name checks must pass before anything is saved.
 			try

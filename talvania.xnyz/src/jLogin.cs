@@ -63,12 +63,12 @@ namespace talvania.xnyz
             SetControlText(this, ConcatText("登录", jBase.myversion));
         }
 
-        private void jLogin_Load(object a, EventArgs b)
+        private void jLogin_Load(object sender, EventArgs e)
         {
             qWaiting.Start((object)this);
             SetWaitingMessage("加载登录窗口...");
             SetNavigatorIndex(this.kryptonDockableNavigator1, 0);
-            this.kryptonDockableNavigator1_SelectedPageChanged(a, b);
+            this.kryptonDockableNavigator1_SelectedPageChanged(sender, e);
             new WorkQueue().Enqueue(new Action(this.LoadLocalUser));
             new WorkQueue().Enqueue((Action)(() =>
             {
@@ -78,12 +78,12 @@ namespace talvania.xnyz
             }));
         }
 
-        private void kryptonDockableNavigator1_SelectedPageChanged(object a, EventArgs b)
+        private void kryptonDockableNavigator1_SelectedPageChanged(object sender, EventArgs e)
         {
             this.TabSelectedPageChanged(this.panel1, this.kryptonDockableNavigator1, this.kryptonGroup1, this.kryptonGroup2);
         }
 
-        private void btn登录_Click(object a, EventArgs b)
+        private void btn登录_Click(object sender, EventArgs e)
         {
             try
             {
@@ -152,7 +152,7 @@ namespace talvania.xnyz
             }
         }
 
-        private void btn2注册_Click(object a, EventArgs b)
+        private void btn2注册_Click(object sender, EventArgs e)
         {
             if (!ContainsText(DecryptPassword(GetControlText(this.txtRegkey)), "talvania"))
             {
@@ -188,7 +188,7 @@ namespace talvania.xnyz
             }
         }
 
-        private void buttonSpecAny1_Click(object a, EventArgs b)
+        private void buttonSpecAny1_Click(object sender, EventArgs e)
         {
             try
             {
@@ -203,19 +203,19 @@ namespace talvania.xnyz
             }
         }
 
-        private void jLogin_KeyDown(object a, KeyEventArgs b)
+        private void jLogin_KeyDown(object sender, KeyEventArgs e)
         {
-            if (GetKeyData(b) != Keys.Return)
+            if (GetKeyData(e) != Keys.Return)
                 return;
             if (this.kryptonDockableNavigator1.SelectedIndex == 0)
             {
-                this.btn登录_Click(a, b);
+                this.btn登录_Click(sender, e);
             }
             else
             {
                 if (this.kryptonDockableNavigator1.SelectedIndex != 1)
                     return;
-                this.btn2注册_Click(a, b);
+                this.btn2注册_Click(sender, e);
             }
         }
 

@@ -241,7 +241,7 @@ namespace talvania.xnyz.verifys
         /// Rebuilds the result grid whenever the sample count or dilution count changes, using the
         /// same two inputs as LoadReport.
         /// </summary>
-        private void OnRecalcValueChanged(object a, EventArgs b)
+        private void OnRecalcValueChanged(object sender, EventArgs e)
         {
             FillResultGrid(talvania.lib.winformcls.converthelper._toInt(secondValueInput.Value), talvania.lib.winformcls.converthelper._toInt(startValueInput.Value));
         }
@@ -250,7 +250,7 @@ namespace talvania.xnyz.verifys
         /// Copies the unit text from the report info into the three unit captions, so every page
         /// shows the same unit.
         /// </summary>
-        private void RefreshUnitLabel(object obj, EventArgs e)
+        private void RefreshUnitLabel(object sender, EventArgs e)
         {
             TabSelectedPageChanged(mainPanel, dockNavigator, basicGroup, reagentGroup, sectionGroup, calibrationGroup, summaryGroup, parameterGroup, null, null);
             string unit = (string)GetControlText(reportInfo.txtunit);
@@ -262,10 +262,10 @@ namespace talvania.xnyz.verifys
         /// Selects the second navigator page, updates the unit captions, then queues
         /// RunVerificationLoop on a WorkQueue so that work does not run inline in this handler.
         /// </summary>
-        private void OnLoadRefresh(object obj, EventArgs e)
+        private void OnLoadRefresh(object sender, EventArgs e)
         {
             dockNavigator.SelectedIndex = 1;
-            RefreshUnitLabel(obj, e);
+            RefreshUnitLabel(sender, e);
             new WorkQueue().Enqueue(new Action(RunVerificationLoop));
         }
     }

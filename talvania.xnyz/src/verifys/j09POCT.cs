@@ -45,7 +45,7 @@ namespace talvania.xnyz.verifys
         /// placeholder, so the bundled instructions are loaded only then and user edits to longer
         /// text are kept.
         /// </summary>
-        private void tab_SelectedPageChanged(object a, EventArgs b)
+        private void tab_SelectedPageChanged(object sender, EventArgs e)
         {
             {
                 TabSelectedPageChanged(phead, tab, gp1, gp2, gp3, gp4, gp5, null, null, null);
@@ -57,7 +57,7 @@ namespace talvania.xnyz.verifys
             }
         }
 
-        private void j09POCT_Load(object a, EventArgs b)
+        private void j09POCT_Load(object sender, EventArgs e)
         {
             try
             {
@@ -66,7 +66,7 @@ namespace talvania.xnyz.verifys
                     // header and groups are laid out for that page before the data is loaded.
                     tab.SelectedIndex = 1;
 
-                    tab_SelectedPageChanged(a, b);
+                    tab_SelectedPageChanged(sender, e);
                     LoadReport();
                 }
 
@@ -495,7 +495,7 @@ namespace talvania.xnyz.verifys
             return x;
         }
 
-        private void btnAddVerifyList_Click(object a, EventArgs b)
+        private void btnAddVerifyList_Click(object sender, EventArgs e)
         {
             // Rebuilding the sample grid wipes all entered results, hence the confirmation.
             if (echohelper.ShowDialogOKCancel("确认?", "录入的结果数据会被清空.是否继续?") == DialogResult.OK)
@@ -504,7 +504,7 @@ namespace talvania.xnyz.verifys
             }
         }
 
-        private void kryptonLinkLabel1_LinkClicked(object a, EventArgs b)
+        private void kryptonLinkLabel1_LinkClicked(object sender, EventArgs e)
         {
             talvania.lib.winformcls.processhelper.openUrl(talvania.lib.winformcls.pathhelper.ResourcesPath + "\\files\\WST系列文件\\WST-781-2021便携式血糖仪操作和质量管理指南.pdf");
         }
