@@ -84,10 +84,10 @@ CREATE TABLE IF NOT EXISTS `mReportJMD` (
 
 CREATE TABLE IF NOT EXISTS `ReferenceMaterialReport` (
   `id` INT NOT NULL AUTO_INCREMENT,
-  `m参考物质定值1` DECIMAL(10,2) NOT NULL,
-  `m参考物质定值2` DECIMAL(10,2) NOT NULL,
-  `m参考物质标准差1` DECIMAL(10,2) NOT NULL,
-  `m参考物质标准差2` DECIMAL(10,2) NOT NULL,
+  `m参考物质定值1` DECIMAL(10,3) NOT NULL,
+  `m参考物质定值2` DECIMAL(10,3) NOT NULL,
+  `m参考物质标准差1` DECIMAL(10,3) NOT NULL,
+  `m参考物质标准差2` DECIMAL(10,3) NOT NULL,
   `m参考物质来源` VARCHAR(255) NULL,
   `m参考物质批号` VARCHAR(255) NULL,
   `m参考物质有效期` VARCHAR(255) NULL,

@@ -18,7 +18,7 @@ namespace tests
     {
         // Five days of two repeats. By hand (WS/T 492-2016): level 1 has mean 5.005, SD 0.030277,
         // SE 0.0095743, t(0.01, 9) = 3.2498, so the 99% interval is 5.005 ± 0.031115 =
-        // [4.9739, 5.0361], which holds the assigned 5.00. Level 2 has mean 15.425, SD 0.095015;
+        // [4.9739, 5.0361], which holds the assigned 5.004. Level 2 has mean 15.425, SD 0.095015;
         // with the assigned SD 0.1 the combined uncertainty is √(0.095015² + 0.1²) = 0.13794, so
         // the verification interval 15.425 ± 0.44828 = [14.9767, 15.8733] misses 14.9.
         static readonly double[] Level1 = { 5.02, 4.98, 5.05, 4.97, 5.01, 5.03, 4.99, 5.00, 5.04, 4.96 };
@@ -26,7 +26,7 @@ namespace tests
 
         static readonly string[] Conclusion =
         {
-            "浓度1，置信区间[4.9739-5.0361]的包含了[5]，正确度验证通过。",
+            "浓度1，置信区间[4.9739-5.0361]的包含了[5.004]，正确度验证通过。",
             "浓度2，验证区间[14.9767-15.8733]的不包含[14.9]，正确度验证不通过。",
         };
 
@@ -53,7 +53,7 @@ namespace tests
             info.ItemNameComboBox.Text = "总胆固醇";
             info.txtxmEnglish.Text = "TC";
             info.txtunit.Text = "mmol/L";
-            Ui.Get<KryptonNumericUpDown>(form, "refValue1Input").Value = 5.00m;
+            Ui.Get<KryptonNumericUpDown>(form, "refValue1Input").Value = 5.004m;
             Ui.Get<KryptonNumericUpDown>(form, "refValue2Input").Value = 14.9m;
             Ui.Get<KryptonNumericUpDown>(form, "refSd1Input").Value = 0m;
             Ui.Get<KryptonNumericUpDown>(form, "refSd2Input").Value = 0.1m;
@@ -76,9 +76,11 @@ namespace tests
             var saved = mReportOpt.GetInstance().getmReport(id);
             Assert.Equal(mReport.emType.正确度_参考物质, saved.mType);
             Assert.Equal(0.1m, saved.mReportZQDA.m参考物质标准差2);
+            Assert.Equal(5.004m, saved.mReportZQDA.m参考物质定值1);
             form = Open(saved);
             Assert.Equal("总胆固醇", Ui.Get<ucReportInfo>(form, "basicReportInfo").ItemNameComboBox.Text);
             Assert.Equal(14.9m, Ui.Get<KryptonNumericUpDown>(form, "refValue2Input").Value);
+            Assert.Equal("5.004", Ui.Get<KryptonNumericUpDown>(form, "refValue1Input").Text);
             Assert.Equal("GBW-09", Ui.Get<KryptonTextBox>(form, "refLotTextBox").Text);
             Assert.Equal("15.35", Convert.ToString(Ui.Get<qGridDataView>(form, "dgvA").Rows[4].Cells[2].Value));
             Ui.Answering(DialogResult.Cancel, form.Close);
@@ -92,7 +94,7 @@ namespace tests
             Assert.Contains(string.Join("\n", Conclusion), text);
             var tables = ReportOutputTests.Tables(path);
             Assert.Contains("参考物质来源：|国家标准物质中心|参考物质浓度单位：|mmol/L", tables);
-            Assert.Contains("参考物质定值1：|5.00|参考物质定值2：|14.90\n参考物质标准差1*：|0.00|参考物质标准差2*：|0.10", tables);
+            Assert.Contains("参考物质定值1：|5.004|参考物质定值2：|14.900\n参考物质标准差1*：|0.000|参考物质标准差2*：|0.100", tables);
             Assert.Contains("|5.01|15.35\n", tables);
             Assert.Contains("置信区间下限|4.9739|15.3274\n置信区间上限|5.0361|15.5226\n验证值下限*|4.9739|14.9767\n验证值上限*|5.0361|15.8733", tables);
         }

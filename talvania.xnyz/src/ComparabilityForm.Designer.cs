@@ -505,6 +505,7 @@ namespace talvania.xnyz
             // 
             // Analysis2Requirement
             // 
+            Analysis2Requirement.DecimalPlaces = 2;
             Analysis2Requirement.Location = new System.Drawing.Point(131, 235);
             Analysis2Requirement.Maximum = new decimal(new int[] { 25, 0, 0, 0 });
             Analysis2Requirement.Name = "txt分析3质量要求";
@@ -523,6 +524,7 @@ namespace talvania.xnyz
             // 
             // Analysis3Requirement
             // 
+            Analysis3Requirement.DecimalPlaces = 2;
             Analysis3Requirement.Location = new System.Drawing.Point(131, 207);
             Analysis3Requirement.Maximum = new decimal(new int[] { 25, 0, 0, 0 });
             Analysis3Requirement.Name = "txt分析2质量要求";
@@ -541,6 +543,7 @@ namespace talvania.xnyz
             // 
             // Analysis1Requirement
             // 
+            Analysis1Requirement.DecimalPlaces = 2;
             Analysis1Requirement.Location = new System.Drawing.Point(131, 179);
             Analysis1Requirement.Maximum = new decimal(new int[] { 25, 0, 0, 0 });
             Analysis1Requirement.Name = "txt分析1质量要求";

@@ -335,6 +335,7 @@ namespace talvania.xnyz
             // 
             // txtQualityRequirement
             // 
+            this.txtQualityRequirement.DecimalPlaces = 2;
             this.txtQualityRequirement.Location = new System.Drawing.Point(98, 80);
             this.txtQualityRequirement.Maximum = new decimal(new int[] {
             25,

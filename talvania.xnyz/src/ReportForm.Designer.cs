@@ -312,6 +312,7 @@ namespace talvania.xnyz
             this.ratioLabel.Size = new Size(101, 20);
             this.ratioLabel.TabIndex = 44;
             this.ratioLabel.Values.Text = "样本配制方案：";
+            this.ErrorTargetInput.DecimalPlaces = 2;
             this.ErrorTargetInput.Location = new Point(150, 111);
             this.ErrorTargetInput.Maximum = new decimal(new int[] { 25, 0, 0, 0 });
             this.ErrorTargetInput.Name = "txt重复性允许误差";

@@ -833,6 +833,7 @@ namespace talvania.xnyz.verifys
             // 
             // txt稀释后最低浓度
             // 
+            this.txt稀释后最低浓度.DecimalPlaces = 2;
             this.txt稀释后最低浓度.Location = new Point(669, 60);
             this.txt稀释后最低浓度.Maximum = new decimal(new int[] {
             10000,
@@ -1041,6 +1042,7 @@ namespace talvania.xnyz.verifys
             // 
             // txt声明检出限
             // 
+            this.txt声明检出限.DecimalPlaces = 2;
             this.txt声明检出限.Location = new Point(642, 29);
             this.txt声明检出限.Maximum = new decimal(new int[] {
             10000,

@@ -789,6 +789,7 @@ namespace talvania.xnyz.verifys
             // 
             // holdTimeInput
             // 
+            this.holdTimeInput.DecimalPlaces = 2;
             this.holdTimeInput.Location = new System.Drawing.Point(292, 120);
             this.holdTimeInput.Maximum = new decimal(new int[] {
             100000,
@@ -802,6 +803,7 @@ namespace talvania.xnyz.verifys
             // 
             // amrUpperInput
             // 
+            this.amrUpperInput.DecimalPlaces = 2;
             this.amrUpperInput.Location = new System.Drawing.Point(292, 92);
             this.amrUpperInput.Maximum = new decimal(new int[] {
             100000,
@@ -838,6 +840,7 @@ namespace talvania.xnyz.verifys
             // 
             // detectionLimitInput
             // 
+            this.detectionLimitInput.DecimalPlaces = 2;
             this.detectionLimitInput.Location = new System.Drawing.Point(292, 36);
             this.detectionLimitInput.Maximum = new decimal(new int[] {
             100000,

@@ -685,6 +685,7 @@ namespace talvania.xnyz.verifys
             // 
             // numLOB厂家声明
             // 
+            this.numLOB厂家声明.DecimalPlaces = 2;
             this.numLOB厂家声明.Location = new Point(135, 29);
             this.numLOB厂家声明.Maximum = new decimal(new int[] {
             10000,

@@ -359,6 +359,7 @@ namespace talvania.xnyz.verifys
             // 
             // rangeUpperUpDown
             // 
+            this.rangeUpperUpDown.DecimalPlaces = 2;
             this.rangeUpperUpDown.Location = new System.Drawing.Point(187, 182);
             this.rangeUpperUpDown.Maximum = new decimal(new int[] {
             99999,
@@ -377,6 +378,7 @@ namespace talvania.xnyz.verifys
             // 
             // rangeLowerUpDown
             // 
+            this.rangeLowerUpDown.DecimalPlaces = 2;
             this.rangeLowerUpDown.Location = new System.Drawing.Point(103, 182);
             this.rangeLowerUpDown.Maximum = new decimal(new int[] {
             50000,

@@ -777,6 +777,7 @@ namespace talvania.xnyz.verifys
             // 
             // declaredBiasAbsUpDown
             // 
+            this.declaredBiasAbsUpDown.DecimalPlaces = 2;
             this.declaredBiasAbsUpDown.Location = new System.Drawing.Point(142, 76);
             this.declaredBiasAbsUpDown.Maximum = new decimal(new int[] { 50, 0, 0, 0 });
             this.declaredBiasAbsUpDown.Name = "txt厂家声明B绝对值";
@@ -786,6 +787,7 @@ namespace talvania.xnyz.verifys
             // 
             // declaredBiasPercentUpDown
             // 
+            this.declaredBiasPercentUpDown.DecimalPlaces = 2;
             this.declaredBiasPercentUpDown.Location = new System.Drawing.Point(142, 45);
             this.declaredBiasPercentUpDown.Maximum = new decimal(new int[] { 50, 0, 0, 0 });
             this.declaredBiasPercentUpDown.Name = "txt厂家声明的B百分比";
