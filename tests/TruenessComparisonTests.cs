@@ -126,6 +126,17 @@ namespace tests
                 Assert.Equal("偏倚验证通过计算的偏倚1.7905%小于声明的偏倚5.00%，正确度验证通过。", Verify(form, 0, 5m));
                 Assert.Equal("偏倚验证通过计算的偏倚1.7905%大于声明的偏倚1.79%，正确度验证不通过。", Verify(form, 0, 1.79m));
                 Assert.Equal("偏倚验证区间[0.3813-0.6187]的不包含实验室的差值（偏倚）[0.2]，正确度验证不通过。", Verify(form, 1, 0.5m));
+
+                // The chart draws the bias line at the signed bias: with the columns swapped the
+                // tested method reads 0.2 lower, so the line sits at −0.2 among the differences.
+                var grid = Ui.Get<qGridDataView>(form, "dataGrid");
+                for (int i = 0; i < 10; i++)
+                {
+                    grid.Rows[i].Cells[1].Value = X[i];
+                    grid.Rows[i].Cells[2].Value = Y[i];
+                }
+                Verify(form, 1, 0.5m);
+                Assert.Equal(-0.2, Ui.Get<qChart>(form, "chart").Series.Single(s => s.Name == "偏倚").Points[0].YValue);
             }
         }
 

@@ -298,7 +298,7 @@ namespace talvania.xnyz
             this.kryptonLabel7.Name = "kryptonLabel7";
             this.kryptonLabel7.Size = new Size(306, 20);
             this.kryptonLabel7.TabIndex = 3;
-            this.kryptonLabel7.Values.Text = "一行一个数据，成对出现。批量计算(a-b)/a的结果。";
+            this.kryptonLabel7.Values.Text = "一行一个数据，成对出现。批量计算(a-b)/b的结果。";
             this.btnbd.Location = new Point(144, 66);
             this.btnbd.Name = "btnbd";
             this.btnbd.Size = new Size(61, 89);

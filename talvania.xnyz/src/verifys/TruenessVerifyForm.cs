@@ -383,7 +383,7 @@ namespace talvania.xnyz.verifys
 
             List<double> Y = new List<double>();
 
-            double F = zv.差值B绝对值;
+            double F = converthelper._toDouble(zv.Y均值 - zv.X均值, Config.DecimalDigits);
 
             // 开始绘图
 
