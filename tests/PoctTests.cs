@@ -109,6 +109,8 @@ namespace tests
                     for (int j = 0; j < 3; j++)
                         grid.Rows[i].Cells[j + 1].Value = Results[i, j];
                 grid.Rows[4].Cells[2].Value = "3.9";
+                // A count changed after the grid was built: the five entered samples are scored.
+                Ui.Get<KryptonNumericUpDown>(form, "txtSmpNum").Value = 6;
                 Ui.Get<KryptonDockableNavigator>(form, "tab").SelectedIndex = 3;
                 Assert.Equal(new[] { "仪器或项目名称不能为空。" }, Ui.Answering(DialogResult.OK, () => Verify(form, 1)));
                 Assert.Equal(1, Ui.Get<KryptonDockableNavigator>(form, "tab").SelectedIndex);
@@ -116,8 +118,10 @@ namespace tests
                 Ui.Get<ucReportInfo>(form, "basicReportInfo").ItemNameComboBox.Text = "血糖";
                 // POCT-1 now fails sample 5 (0.9 mmol/L) and POCT-2 sample 2: four of five, 80%;
                 // between the meters samples 2 and 5 differ by 10% or more: two of five.
+                string annual = null;
+                Assert.Empty(Ui.Answering(DialogResult.OK, () => annual = Verify(form, 1)));
                 Assert.Equal("年度比对，检测合格率达到80%以上为可比性合格。血糖仪（POCT-1）验证通过。血糖仪（POCT-2）验证通过。" + Environment.NewLine + Environment.NewLine
-                    + "血糖仪间比对，验证不通过。" + Environment.NewLine, Verify(form, 1));
+                    + "血糖仪间比对，验证不通过。" + Environment.NewLine, annual);
                 Assert.Equal("新仪器比对，检测合格率达到95%以上为可比性合格。血糖仪（POCT-1）验证不通过。血糖仪（POCT-2）验证不通过。" + Environment.NewLine + Environment.NewLine
                     + "血糖仪间比对，验证不通过。" + Environment.NewLine, Verify(form, 0));
                 Ui.Answering(DialogResult.Cancel, form.Close);

@@ -68,6 +68,13 @@ namespace tests
 
                 Select(instruments, 1);
                 Assert.Empty(Items(reports));
+                // Editing with no report selected opens nothing and starts no waiting indicator.
+                var console = Console.Out;
+                var log = new StringWriter();
+                Console.SetOut(log);
+                Ui.Click(list, "修改报告ToolStripMenuItem_Click");
+                Console.SetOut(console);
+                Assert.DoesNotContain("请稍候", log.ToString());
                 Select(instruments, 0);
                 Ui.Click(list, "刷新ToolStripMenuItem_Click");
                 Assert.Equal(2, reports.Rows.Count);

@@ -95,12 +95,10 @@ namespace talvania.xnyz.ctr
         {
             try
             {
-                // The waiting indicator is started before the selection checks, so an empty
-                // selection returns with it still started.
-                qWaiting.Start();
-                qWaiting.Message = "修改报告,加载中...";
                 if (this.dglist.SelectedRows.Count <= 0) return;
                 if (this.dglist.SelectedRows[0].Cells[0].Value == null) return;
+                qWaiting.Start();
+                qWaiting.Message = "修改报告,加载中...";
                 // Only the first selected row is opened, even when several rows are selected.
                 var mReport = mReportOpt.GetInstance()
                     .getmReport(converthelper._toInt(this.dglist.SelectedRows[0].Cells[0].Value));

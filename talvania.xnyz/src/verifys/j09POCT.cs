@@ -290,9 +290,9 @@ namespace talvania.xnyz.verifys
                         }
 
                         dgv1.Rows.Clear();
-                        // The result grid always gets txtSmpNum.Value rows, and the pass rates
+                        // The result grid gets one row per entered sample, and the pass rates
                         // below divide by that same count.
-                        for (int i = 0; i < txtSmpNum.Value; i++)
+                        for (int i = 0; i < dt.Rows.Count; i++)
                         {
                             dgv1.Rows.Add();
                             dgv1.Rows[i].Cells[0].Value = i + 1;
@@ -351,14 +351,14 @@ namespace talvania.xnyz.verifys
                         }
 
                         //初步判定
-                        d1 = converthelper._toDouble(d1 / converthelper._toDouble(txtSmpNum.Value, 4), 4);
+                        d1 = converthelper._toDouble(d1 / converthelper._toDouble(dt.Rows.Count, 4), 4);
                         // The pass rate is the passed count divided by the sample count, rounded
                         // to 4 places. For example, 17 passes out of 20 gives 0.85.
-                        d2 = converthelper._toDouble(d2 / converthelper._toDouble(txtSmpNum.Value, 4), 4);
-                        d3 = converthelper._toDouble(d3 / converthelper._toDouble(txtSmpNum.Value, 4), 4);
-                        d4 = converthelper._toDouble(d4 / converthelper._toDouble(txtSmpNum.Value, 4), 4);
-                        d5 = converthelper._toDouble(d5 / converthelper._toDouble(txtSmpNum.Value, 4), 4);
-                        d6 = converthelper._toDouble(d6 / converthelper._toDouble(txtSmpNum.Value, 4), 4);
+                        d2 = converthelper._toDouble(d2 / converthelper._toDouble(dt.Rows.Count, 4), 4);
+                        d3 = converthelper._toDouble(d3 / converthelper._toDouble(dt.Rows.Count, 4), 4);
+                        d4 = converthelper._toDouble(d4 / converthelper._toDouble(dt.Rows.Count, 4), 4);
+                        d5 = converthelper._toDouble(d5 / converthelper._toDouble(dt.Rows.Count, 4), 4);
+                        d6 = converthelper._toDouble(d6 / converthelper._toDouble(dt.Rows.Count, 4), 4);
 
                         string cs = "";
                         #region "判定"
